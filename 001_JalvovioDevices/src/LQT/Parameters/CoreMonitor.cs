@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Linq;
+using CSharpFunctionalExtensions;
+
+namespace Jalvovio.Devices.LQT.Parameters
+{
+    /// <summary>
+    /// Read-only status group that reports the core operating mode through its get command alone.
+    /// </summary>
+    internal sealed class CoreMonitor : ParameterGroup
+    {
+        private static readonly List<(string name, IParameterDataType type, ReadWritePositions rwPositions)> _parameters = new()
+        {
+            ("CoreOperationalMode", new UnsignedIntegerParameter(numberOfBytes: 1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(0)), 
+        };
+
+        public CoreMonitor() : base(
+            getFunction: (LQTFunction)0x0141,
+            setFunction: Maybe<LQTFunction>.None,
+            writeFunction: Maybe<LQTFunction>.None)
+        {
+            ParameterOrdering = _parameters.Select(entry =>
+                (
+                    (ParameterDefinition)new DeviceStatus(new ParameterPath("CoreMonitor", entry.name), entry.type),
+                    entry.rwPositions
+                )).ToList();
+        }
+        
+        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+            ParameterOrdering { get; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Jalvovio.Devices.LQT.Parameters;
+
+using CSharpFunctionalExtensions;
+using System.Collections.Generic;
+using System.Linq;
+using static ParameterGroup;
+
+internal sealed class ProfibusSettings :
+    ParameterGroup
+{
+    private static readonly IEnumerable<(string name, IParameterDataType dataType, ReadWritePositions index)> _parameters =
+    new(string name, IParameterDataType dataType, ReadWritePositions index)[]
+    {
+        ("Address", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(0)),
+    };
+
+    /// <summary>
+    /// The group holds a single Address field at position 0. No capabilities function is passed.
+    /// </summary>
+    public ProfibusSettings()
+    : base(LQTFunction.ProfibusControlStatus, LQTFunction.ProfibusControl, Maybe<LQTFunction>.None)
+    {
+        ParameterOrdering = _parameters.Select(entry =>
+            (new DeviceParameter(new ParameterPath(nameof(ProfibusSettings), entry.name), entry.dataType), entry.index)).ToList();
+    }
+
+    protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }
+}

@@ -1,0 +1,1 @@
+global using ToggleButton = Microsoft.UI.Xaml.Controls.Primitives.ToggleButton;

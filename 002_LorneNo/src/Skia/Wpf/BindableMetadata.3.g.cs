@@ -1,0 +1,35 @@
+#pragma warning disable 105
+using Uno.UI.Runtime.Skia;
+#pragma warning restore 105
+using System.Collections.Generic;
+using Microsoft.UI.Xaml;
+using LorneNo.Core.Models;
+
+#pragma warning disable 105
+#pragma warning disable 162
+#pragma warning disable 219
+#pragma warning disable 414
+
+namespace LorneNo.Skia.Wpf
+{
+	internal static class MetadataBuilder_218
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(1, typeof(global::LorneNo.Core.ViewModels.ProfibusViewModel));
+			MetadataBuilder_155.Build(bindableType);
+			bindableType.AddProperty("ProfibusList", typeof(global::System.Collections.Generic.List<global::LorneNo.Core.ViewModels.ProfibusComponentViewModel>), Handlers. ProfibusListGetter ?? ( Handlers. ProfibusListGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ProfibusViewModel)instance).ProfibusList)), null);
+			return bindableType;
+		}
+		private static class Handlers
+		{
+			public static global::Uno.UI.DataBinding.PropertyGetterHandler ProfibusListGetter;
+		}
+	}
+}
+#pragma warning restore 414
+#pragma warning restore 219
+#pragma warning restore 162
+#pragma warning restore 105

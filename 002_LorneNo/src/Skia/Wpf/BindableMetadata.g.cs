@@ -1,0 +1,34 @@
+#pragma warning disable 105
+using Uno.UI.Runtime.Skia;
+#pragma warning restore 105
+using Microsoft.UI.Xaml;
+using LorneNo.Core.Models;
+
+#pragma warning disable 105
+#pragma warning disable 162
+#pragma warning disable 219
+#pragma warning disable 414
+
+namespace LorneNo.Skia.Wpf
+{
+	internal static class MetadataBuilder_216
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(2, typeof(global::LorneNo.Core.ViewModels.ModbusTcpViewModel));
+			MetadataBuilder_158.Build(bindableType);
+			bindableType.AddProperty("ModbusTcp", typeof(global::LorneNo.Core.Models.ModbusTcpModel), Handlers. ModbusTcpGetter ?? ( Handlers. ModbusTcpGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ModbusTcpViewModel)instance).ModbusTcp)), null);
+			return bindableType;
+		}
+		private static class Handlers
+		{
+			public static global::Uno.UI.DataBinding.PropertyGetterHandler ModbusTcpGetter;
+		}
+	}
+}
+#pragma warning restore 414
+#pragma warning restore 219
+#pragma warning restore 162
+#pragma warning restore 105

@@ -1,0 +1,278 @@
+#pragma warning disable 105
+using System;
+using System.Runtime.CompilerServices;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml.Shapes;
+using Microsoft.UI.Xaml.Media.Animation;
+using LorneNo.ViewModels;
+using CommunityToolkit.WinUI.UI.Controls;
+using CommunityToolkit.WinUI.UI.Controls.DataGridInternals;
+using Windows.UI;
+
+
+#pragma warning restore 105
+namespace LorneNo.Views
+{
+	public sealed partial class BinaryDCView : global::Microsoft.UI.Xaml.Controls.UserControl
+	{
+		private sealed partial class akd
+		{
+			/// <summary>
+			/// Builds the fixed-mode alarm ComboBox. The view keeps a reference to it in
+			/// _component_6, its Tag follows ViewModel.AlarmTitle, and its selection change is
+			/// routed through a weak reference to the view.
+			/// </summary>
+			internal void lpk(global::Microsoft.UI.Xaml.Controls.ComboBox c20)
+			{
+				// The handler holder is created before the control is wired so its weak-reference
+				// field can be filled in before the SelectionChanged subscription below.
+				var eventHandlers = new global::LorneNo.Views.BinaryDCView.akg();
+				this.__that._component_6 = c20;
+				((global::Microsoft.UI.Xaml.UIElement)c20).SetBinding(
+					global::Microsoft.UI.Xaml.FrameworkElement.TagProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmj ?? (lmj = lpl)));
+				((global::Microsoft.UI.Xaml.UIElement)c20).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, lmk ?? (lmk = lpm)));
+				((global::Microsoft.UI.Xaml.UIElement)c20).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}, lml ?? (lml = lpn)));
+				// The weak reference must be set before subscribing. If the order were reversed, a
+				// selection change raised during setup would find no target to dispatch to.
+				eventHandlers.SelectionChanged_FixedModeAlarmMode_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
+				// The handler reaches the view only through the weak reference, so this
+				// subscription alone does not keep the view alive.
+				c20.SelectionChanged += eventHandlers.ltj;
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c20, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				// CreationComplete comes last, after every binding, the base URI and the event
+				// handler have been applied to the control.
+				c20.CreationComplete();
+			}
+
+			/// <summary>
+			/// The empty-context lambda shape is shared by every x:Bind provider here. A context
+			/// that is not a BinaryDCView, or a failed TryGetInstance, yields (false, null), and
+			/// the binding then falls back instead of throwing.
+			/// </summary>
+			internal global::Microsoft.UI.Xaml.Data.Binding lpl(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// The property path "ViewModel.AlarmTitle" lists the members whose change
+				// notifications refresh this binding. Renaming either member breaks the update
+				// silently.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_10(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.AlarmTitle"}));
+			}
+
+			/// <summary>
+			/// There is no property path here because the ItemsSource binding above is OneTime. The
+			/// list is read once through TranslationConverter and is not refreshed later.
+			/// </summary>
+			internal global::Microsoft.UI.Xaml.Data.Binding lpm(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// A null path array means no change notifications are watched for this value.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_11(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), default(global::System.String[])));
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpn(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// SelectedItem is OneWay, so the view model drives the selection and the ComboBox
+				// never writes back through this binding. User choices reach the view model only
+				// through the SelectionChanged handler.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_12(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.AlarmFixedMode"}));
+			}
+
+			/// <summary>
+			/// Builds the border behind the fixed-mode selector and places it in grid column 1.
+			/// </summary>
+			internal void lpo(global::Microsoft.UI.Xaml.Controls.Border c21)
+			{
+				this.__that._component_7 = c21;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c21, 1);
+				((global::Microsoft.UI.Xaml.UIElement)c21).SetBinding(
+					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "AlarmFixedMode",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmm ?? (lmm = lpp)));
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c21, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c21.CreationComplete();
+			}
+
+			/// <summary>
+			/// The binding watches "ViewModel.EditedProperties", so the background is recomputed
+			/// only when that property itself raises a change. Mutating the collection in place
+			/// without a notification leaves the highlight stale.
+			/// </summary>
+			internal global::Microsoft.UI.Xaml.Data.Binding lpp(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_13(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.EditedProperties"}));
+			}
+
+			/// <summary>
+			/// Builds the grid that holds the fixed-mode settings, at row 4 spanning two columns.
+			/// </summary>
+			internal void lpq(global::Microsoft.UI.Xaml.Controls.Grid c22)
+			{
+				this.__that._component_8 = c22;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c22, 4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)c22, 2);
+				((global::Microsoft.UI.Xaml.UIElement)c22).SetBinding(
+					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "BinaryFixedModeActive",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmn ?? (lmn = lpr)));
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c22, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c22.CreationComplete();
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpr(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// The grid's visibility follows ViewModel.BinaryFixedModeActive and is updated
+				// only when that property notifies.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_14(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.BinaryFixedModeActive"}));
+			}
+
+			/// <summary>
+			/// Builds the label at row 1, column 0. Its x:Uid is assigned before its Text binding
+			/// is set.
+			/// </summary>
+			internal void lps(global::Microsoft.UI.Xaml.Controls.TextBlock c36)
+			{
+				this.__that._component_9 = c36;
+				// The x:Uid "MeasurementDC_MeasuredValue" keys localized resources. Changing it
+				// disconnects the control from its translations.
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c36, "MeasurementDC_MeasuredValue");
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c36, 1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c36, 0);
+				((global::Microsoft.UI.Xaml.UIElement)c36).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){ Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmo ?? (lmo = lpt)));
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c36, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c36.CreationComplete();
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpt(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// The path is "InputName" directly on the view, not under ViewModel. The view
+				// itself must raise a change for InputName, or the label keeps its first value.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_15(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"InputName"}));
+			}
+
+			/// <summary>
+			/// Builds the text block that displays ViewModel.MeasuredValueResult.
+			/// </summary>
+			internal void lpu(global::Microsoft.UI.Xaml.Controls.TextBlock c37)
+			{
+				this.__that._component_10 = c37;
+				((global::Microsoft.UI.Xaml.UIElement)c37).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){ Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmp ?? (lmp = lpv)));
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c37, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c37.CreationComplete();
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpv(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// The binding is OneWay, so the text follows MeasuredValueResult notifications and
+				// is never written back to the view model.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_16(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.MeasuredValueResult"}));
+			}
+
+			/// <summary>
+			/// Builds the alarm-mode ComboBox, which mirrors the fixed-mode ComboBox above. It is
+			/// stored in _component_11 and its SelectionChanged goes through holder akh and handler
+			/// ltk.
+			/// </summary>
+			internal void lpw(global::Microsoft.UI.Xaml.Controls.ComboBox c45)
+			{
+				var eventHandlers = new global::LorneNo.Views.BinaryDCView.akh();
+				this.__that._component_11 = c45;
+				((global::Microsoft.UI.Xaml.UIElement)c45).SetBinding(
+					global::Microsoft.UI.Xaml.FrameworkElement.TagProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmq ?? (lmq = lpx)));
+				((global::Microsoft.UI.Xaml.UIElement)c45).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, lmr ?? (lmr = lpy)));
+				((global::Microsoft.UI.Xaml.UIElement)c45).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}, lms ?? (lms = lpz)));
+				// As with the fixed-mode ComboBox, the weak reference is set before the
+				// subscription so that any early SelectionChanged can resolve the view.
+				eventHandlers.SelectionChanged_AlarmModeSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
+				c45.SelectionChanged += eventHandlers.ltk;
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c45, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c45.CreationComplete();
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpx(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_17(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.AlarmTitle"}));
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpy(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// The items list is read once, with OneTime binding and no path. A later
+				// replacement of the source list is not picked up.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_18(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), default(global::System.String[])));
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lpz(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// SelectedItem follows ViewModel.AlarmThresholdMode through TranslationConverter
+				// and only in the view-model-to-view direction.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_19(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.AlarmThresholdMode"}));
+			}
+
+			/// <summary>
+			/// Builds the border behind the alarm-mode selector, in grid column 1.
+			/// </summary>
+			internal void lqa(global::Microsoft.UI.Xaml.Controls.Border c46)
+			{
+				this.__that._component_12 = c46;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c46, 1);
+				((global::Microsoft.UI.Xaml.UIElement)c46).SetBinding(
+					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "AlarmThresholdMode",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmt ?? (lmt = lqb)));
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c46, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c46.CreationComplete();
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lqb(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_20(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.EditedProperties"}));
+			}
+
+			/// <summary>
+			/// Builds the button at row 1, column 1, which carries x:Uid
+			/// "Binary_ShowAlarmModeButton".
+			/// </summary>
+			internal void lqc(global::Microsoft.UI.Xaml.Controls.Button c47)
+			{
+				this.__that._component_13 = c47;
+				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c47, "Binary_ShowAlarmModeButton");
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c47, 1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c47, 1);
+				((global::Microsoft.UI.Xaml.UIElement)c47).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, lmu ?? (lmu = lqd)));
+				((global::Microsoft.UI.Xaml.UIElement)c47).SetBinding(
+					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, 
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "ToggleButtonShowAlarmMode",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmv ?? (lmv = lqe)));
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c47, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
+				c47.CreationComplete();
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lqd(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				// A null path array means the command value is evaluated once and no change
+				// notifications are watched.
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_21(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), default(global::System.String[])));
+			}
+
+			internal global::Microsoft.UI.Xaml.Data.Binding lqe(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			{
+				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_22(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.AlarmModeVisible"}));
+			}
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace LorneNo.Views.FieldBusViews;
+
+public sealed partial class DataSetDModbus : UserControl
+{
+}

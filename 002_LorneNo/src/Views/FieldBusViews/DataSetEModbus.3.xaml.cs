@@ -1,0 +1,34 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Navigation;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+
+namespace LorneNo.Views.FieldBusViews
+{
+    public sealed partial class DataSetEModbus : UserControl
+    {
+        private const int FirstValueRow = 9;
+        private const int LastValueRow = 38;
+        private const int ValueColumn = 1;
+
+        // Value column: one bordered text cell per row.
+        private static void AddValueCells(Grid grid)
+        {
+            // Bounds are inclusive, so rows 9 through 38 get 30 cells; the grid must already
+            // define at least 39 rows, or cells past the last row stack in it.
+            for (int row = FirstValueRow; row <= LastValueRow; row++)
+            {
+                // Each cell gets its own empty TextBlock.
+                var border = new Border { Child = new TextBlock() };
+                Grid.SetRow(border, row);
+                Grid.SetColumn(border, ValueColumn);
+                grid.Children.Add(border);
+            }
+        }
+    }
+}

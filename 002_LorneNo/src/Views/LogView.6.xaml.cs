@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace LorneNo.Views;
+
+public sealed partial class LogView : UserControl
+{
+}

@@ -1,0 +1,224 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using System;
+using System.Text.Json;
+using Windows.UI.Text;
+using Windows.UI.Popups;
+using SkiaSharp.Views.Windows;
+using SkiaSharp;
+using Windows.Media.Core;
+using Windows.Media.Playback;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Imaging;
+
+namespace LorneNo.Views;
+public sealed partial class ModeView : Microsoft.UI.Xaml.Controls.UserControl, System.ComponentModel.INotifyPropertyChanged
+
+{
+    private sealed partial class alw
+
+    {
+/// <summary>
+/// Builder for the text block that shows the Modbus value. It stores the element on the view first,
+/// then attaches a one-way binding whose x:Bind provider is created lazily and cached in a field.
+/// </summary>
+internal void ppl( global::Microsoft.UI.Xaml.Controls.TextBlock c87)
+{
+__that._component_34 = c87;
+c87.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, plw ?? ( plw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppm))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c87, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c87.CreationComplete();
+}
+
+/// <summary>
+/// The x:Bind provider only yields a value when the context is a ModeView and
+/// TryGetInstance_xBind_39 succeeds; otherwise it returns false and the binding shows nothing. The
+/// path string is what the binding tracks for change notifications.
+/// </summary>
+internal global::Microsoft.UI.Xaml.Data.Binding ppm( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_39(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.Modbus" });
+
+/// <summary>
+/// Modbus metadata row in grid row 6. It is the same source as the text above, but passed through
+/// ModeViewVisibilityConverter with "ShowMetaDataEntry", so the converter decides whether the row
+/// is shown.
+/// </summary>
+internal void ppn( global::Microsoft.UI.Xaml.Controls.StackPanel c88)
+{
+__that._component_35 = c88;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c88, 6);
+// The converter is resolved by resource key when the element is built. If
+// "ModeViewVisibilityConverter" is renamed in the resources, all four rows that use it must change
+// together.
+c88.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, plx ?? ( plx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppo))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c88, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c88.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding ppo( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_40(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.Modbus" });
+
+internal void ppp( global::Microsoft.UI.Xaml.Controls.TextBlock c90)
+{
+__that._component_36 = c90;
+c90.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, ply ?? ( ply = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppq))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c90, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c90.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding ppq( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_41(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.ModbusTCP" });
+
+/// <summary>
+/// Modbus TCP row in grid row 7, with the same visibility rule as the Modbus row. Rows 6, 7 and 8
+/// must match the row definitions of the parent grid.
+/// </summary>
+internal void ppr( global::Microsoft.UI.Xaml.Controls.StackPanel c91)
+{
+__that._component_37 = c91;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c91, 7);
+c91.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, plz ?? ( plz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(pps))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c91, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c91.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding pps( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_42(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.ModbusTCP" });
+
+internal void ppt( global::Microsoft.UI.Xaml.Controls.TextBlock c93)
+{
+__that._component_38 = c93;
+c93.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, pma ?? ( pma = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppu))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c93, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c93.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding ppu( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_43(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.EthernetIp" });
+
+/// <summary>
+/// EtherNet/IP row in grid row 8. Its visibility follows ModelParameters.EthernetIp through the
+/// same converter parameter.
+/// </summary>
+internal void ppv( global::Microsoft.UI.Xaml.Controls.StackPanel c94)
+{
+__that._component_39 = c94;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c94, 8);
+c94.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, pmb ?? ( pmb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppw))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c94, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c94.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding ppw( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_44(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.EthernetIp" });
+
+internal void ppx( global::Microsoft.UI.Xaml.Controls.TextBlock c95)
+{
+// The name is registered in the name scope before it is assigned to the field, so lookups by name
+// and the typed field point at the same element.
+pkj.__nameScope.RegisterName("Offline_Configuration_Information_Title", c95);
+__that.Offline_Configuration_Information_Title = c95;
+
+// The title text comes from localized resources through this x:Uid, not from a binding.
+global::Uno.UI.Helpers.MarkupHelper.SetXUid(c95, $"Mode_OfflineConfigurationImageTitle");
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c95, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c95.CreationComplete();
+}
+
+internal void ppy( global::Microsoft.UI.Xaml.Controls.Image c96)
+{
+__that._component_40 = c96;
+pkj.__nameScope.RegisterName("Offline_Configuration_Image", c96);
+__that.Offline_Configuration_Image = c96;
+// The image source is bound one-way to DeviceImagePath, so the image changes whenever the selected
+// configuration changes.
+c96.SetBinding( global::Microsoft.UI.Xaml.Controls.Image.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, pmc ?? ( pmc = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppz))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c96, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c96.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding ppz( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_45(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.DeviceImagePath" });
+
+/// <summary>
+/// Device model panel placed at row 2, spanning 3 rows, in column 1. It is hidden or shown by the
+/// converter with "HasSelectedConfiguration", applied to DeviceModel.
+/// </summary>
+internal void pqa( global::Microsoft.UI.Xaml.Controls.Grid c98)
+{
+__that._component_41 = c98;
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c98, 2);
+global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(c98, 3);
+global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c98, 1);
+c98.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "HasSelectedConfiguration" }, pmd ?? ( pmd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(pqb))) );
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c98, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c98.CreationComplete();
+}
+
+internal global::Microsoft.UI.Xaml.Data.Binding pqb( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_46(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.DeviceModel" });
+
+internal void pqc( global::Microsoft.UI.Xaml.Controls.Grid c99)
+{
+pkj.__nameScope.RegisterName("OfflineModeGrid", c99);
+__that.OfflineModeGrid = c99;
+// The offline mode grid sits in row 3 and column 0, which overlaps the rows spanned by the column
+// 1 panel but stays in its own column.
+global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c99, 3);
+global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c99, 0);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c99, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c99.CreationComplete();
+}
+internal void pqd( global::LorneNo.Views.ModeView c104)
+{
+__that._component_42 = c104;
+
+var parseContext = LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_;
+// The background is applied as a theme resource, so it follows theme changes instead of being
+// fixed when the element is built.
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: parseContext);
+global::Uno.UI.FrameworkElementHelper.SetBaseUri(c104, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
+c104.CreationComplete();
+}
+/// <summary>
+/// Handler that refreshes all x:Bind values and then resources. The order matters: values are
+/// updated first, so resource lookups see the current data.
+/// </summary>
+internal void pqe( global::Microsoft.UI.Xaml.FrameworkElement s,  global::System.Object e)
+{
+__that.Bindings.Update();
+__that.Bindings.UpdateResources();
+}
+
+}
+
+    /// <summary>
+    /// Lifecycle contract for the compiled bindings. StopTracking is meant to pair with Initialize
+    /// so property-change tracking can be detached.
+    /// </summary>
+    private interface IModeView_Bindings
+    {
+        void Initialize();
+        void Update();
+        void UpdateResources();
+        void StopTracking();
+    }
+
+    /// <summary>
+    /// The event trampoline holds the view only through a weak reference, so a subscribed selector
+    /// does not keep the view alive.
+    /// </summary>
+    private sealed class alx
+
+    {
+
+        public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModeConnectionSelectorHandler_That;
+
+/// <summary>
+/// If the view has been collected, the Target cast yields null and the event is dropped without
+/// error.
+/// </summary>
+internal void pqf(global::System.Object ModeConnectionSelectorHandler_sender,  global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModeConnectionSelectorHandler_e)
+{
+(SelectionChanged_ModeConnectionSelectorHandler_That.Target as global::LorneNo.Views.ModeView)?.ModeConnectionSelectorHandler(ModeConnectionSelectorHandler_sender, ModeConnectionSelectorHandler_e);
+}
+
+}
+}

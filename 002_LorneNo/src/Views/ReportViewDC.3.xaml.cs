@@ -1,0 +1,473 @@
+using LorneNo.ViewModels;
+using LorneNo.Core.Enumerations;
+using Microsoft.UI;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using System;
+using Uno.UI.Xaml;
+using Uno.UI;
+using Uno;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+using LorneNo.Helpers;
+using Windows.ApplicationModel.Activation;
+using System.Net.Http;
+using System.Net.Http.Json;
+using Uno.UI.Helpers;
+using Uno.UI.Helpers.Xaml;
+using System.Diagnostics.CodeAnalysis;
+using Uno.UI.DataBinding;
+using Microsoft.UI.Text;
+
+namespace LorneNo.Views;
+
+public sealed partial class ReportViewDC : UserControl
+{
+	private sealed partial class anl
+	{
+		internal void tit(TextBlock c25)
+		{
+			// The x:Uid selects the localised label text, so the resource key must exist or the
+			// label stays empty.
+			MarkupHelper.SetXUid(c25, "Report_SerialNumber");
+			Grid.SetRow(c25, 0);
+			Grid.SetColumn(c25, 0);
+			FrameworkElementHelper.SetBaseUri(c25, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			// CreationComplete comes last, after row, column, x:Uid and base URI are set, so the
+			// element is finished with its full layout and localisation state.
+			c25.CreationComplete();
+		}
+
+		internal void tiv(TextBlock c27)
+		{
+			// This value block sits in row 1, column 0, directly under the serial number label in
+			// row 0.
+			Grid.SetRow(c27, 1);
+			Grid.SetColumn(c27, 0);
+			FrameworkElementHelper.SetBaseUri(c27, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c27.CreationComplete();
+		}
+
+		internal void tix(TextBlock c29)
+		{
+			// The label for the auxiliary supply is in column 0 of row 2, and its value (tiy) is
+			// in column 1 of the same row. Changing one row without the other splits the pair.
+			MarkupHelper.SetXUid(c29, "Report_AuxillarySupply");
+			Grid.SetRow(c29, 2);
+			Grid.SetColumn(c29, 0);
+			FrameworkElementHelper.SetBaseUri(c29, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c29.CreationComplete();
+		}
+
+		internal void tiy(TextBlock c30)
+		{
+			Grid.SetRow(c30, 2);
+			Grid.SetColumn(c30, 1);
+			FrameworkElementHelper.SetBaseUri(c30, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c30.CreationComplete();
+		}
+
+		internal void tiz(TextBlock c31)
+		{
+			Grid.SetRow(c31, 3);
+			Grid.SetColumn(c31, 1);
+			FrameworkElementHelper.SetBaseUri(c31, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c31.CreationComplete();
+		}
+
+		internal void tja(Grid c32)
+		{
+			Grid.SetRow(c32, 2);
+			// Spanning two columns lets this nested grid cover both the label and the value
+			// columns of its parent.
+			Grid.SetColumnSpan(c32, 2);
+			FrameworkElementHelper.SetBaseUri(c32, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c32.CreationComplete();
+		}
+
+		internal void tjb(TextBlock c33)
+		{
+			MarkupHelper.SetXUid(c33, "ReportAndLabel_DeviceInfoName");
+			Grid.SetRow(c33, 3);
+			FrameworkElementHelper.SetBaseUri(c33, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c33.CreationComplete();
+		}
+
+		internal void tjd(StackPanel c35)
+		{
+			Grid.SetRow(c35, 4);
+			Grid.SetColumn(c35, 0);
+			FrameworkElementHelper.SetBaseUri(c35, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c35.CreationComplete();
+		}
+
+		internal void tje(TextBlock c38)
+		{
+			MarkupHelper.SetXUid(c38, "ReportAndLabel_Input");
+			Grid.SetRow(c38, 0);
+			FrameworkElementHelper.SetBaseUri(c38, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c38.CreationComplete();
+		}
+
+		internal void tjf(TextBlock c50)
+		{
+			MarkupHelper.SetXUid(c50, "Input");
+			Grid.SetRow(c50, 0);
+			Grid.SetColumn(c50, 0);
+			FrameworkElementHelper.SetBaseUri(c50, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c50.CreationComplete();
+		}
+
+		internal void tjk(TextBlock c54)
+		{
+			// The range label uses row 2, column 0. The rows of this grid must be defined at least
+			// up to row 8, which the sample frequency pair uses.
+			MarkupHelper.SetXUid(c54, "MeasurementDC_Range");
+			Grid.SetRow(c54, 2);
+			Grid.SetColumn(c54, 0);
+			FrameworkElementHelper.SetBaseUri(c54, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c54.CreationComplete();
+		}
+
+		internal void tjo(TextBlock c58)
+		{
+			FrameworkElementHelper.SetBaseUri(c58, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c58.CreationComplete();
+		}
+
+		internal void tjs(TextBlock c62)
+		{
+			FrameworkElementHelper.SetBaseUri(c62, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c62.CreationComplete();
+		}
+
+		internal void tjw(TextBlock c66)
+		{
+			FrameworkElementHelper.SetBaseUri(c66, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c66.CreationComplete();
+		}
+
+		internal void tka(TextBlock c70)
+		{
+			FrameworkElementHelper.SetBaseUri(c70, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c70.CreationComplete();
+		}
+
+		internal void tke(TextBlock c74)
+		{
+			FrameworkElementHelper.SetBaseUri(c74, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c74.CreationComplete();
+		}
+
+		internal void tkg(TextBlock c76)
+		{
+			MarkupHelper.SetXUid(c76, "MeasurementDC_Samplefrequency");
+			// The sample frequency label and its StackPanel (tki) share row 8, in columns 0 and 1.
+			Grid.SetRow(c76, 8);
+			Grid.SetColumn(c76, 0);
+			FrameworkElementHelper.SetBaseUri(c76, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c76.CreationComplete();
+		}
+
+		internal void tki(StackPanel c78)
+		{
+			Grid.SetRow(c78, 8);
+			Grid.SetColumn(c78, 1);
+			FrameworkElementHelper.SetBaseUri(c78, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c78.CreationComplete();
+		}
+
+		internal void tkj(Grid c79)
+		{
+			Grid.SetRow(c79, 1);
+			FrameworkElementHelper.SetBaseUri(c79, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c79.CreationComplete();
+		}
+
+		internal void tkk(Grid c80)
+		{
+			Grid.SetRow(c80, 5);
+			FrameworkElementHelper.SetBaseUri(c80, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c80.CreationComplete();
+		}
+
+		internal void tkl(TextBlock c89)
+		{
+			MarkupHelper.SetXUid(c89, "Report_AnalogOutputs");
+			FrameworkElementHelper.SetBaseUri(c89, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c89.CreationComplete();
+		}
+
+		internal void tkm(StackPanel c90)
+		{
+			Grid.SetRow(c90, 0);
+			FrameworkElementHelper.SetBaseUri(c90, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c90.CreationComplete();
+		}
+
+		internal void tkn(TextBlock c96)
+		{
+			MarkupHelper.SetXUid(c96, "ReportAndLabel_Output");
+			// The table headers use columns 0, 2, 3 and 4, and column 1 is left without a header.
+			// The binary table below repeats the same column indices, so both tables keep the same
+			// shape.
+			Grid.SetColumn(c96, 0);
+			FrameworkElementHelper.SetBaseUri(c96, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c96.CreationComplete();
+		}
+
+		internal void tko(TextBlock c97)
+		{
+			MarkupHelper.SetXUid(c97, "ReportAndLabel_PointIndex");
+			Grid.SetColumn(c97, 2);
+			FrameworkElementHelper.SetBaseUri(c97, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c97.CreationComplete();
+		}
+
+		internal void tkp(TextBlock c98)
+		{
+			MarkupHelper.SetXUid(c98, "ReportAndLabel_InputDC");
+			Grid.SetColumn(c98, 3);
+			FrameworkElementHelper.SetBaseUri(c98, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c98.CreationComplete();
+		}
+
+		internal void tkq(TextBlock c99)
+		{
+			MarkupHelper.SetXUid(c99, "ReportAndLabel_Output");
+			Grid.SetColumn(c99, 4);
+			FrameworkElementHelper.SetBaseUri(c99, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c99.CreationComplete();
+		}
+
+		internal void tkr(Grid c100)
+		{
+			Grid.SetRow(c100, 1);
+			FrameworkElementHelper.SetBaseUri(c100, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c100.CreationComplete();
+		}
+
+		internal UIElement tks(object __owner)
+		{
+			// A fresh builder is created on every call, so each templated item gets its own
+			// element tree for the analog output rows.
+			return new _ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61_LorneNoViewsReportViewDCSC0().Build(__owner);
+		}
+
+		internal void tku(Grid c102)
+		{
+			// The binary output section uses row 6, below the analog output section in row 5.
+			Grid.SetRow(c102, 6);
+			FrameworkElementHelper.SetBaseUri(c102, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c102.CreationComplete();
+		}
+
+		internal void tkv(TextBlock c106)
+		{
+			MarkupHelper.SetXUid(c106, "Report_BinaryOutputs");
+			FrameworkElementHelper.SetBaseUri(c106, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c106.CreationComplete();
+		}
+
+		internal void tkw(StackPanel c107)
+		{
+			Grid.SetRow(c107, 0);
+			FrameworkElementHelper.SetBaseUri(c107, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c107.CreationComplete();
+		}
+
+		internal void tkx(TextBlock c113)
+		{
+			MarkupHelper.SetXUid(c113, "ReportAndLabel_Output");
+			// Same column layout as the analog header (0, 2, 3, 4). Keep the two in step when
+			// adding a column.
+			Grid.SetColumn(c113, 0);
+			FrameworkElementHelper.SetBaseUri(c113, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c113.CreationComplete();
+		}
+
+		internal void tky(TextBlock c114)
+		{
+			MarkupHelper.SetXUid(c114, "ReportAndLabel_PointIndex");
+			Grid.SetColumn(c114, 2);
+			FrameworkElementHelper.SetBaseUri(c114, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c114.CreationComplete();
+		}
+
+		internal void tkz(TextBlock c115)
+		{
+			MarkupHelper.SetXUid(c115, "ReportAndLabel_InputDC");
+			Grid.SetColumn(c115, 3);
+			FrameworkElementHelper.SetBaseUri(c115, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c115.CreationComplete();
+		}
+
+		internal void tla(TextBlock c116)
+		{
+			MarkupHelper.SetXUid(c116, "ReportAndLabel_Output");
+			Grid.SetColumn(c116, 4);
+			FrameworkElementHelper.SetBaseUri(c116, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c116.CreationComplete();
+		}
+
+		internal void tlb(Grid c117)
+		{
+			Grid.SetRow(c117, 1);
+			FrameworkElementHelper.SetBaseUri(c117, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c117.CreationComplete();
+		}
+
+		internal UIElement tlc(object __owner)
+		{
+			// This is the separate template for the binary output rows, built anew per call like
+			// the analog one.
+			return new _ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61_LorneNoViewsReportViewDCSC1().Build(__owner);
+		}
+
+		internal void tlf(ScrollViewer c122)
+		{
+			// Both scroll bars are always visible and enabled, so the wide output tables can be
+			// scrolled on either axis instead of being clipped.
+			ScrollViewer.SetHorizontalScrollBarVisibility(c122, ScrollBarVisibility.Visible);
+			ScrollViewer.SetHorizontalScrollMode(c122, ScrollMode.Enabled);
+			ScrollViewer.SetVerticalScrollBarVisibility(c122, ScrollBarVisibility.Visible);
+			ScrollViewer.SetVerticalScrollMode(c122, ScrollMode.Enabled);
+			FrameworkElementHelper.SetBaseUri(c122, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c122.CreationComplete();
+		}
+
+		internal void tlg(ReportViewDC c123)
+		{
+		}
+	}
+
+	private sealed partial class anm
+	{
+		public ReportViewDC __that;
+
+		public ReportViewDC tlh;
+
+		/// <summary>
+		/// Each handler field is filled on first use through ??= style assignment and then reused
+		/// for every later binding of the same element.
+		/// </summary>
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tli;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlj;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlk;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tll;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlm;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tln;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlo;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlp;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlq;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlr;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tls;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlt;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlu;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlv;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlw;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlx;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tly;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tlz;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tma;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmb;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmc;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmd;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tme;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmf;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmg;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmh;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmi;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmj;
+
+		public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler tmk;
+
+		internal void tml(Button c0)
+		{
+			MarkupHelper.SetXUid(c0, "Report_PrintButton");
+			// The handler holds the view only through a weak reference, so the button's Click
+			// subscription does not keep the page alive. If the page has already been collected, a
+			// click does nothing because of the null-conditional call.
+			ManagedWeakReference Click_OnPrintButton_Click_That = ((IWeakReferenceProvider)__that).WeakReference;
+			((ButtonBase)c0).Click += delegate(object OnPrintButton_Click_sender, RoutedEventArgs OnPrintButton_Click_e)
+			{
+				(Click_OnPrintButton_Click_That.Target as ReportViewDC)?.OnPrintButton_Click(OnPrintButton_Click_sender, OnPrintButton_Click_e);
+			};
+			FrameworkElementHelper.SetBaseUri(c0, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c0.CreationComplete();
+		}
+
+		internal void tmm(TextBlock c12)
+		{
+			// The text block is kept in _component_0 so the x:Bind machinery can reach it again
+			// when the view model changes.
+			__that._component_0 = c12;
+			((UIElement)c12).SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding
+			{
+				Mode = BindingMode.OneWay
+			}, tli ?? (tli = tmn)));
+			FrameworkElementHelper.SetBaseUri(c12, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c12.CreationComplete();
+		}
+
+		internal Binding tmn(Binding ___b)
+		{
+			// The provider gives (false, null) when the target is not a ReportViewDC or the
+			// instance lookup fails. The binding then stays without a value instead of throwing.
+			// The path string must stay in step with the actual property chain
+			// ViewModel.Device.Type, or change notifications on it will not refresh the text.
+			return BindingHelper.SetBindingXBindProvider(___b, __that, (object x) => (!(x is ReportViewDC rebindTarget)) ? (false, (object)null) : ((!TryGetInstance_xBind_1(rebindTarget, out var instance)) ? (false, (object)null) : (true, instance)), null, new string[] { "ViewModel.Device.Type" });
+		}
+
+		internal void tmo(TextBlock c14)
+		{
+			// Stored as _component_1 for the same rebinding reason as _component_0.
+			__that._component_1 = c14;
+			// Row 0 of its parent grid puts the date value first.
+			Grid.SetRow(c14, 0);
+			((UIElement)c14).SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding
+			{
+				Mode = BindingMode.OneWay
+			}, tlj ?? (tlj = tmp)));
+			FrameworkElementHelper.SetBaseUri(c14, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
+			c14.CreationComplete();
+		}
+
+		internal Binding tmp(Binding ___b)
+		{
+			// Same fallback rule as the device type binding: no instance means no value, never an
+			// exception. The path must match ViewModel.CurrentDate.
+			return BindingHelper.SetBindingXBindProvider(___b, __that, (object x) => (!(x is ReportViewDC rebindTarget)) ? (false, (object)null) : ((!TryGetInstance_xBind_2(rebindTarget, out var instance)) ? (false, (object)null) : (true, instance)), null, new string[] { "ViewModel.CurrentDate" });
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.ComponentModel;
+
+namespace LorneNo.Core.Models
+{
+    /// <summary>
+    /// Values 0..3 follow declaration order.
+    /// </summary>
+    public enum CoreMonitorOperationalModeEnum
+    {
+        [Description("OutOfRange")]
+        OutOfRange,
+        [Description("PLLLow")]
+        PLLLow,
+        [Description("PLLHigh")]
+        PLLHigh,
+        [Description("SoftMode")]
+        SoftMode
+    }
+}
