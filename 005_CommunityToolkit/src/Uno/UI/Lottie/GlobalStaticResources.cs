@@ -25,15 +25,12 @@ namespace Uno.UI.Lottie
 			{
 				_initialized = true;
 
-				SkiaSharp.Views.Windows.GlobalStaticResources.Initialize();
 				Uno.UI.GlobalStaticResources.Initialize();
 
 				// Dependencies are all initialized first, then their styles, then their
 				// dictionaries, so each phase can rely on the previous one.
-				SkiaSharp.Views.Windows.GlobalStaticResources.RegisterDefaultStyles();
 				Uno.UI.GlobalStaticResources.RegisterDefaultStyles();
 
-				SkiaSharp.Views.Windows.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				Uno.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			}
 		}
