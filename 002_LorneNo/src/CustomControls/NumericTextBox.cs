@@ -106,9 +106,9 @@ namespace CustomControls
                 return false;
             }
 
-            (var success, double result) = Value switch
+            (var success, object result) = Value switch
             {
-                double => ParseDouble(candidate),
+                double => MapResult(ParseDouble(candidate)),
                 float => MapResult(ParseFloat(candidate)),
                 uint => MapResult(ParseUInt(candidate)),
                 int => MapResult(ParseInt(candidate)),
@@ -121,7 +121,7 @@ namespace CustomControls
             parsedValue = result;
             return success;
             
-            (bool, double) MapResult<T>((bool, T) result) where T : INumberBase<T> => (result.Item1, double.CreateSaturating(result.Item2));
+            (bool, object) MapResult<T>((bool, T) result) => (result.Item1, result.Item2);
         }
 
         private static ParseFunction<T> AllowLoneNegativeCharacter<T>(ParseFunction<T> parseFunction)
