@@ -88,6 +88,8 @@ namespace LorneNo.Skia.Wpf
 
 		internal static global::Uno.UI.Xaml.XamlParseContext __ParseContext_ { get; }
 
+		internal static T __PreserveProperties<[global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMembers(global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties)] T>(T value) => value;
+
 		static GlobalStaticResources()
 		{
 			// Every dictionary provider copies this context in its constructor. The static
