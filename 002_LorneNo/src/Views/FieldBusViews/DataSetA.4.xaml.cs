@@ -1,16 +1,10 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Messaging;
-using LorneNo.DataSetLogic;
-using LorneNo.Messages.Requests;
-using LorneNo.Messages.Responses;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using LorneNo.ViewModels.FieldBusViewModels;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using OneOf.Types;
-using LorneNo.Messages.Responses.DataSetResponses;
-using LorneNo.Messages.Responses.DataSetResponses.OnPlcResponses.GetDevicesAndGsdmlPlacement;
 
 
 namespace LorneNo.Views.FieldBusViews;

@@ -1,15 +1,11 @@
-using LorneNo.ViewModels;
-using CommunityToolkit.WinUI.UI.Controls;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using LorneNo.Services;
 using Microsoft.VisualBasic;
 using LorneNo.Views.FieldBusViews;
-using LorneNo.Core.Managers;
 using System.Linq.Expressions;
 using Uno.UI.Xaml.Controls;
-using LorneNo.Helpers;
 
 namespace LorneNo.Views.FieldBusViews
 {

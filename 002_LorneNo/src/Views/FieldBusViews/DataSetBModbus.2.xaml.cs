@@ -9,9 +9,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using CommunityToolkit.Mvvm.Input;
-using LorneNo.ViewModels;
-using Jalvovio.Core.LMF.Extensions;
-using LorneNo.Shared.Models;
 using Uno.UI.Helpers;
 
 namespace LorneNo.Views.FieldBusViews

@@ -1,4 +1,3 @@
-using LorneNo.ViewModels.FieldBusViewModel;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -11,7 +10,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Uno;
 using Uno.UI;
-using LorneNo.Core.Models.FieldBusesModel;
 
 namespace LorneNo.Views.FieldBusViews
 {

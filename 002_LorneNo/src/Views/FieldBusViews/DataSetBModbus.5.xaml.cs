@@ -1,4 +1,3 @@
-using CommunityToolkit.WinUI.UI.Controls;
 using Microsoft.UI;
 using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml;
@@ -8,10 +7,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Uno.Foundation.Logging;
-using LorneNo.Views.TreeViewPages;
-using LorneNo.Views.SensorMonitor;
-using LorneNo.Algorithum;
-using LorneNo.Algorithum.FieldControllers;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.Win32;
 using Windows.Storage;
@@ -25,7 +20,6 @@ using Windows.Devices.Geolocation;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.UI;
-using LorneNo.Helpers;
 using Windows.ApplicationModel.VoiceCommands;
 using Windows.Devices.PointOfService;
 

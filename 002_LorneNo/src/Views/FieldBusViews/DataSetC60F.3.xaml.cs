@@ -1,8 +1,4 @@
 using CommunityToolkit.WinUI;
-using LorneNo.Extensions;
-using LorneNo.Model;
-using LorneNo.Views.SettingViews;
-using LorneNo.ViewModels.FieldBusViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;

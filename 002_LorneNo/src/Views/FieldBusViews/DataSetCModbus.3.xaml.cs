@@ -1,10 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
-using LorneNo.Contracts.Services;
-using LorneNo.Helpers;
-using LorneNo.ViewModels;
-using LorneNo.ViewModels.FieldBusViews;
-using LorneNo.ViewModels.ProductViewsModals;
 using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

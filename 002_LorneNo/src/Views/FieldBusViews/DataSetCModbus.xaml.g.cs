@@ -1,7 +1,3 @@
-using LorneNo.Themes;
-using LorneNo.UserControls;
-using LorneNo.ViewModel;
-using LorneNo.ViewModel.TillModbus.DataMap;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;

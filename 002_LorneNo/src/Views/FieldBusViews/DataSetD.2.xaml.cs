@@ -1,9 +1,7 @@
 using Microsoft.UI.Xaml.Controls;
 using System.Runtime.CompilerServices;
-using LorneNo.ViewModels.FieldBusVM;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml;
-using LiveChartsCore.SkiaSharpView.Uno.WinUI;
 
 namespace LorneNo.Views.FieldBusViews
 {

@@ -2,7 +2,6 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 
 using Uno.Extensions;
-using Uno.Logging;
 using Uno.Disposables;
 
 using Microsoft.UI.Xaml;

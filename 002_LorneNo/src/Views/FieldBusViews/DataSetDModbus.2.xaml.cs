@@ -1,14 +1,9 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using CommunityToolkit.WinUI.UI.Controls;
 using Windows.Foundation.Collections;
-using LorneNo.Ethernet;
-using LorneNo.Models;
-using LorneNo.ViewModels;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using CommunityToolkit.Mvvm.Messaging;
-using Jalvovio.Log;
 using User = Jalvovio.Users.User;
 
 namespace LorneNo.Views.FieldBusViews;

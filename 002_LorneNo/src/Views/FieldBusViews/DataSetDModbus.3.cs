@@ -1,8 +1,3 @@
-using LorneNo.Controls;
-using LorneNo.Pages;
-using LorneNo.ViewModels.Tabs.Dmodbus;
-using LorneNo.ViewModels.Tabs.ModbusTCP;
-using LQTUtils;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using System.Dynamic;

@@ -6,8 +6,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using System.Runtime.InteropServices.WindowsRuntime;
-using LorneNo.Core.FieldBusses;
-using LorneNo.Models.KnotenModels.FieldbusModels;
 using Windows.ApplicationModel.Resources;
 
 namespace LorneNo.Views.FieldBusViews;

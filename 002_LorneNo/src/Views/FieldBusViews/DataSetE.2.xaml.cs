@@ -7,14 +7,10 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
-using CommunityToolkit.WinUI.UI.Controls;
 using Windows.UI.ViewManagement;
 using Windows.UI;
-using Jalvovio.ViewModels;
 using Windows.Devices.Input;
-using ConfigLQT.ViewModels;
 using Jalvovio.Devices;
-using ConfigLQT.Utility;
 using Windows.ApplicationModel.Resources;
 
 namespace LorneNo.Views.FieldBusViews

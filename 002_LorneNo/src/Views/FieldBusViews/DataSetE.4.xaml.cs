@@ -1,5 +1,4 @@
 using Microsoft.UI.Xaml.Controls;
-using LorneNo.ViewModels.FieldBusViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
@@ -9,10 +8,8 @@ using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.UI.Text;
 using Microsoft.UI.Dispatching;
-using CommunityToolkit.WinUI.UI.Controls;
 using Windows.System.UserProfile;
 using Windows.ApplicationModel.Background;
-using LorneNo.Models;
 using System.Windows.Controls;
 
 namespace LorneNo.Views.FieldBusViews;

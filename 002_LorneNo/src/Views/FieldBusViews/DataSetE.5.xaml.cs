@@ -6,22 +6,13 @@ using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Controls;
 using System.Runtime.InteropServices.WindowsRuntime;
 using CommunityToolkit.Mvvm.Messaging;
-using LorneNo.HelperClasses;
-using LorneNo.Messages;
-using LorneNo.Views.TariffsViews;
-using LorneNo.Views.OnDemandConsumptionViews;
-using LorneNo.ViewModels.FieldBusViewModels;
 using CommunityToolkit.Mvvm.ComponentModel;
 using LiveChartsCore;
 using LiveChartsCore.SkiaSharpView.SKCharts;
-using Devices.Meters.Configuration;
 using SkiaSharp;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Uno.UI.Runtime.Skia.Wpf;
-using LorneNo.ViewModels.OnDemandLoggingViewModels;
-using Devices.Meters.Commands;
-using LorneNo.Views.OnDemandLoggingViews;
 
 // To learn more about WinUI, the WinUI project structure,
 // and more about our project templates, see: http://aka.ms/winui-project-info.

@@ -1,12 +1,8 @@
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.WinUI;
 using CSharpFunctionalExtensions;
-using Jalvovio.Devices.Drivers;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using LorneNo.Core.Services.ViewService;
-using LorneNo.Services.DataSetServices;
-using LorneNo.ViewModels;
 
 namespace LorneNo.Views.FieldBusViews
 {

@@ -1,4 +1,3 @@
-using LorneNo.Resources;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Uno.UI.Helpers;

@@ -8,7 +8,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
-using CommunityToolkit.WinUI.UI.Controls.TextToolbarSymbols;
 using ComboBox=Microsoft.UI.Xaml.Controls.ComboBox;
 using Button=Microsoft.UI.Xaml.Controls.Button;
 using Color=Windows.UI.Color;

@@ -1,5 +1,4 @@
 namespace LorneNo.Views.FieldBusViews;
-using LorneNo.Models;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using System.Diagnostics.CodeAnalysis;

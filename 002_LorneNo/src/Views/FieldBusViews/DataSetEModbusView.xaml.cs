@@ -8,9 +8,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using LorneNo.Core;
-using LorneNo.Core.Misc;
 using static LorneNo.Core.Misc.DataType;
-using LorneNo.Core.Controllers;
 using System.Collections.Immutable;
 
 namespace LorneNo.Views.FieldBusViews

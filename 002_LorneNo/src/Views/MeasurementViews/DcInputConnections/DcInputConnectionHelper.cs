@@ -17,13 +17,12 @@ public static class DcInputConnectionHelper
         // On a rack, "-" marks an unused terminal. Types not listed fall back to 1 to 4.
         switch (type)
         {
-            case MeasurementTypeDCEnum.DCmA:
-            case MeasurementTypeDCEnum.VDC:
+            case MeasurementTypeDCEnum.CURR:
+            case MeasurementTypeDCEnum.VOLT:
                 result = new("d16", "d20", "-", "-");
                 break;
-            case MeasurementTypeDCEnum.DCmV:
-            case MeasurementTypeDCEnum.DCA:
-            case MeasurementTypeDCEnum.VDCSense:
+            case MeasurementTypeDCEnum.CURR_S:
+            case MeasurementTypeDCEnum.POWER:
                 result = new("z26", "z24", "z28", "-");
                 break;
 

@@ -7,15 +7,8 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using LorneNo.Views;
 using Uno.UI.Xaml.Controls;
-using LorneNo.Views.Dialogs;
 using CommunityToolkit.Mvvm.Messaging;
-using LorneNo.Models.Messages;
 using LorneNo.Services;
-using LorneNo.Services.Bluetooth;
-using LorneNo.Services.FileSystem;
-using LorneNo.Services.LqtCommonServices;
-using LorneNo.ViewModels;
-using ColorCode.Compilation.Languages;
 using SkiaSharp;
 
 // ReSharper disable once CheckNamespace

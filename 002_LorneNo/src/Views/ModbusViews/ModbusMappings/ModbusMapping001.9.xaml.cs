@@ -1,7 +1,3 @@
-using CommunityToolkit.WinUI.UI.Controls;
-using CommunityToolkit.WinUI.UI.Controls.DataGridInternals;
-using LorneNo.ViewModels.ConfigVM;
-using LorneNo.Views.BatteryViews;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -10,7 +6,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Navigation;
-using Jalvovio.Devices.Modbus;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 

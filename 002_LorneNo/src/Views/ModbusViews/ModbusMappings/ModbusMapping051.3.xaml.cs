@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using CommunityToolkit.Mvvm.Messaging;
 using LorneNo.Core.Services;
-using LorneNo.Models;
-using LorneNo.ViewModels.ViewModelMessages;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;

@@ -1,4 +1,3 @@
-using LorneNo.Classes.ModbusClasses;
 using Microsoft.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

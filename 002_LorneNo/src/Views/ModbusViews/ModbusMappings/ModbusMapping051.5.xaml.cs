@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LorneNo.ViewModels;
 using CSharpFunctionalExtensions;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
