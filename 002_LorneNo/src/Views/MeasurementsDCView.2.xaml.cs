@@ -1,11 +1,7 @@
 #pragma warning disable
-using LorneNo.Core.FactoryClasses;
-using LorneNo.Core.Interfaces;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
-using LorneNo.Core.Xml;
 using LorneNo.Views.MeasurementViews.DcInputConnections;
-using LorneNo.Wpf.Views.Windows;
 using CustomControls;
 using LiveChartsCore;
 using LiveChartsCore.SkiaSharpView;
@@ -18,7 +14,6 @@ using System;
 using System.Collections.Immutable;
 using System.Diagnostics.CodeAnalysis;
 using Uno.Extensions;
-using Uno.Logging;
 using Uno.UI.Xaml.Core;
 using Windows.Foundation;
 namespace LorneNo.Views

@@ -7,18 +7,14 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using LorneNo.ViewModels;
 using CommunityToolkit.Mvvm.Input;
 using Windows.Storage.Pickers;
 using WinRT.Interop;
-using LorneNo.Core.SUT;
-using CommunityToolkit.WinUI.UI.Controls;
 using Windows.Graphics;
 using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Hosting;
 using System.Numerics;
-using LorneNo.Core.Tools.Models;
 
 
 namespace LorneNo.Views

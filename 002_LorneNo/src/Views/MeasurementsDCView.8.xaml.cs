@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using LorneNo.Core;
-using LorneNo.Themes;
 using CustomControls;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -19,7 +18,6 @@ using System.Net.NetworkInformation;
 using CSharpFunctionalExtensions;
 using System.ComponentModel.Design;
 using Windows.Foundation;
-using LorneNo.ViewModels;
 
 namespace LorneNo.Views
 {

@@ -1,8 +1,6 @@
 #pragma warning disable 105
 using System;
 using System.Runtime.InteropServices.WindowsRuntime;
-using CommunityToolkit.WinUI.UI.Controls;
-using CommunityToolkit.WinUI.UI;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Microsoft.UI.Xaml;
@@ -17,7 +15,6 @@ using Uno.Extensions;
 using Microsoft.UI.Dispatching;
 using Uno.UI.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 using Uno;
 using Uno.UI;
 using Uno.UI.Helpers.Xaml;

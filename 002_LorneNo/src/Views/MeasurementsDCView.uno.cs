@@ -1,7 +1,4 @@
-using LorneNo.Core.Messages;
 using LorneNo.Core.ViewModels;
-using LorneNo.Core.Views;
-using LorneNo.Views.Dialogs.Charting;
 using CSharpFunctionalExtensions;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.UI.Xaml;
@@ -9,8 +6,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Windows.UI.Core;
-using static LorneNo.Core.Helpers.TranslationHelpers;
-using static LorneNo.ViewModels.MeasurementsVM;
 
 namespace LorneNo.Views
 {

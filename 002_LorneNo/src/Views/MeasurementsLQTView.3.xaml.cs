@@ -4,8 +4,6 @@ using System.Numerics;
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
 using LorneNo.Core.ViewModels;
-using LorneNo.Services;
-using LorneNo.Views.Controls;
 using LiveChartsCore;
 using LiveChartsCore.SkiaSharpView;
 using LiveChartsCore.SkiaSharpView.Extensions;

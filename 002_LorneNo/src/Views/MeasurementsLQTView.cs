@@ -1,4 +1,3 @@
-using CommunityToolkit.WinUI.UI.Controls;
 using LorneNo.Core.ViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

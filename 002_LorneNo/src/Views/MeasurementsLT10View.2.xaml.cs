@@ -1,4 +1,3 @@
-using ColorCode.Compilation.Languages;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
@@ -6,7 +5,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Shapes;
 using System.IO.Ports;
 using System.Net.Http;
-using CommunityToolkit.WinUI.UI.Controls.DataGridInternals;
 using Microsoft.UI;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;

@@ -22,9 +22,6 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.UI.Input.Preview.Injection;
-using LorneNo.Services;
-using LorneNo.ViewModels;
-using LorneNo.Models;
 using static CSharpFunctionalExtensions.Result;
 using OneOf;
 

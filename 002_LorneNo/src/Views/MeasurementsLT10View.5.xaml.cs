@@ -9,7 +9,6 @@ using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media.Animation;
-using Uno.UI.Toolkit;
 
 namespace LorneNo.Views
 {

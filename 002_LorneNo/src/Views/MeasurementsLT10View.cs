@@ -9,7 +9,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
-using LorneNo.ViewModels;
 using CustomControls;
 using LorneNo.BindingConverters;
 using Uno.UI.Helpers.Xaml;

@@ -1,7 +1,5 @@
-using LorneNo.Core.Enums;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
-using LorneNo.Helpers;
 using Microsoft.UI.Xaml.Controls;
 using Windows.System;
 

@@ -1,12 +1,9 @@
-using LorneNo.ViewModel;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using System.ComponentModel;
-using Jalvovio.Serial;
 using Uno.UI.Helpers;
-using static ConfigLQT.Models.Devices;
 
 namespace LorneNo.Views;
 public sealed partial class ModeView : UserControl, INotifyPropertyChanged

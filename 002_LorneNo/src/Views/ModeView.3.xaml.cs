@@ -1,5 +1,3 @@
-using LorneNo.Helpers;
-using LorneNo.ViewModels;
 
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

@@ -4,7 +4,6 @@ using System;
 using System.Text.Json;
 using Windows.UI.Text;
 using Windows.UI.Popups;
-using SkiaSharp.Views.Windows;
 using SkiaSharp;
 using Windows.Media.Core;
 using Windows.Media.Playback;

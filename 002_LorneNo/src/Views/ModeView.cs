@@ -1,5 +1,4 @@
 using LorneNo.BindingConverters;
-using LorneNo.ViewModels;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -13,7 +12,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using LorneNo.Models;
 using Microsoft.Windows.ApplicationModel.Resources;
 using Microsoft.UI.Xaml.Media.Imaging;
 using System.IO;
