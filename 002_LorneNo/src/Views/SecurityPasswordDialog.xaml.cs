@@ -1,4 +1,3 @@
-using LorneNo.Devices;
 using Microsoft.UI.Xaml.Controls;
 using System.ComponentModel;
 using System.Text;

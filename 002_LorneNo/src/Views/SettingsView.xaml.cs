@@ -49,8 +49,9 @@ public sealed partial class SettingsView : UserControl
         var dialog = new ContentDialog
         {
             Title = "Language Change",
-            Content = "Applicaiton restart required!",
-            PrimaryButtonText = "Ok"
+            Content = "Application restart required!",
+            PrimaryButtonText = "Ok",
+            XamlRoot = this.XamlRoot
         };
         return dialog.ShowAsync().AsTask();
     }
@@ -92,9 +93,8 @@ public sealed partial class SettingsView : UserControl
 
         if (ApplicationLanguages.PrimaryLanguageOverride != previousLanguage)
         {
-            // Saved under "DefaultLanguage" because the override only takes effect after a
-            // restart.
-            ApplicationData.Current.LocalSettings.Values["DefaultLanguage"] = ApplicationLanguages.PrimaryLanguageOverride;
+            // The override takes effect only after a restart; setting it also stores it in the
+            // local settings, from which it is read back at the next start.
             if (!blockDialog)
             {
                 await ShowRestartDialogAsync();
