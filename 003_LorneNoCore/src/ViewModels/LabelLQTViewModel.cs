@@ -15,8 +15,8 @@ namespace LorneNo.Core.ViewModels
         private readonly List<ModbusModel> modbusModels; // LQT has optional modbus
         readonly MeasurementLQTBaseModel _measurementLQT;
 
-        public readonly ProfinetModel profinetModel;
-        public readonly ProfibusModel profibusModel;
+        public ProfinetModel profinetModel { get; }
+        public ProfibusModel profibusModel { get; }
         public readonly ModbusTcpModel modbusTcpModel;
         public readonly EthernetIpModel ethernetIpModel;
 
