@@ -17,12 +17,8 @@ public sealed partial class DCAnalogPlintConnection : UserControl
         this.InitializeComponent();
     }
 
-    /// <summary>
-    /// Only this setter refreshes the labels, so set InstanceId before Variant for the instance to
-    /// take effect.
-    /// </summary>
     public DcDeviceVariant Variant { get => _variant; set { _variant = value; SetPinLabels(); } }
-    public int InstanceId { get => _instanceId; set { _instanceId = value; } }
+    public int InstanceId { get => _instanceId; set { _instanceId = value; SetPinLabels(); } }
 
     private void SetPinLabels()
     {

@@ -72,6 +72,7 @@ public sealed partial class LabelViewDC : UserControl
             // The bitmap is written to PNG so the stream can be handed to BitmapImage.SetSource
             // for display.
             QRImage.Save(memoryStream, ImageFormat.Png);
+            memoryStream.Position = 0;
             var bitmapImage = new BitmapImage();
             bitmapImage.SetSource(memoryStream);
             QRCodeImage.Source = bitmapImage;

@@ -86,6 +86,7 @@ namespace LorneNo.Views
                 // The PNG round-trip exists because the ZXing writer yields a System.Drawing
                 // bitmap that WinUI image controls cannot show directly.
                 QRImage.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                ms.Position = 0;
 
                 // Convert to WinUI bitmap
                 var bitmapImage = new Microsoft.UI.Xaml.Media.Imaging.BitmapImage();

@@ -1,4 +1,3 @@
-using ColorCode.Compilation.Languages;
 using LorneNo.Core.ViewModels;
 using CSharpFunctionalExtensions;
 using Microsoft.UI;
@@ -78,6 +77,7 @@ public sealed partial class LabelViewLT10 : UserControl
             // The bitmap is copied into the preview as PNG through a memory stream, so the shown
             // image and the printed bitmap are separate objects.
             QRImage.Save(memory, ImageFormat.Png);
+            memory.Position = 0;
             var bitmapImage = new BitmapImage();
             bitmapImage.SetSource(memory);
             QRCodeImage.Source = bitmapImage;
