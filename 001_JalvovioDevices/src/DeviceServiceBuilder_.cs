@@ -10,7 +10,7 @@ public static partial class DeviceServiceBuilder
     /// Every chain starts here, not yet buildable, with no definition service and no objects. The
     /// type arguments record which steps have been taken.
     /// </summary>
-    public static Builder<INotBuildable, INoLQT, INoLWM2M, INoBootloader, IHasUnsupportedDevice> Create(DeviceDiscoveryService discoveryService) =>
+    public static Builder<INotBuildable, INoLQT, INoLWM2M, INoBootloader, INoUnsupportedDevice> Create(DeviceDiscoveryService discoveryService) =>
         new(new(discoveryService, Maybe.None, Maybe.None));
 }
 
@@ -50,10 +50,10 @@ public static partial class DeviceServiceBuilder
             new(builder.Context);
 
     /// <summary>
-    /// Both the input and the output hold IHasUnsupportedDevice, so the only type change here is to
-    /// IBuildable. The context is passed on as is.
+    /// This accepts only INoUnsupportedDevice and gives IHasUnsupportedDevice. The context is passed
+    /// on as is.
     /// </summary>
-    public static DeviceServiceBuilder.Builder<DeviceServiceBuilder.IBuildable, TLQT, TLWM2M, TBootloader, DeviceServiceBuilder.IHasUnsupportedDevice> WithUnsupportedDevice<TBuildable, TLQT, TLWM2M, TBootloader>(this DeviceServiceBuilder.Builder<TBuildable, TLQT, TLWM2M, TBootloader, DeviceServiceBuilder.IHasUnsupportedDevice> builder) 
+    public static DeviceServiceBuilder.Builder<DeviceServiceBuilder.IBuildable, TLQT, TLWM2M, TBootloader, DeviceServiceBuilder.IHasUnsupportedDevice> WithUnsupportedDevice<TBuildable, TLQT, TLWM2M, TBootloader>(this DeviceServiceBuilder.Builder<TBuildable, TLQT, TLWM2M, TBootloader, DeviceServiceBuilder.INoUnsupportedDevice> builder) 
         where TBuildable : DeviceServiceBuilder.IBuildableState 
         where TLQT : DeviceServiceBuilder.ILQTState 
         where TLWM2M : DeviceServiceBuilder.ILWM2MState 
@@ -169,6 +169,23 @@ public static partial class DeviceServiceBuilder
 
 public static partial class DeviceServiceBuilder
 {
+    // Type states of the builder; marker interfaces only, never instantiated
+    public interface IBuildableState { }
+    public interface IBuildable : IBuildableState { }
+    public interface INotBuildable : IBuildableState { }
+    public interface ILQTState { }
+    public interface IHasLQT : ILQTState { }
+    public interface INoLQT : ILQTState { }
+    public interface ILWM2MState { }
+    public interface IHasLWM2M : ILWM2MState { }
+    public interface INoLWM2M : ILWM2MState { }
+    public interface IBootloaderState { }
+    public interface IHasBootloader : IBootloaderState { }
+    public interface INoBootloader : IBootloaderState { }
+    public interface IUnsupportedDeviceState { }
+    public interface IHasUnsupportedDevice : IUnsupportedDeviceState { }
+    public interface INoUnsupportedDevice : IUnsupportedDeviceState { }
+
     // Internal record to contain build context
     internal record BuildContext(
         DeviceDiscoveryService DiscoveryService,

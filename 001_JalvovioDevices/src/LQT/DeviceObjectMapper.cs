@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CSharpFunctionalExtensions;
 using Jalvovio.Devices.ObjectModel;
+using Jalvovio.Devices.LQT.Objects;
 
 namespace Jalvovio.Devices.LQT
 {
@@ -73,34 +74,34 @@ namespace Jalvovio.Devices.LQT
                         {
                             // Line Out 1 - Firefly AO Source
                             new ActiveInstanceMapping(new ObjectDefinitionId(27001), new ResourceId(5),
-                                new ObjectDefinitionId(26252), aoPolarity => { return aoPolarity != "NA" ? oneActiveInstance : oneInactiveInstance; }),
+                                new ObjectDefinitionId(26252), aoPolarity => { return (string)aoPolarity != "NA" ? oneActiveInstance : oneInactiveInstance; }),
                             // Line Out 2-6 - AO to Binary Output Mapping
                             new ActiveInstanceMapping(new ObjectDefinitionId(27081), new ResourceId(7),
                                 v => { return v < new FirmwareApiVersion("LQTFW-F446", 1, 2) ? new ObjectDefinitionId(26321) : new ObjectDefinitionId(26322); }, 
                                 new ObjectDefinitionId(26321),
-                                serialComm => { return serialComm == 3 ? oneActiveInstance : oneInactiveInstance; }),
+                                serialComm => { return (int)serialComm == 3 ? oneActiveInstance : oneInactiveInstance; }),
                              new ActiveInstanceMapping(new ObjectDefinitionId(27081), new ResourceId(11),
-                                new ObjectDefinitionId(26302), binaryOut => { return binaryOut == 2 ? twoActiveInstances : twoInactiveInstances; }),
+                                new ObjectDefinitionId(26302), binaryOut => { return (int)binaryOut == 2 ? twoActiveInstances : twoInactiveInstances; }),
                              // Network Port Configuration - FW 1.1
                              new ActiveInstanceMapping(new ObjectDefinitionId(27111), new ResourceId(1),
                                 v => new ObjectDefinitionId(26341, ObjectVersionMapper.GetObjectVersion(new ObjectId(26341), v)),
                                 new ObjectDefinitionId(26341),
-                                networkType => { return networkType == 1 ? oneActiveInstance : oneInactiveInstance; }),
+                                networkType => { return (int)networkType == 1 ? oneActiveInstance : oneInactiveInstance; }),
                              // Network Port Configuration - FW 1.2
                              new ActiveInstanceMapping(new ObjectDefinitionId(27111), new ResourceId(1),
                                 v => new ObjectDefinitionId(26351, ObjectVersionMapper.GetObjectVersion(new ObjectId(26351), v)),
                                 new ObjectDefinitionId(26351),
-                                networkType => { return networkType == 2 ? oneActiveInstance : oneInactiveInstance; }),
+                                networkType => { return (int)networkType == 2 ? oneActiveInstance : oneInactiveInstance; }),
                              // Network Port Configuration - FW 1.3
                              new ActiveInstanceMapping(new ObjectDefinitionId(27111), new ResourceId(1),
                                 v => new ObjectDefinitionId(26352, ObjectVersionMapper.GetObjectVersion(new ObjectId(26352), v)),
                                 new ObjectDefinitionId(26352),
-                                networkType => { return networkType == 3 ? oneActiveInstance : oneInactiveInstance; }),
+                                networkType => { return (int)networkType == 3 ? oneActiveInstance : oneInactiveInstance; }),
                              // Network Port Configuration - FW 1.4
                              new ActiveInstanceMapping(new ObjectDefinitionId(27111), new ResourceId(1),
                                 v => new ObjectDefinitionId(26353, ObjectVersionMapper.GetObjectVersion(new ObjectId(26353), v)),
                                 new ObjectDefinitionId(26353),
-                                networkType => { return networkType == 4 ? oneActiveInstance : oneInactiveInstance; })
+                                networkType => { return (int)networkType == 4 ? oneActiveInstance : oneInactiveInstance; })
                         })
                 },
                 {
@@ -122,11 +123,11 @@ namespace Jalvovio.Devices.LQT
                             // Network Port Configuration - FW 1.1
                             new ActiveInstanceMapping(new ObjectDefinitionId(27111), new ResourceId(1),
                                 new ObjectDefinitionId(26341),
-                                networkType => { return networkType == 1 ? oneActiveInstance : oneInactiveInstance; }),
+                                networkType => { return (int)networkType == 1 ? oneActiveInstance : oneInactiveInstance; }),
                             // Network Port Configuration - FW 1.2
                             new ActiveInstanceMapping(new ObjectDefinitionId(27111), new ResourceId(1),
                                 new ObjectDefinitionId(26351),
-                                networkType => { return networkType == 2 ? oneActiveInstance : oneInactiveInstance; })
+                                networkType => { return (int)networkType == 2 ? oneActiveInstance : oneInactiveInstance; })
                         })
                 },
                 {
@@ -148,7 +149,7 @@ namespace Jalvovio.Devices.LQT
                         {
                             // Line Out 1 - Firefly AO Source
                             new ActiveInstanceMapping(new ObjectDefinitionId(27001), new ResourceId(5),
-                                new ObjectDefinitionId(26253), aoPolarity => { return aoPolarity != "NA" ? oneActiveInstance : oneInactiveInstance; })
+                                new ObjectDefinitionId(26253), aoPolarity => { return (string)aoPolarity != "NA" ? oneActiveInstance : oneInactiveInstance; })
                         })
                 },
                 {
@@ -172,12 +173,12 @@ namespace Jalvovio.Devices.LQT
                         {
                             // Line Out 1 - Firefly AO Source
                             new ActiveInstanceMapping(new ObjectDefinitionId(27001), new ResourceId(5),
-                                new ObjectDefinitionId(26252), aoPolarity => { return aoPolarity != "NA" ? oneActiveInstance : oneInactiveInstance; }),
+                                new ObjectDefinitionId(26252), aoPolarity => { return (string)aoPolarity != "NA" ? oneActiveInstance : oneInactiveInstance; }),
                             // Line Out 2-6 - AO to Binary Output Mapping
                             new ActiveInstanceMapping(new ObjectDefinitionId(27081), new ResourceId(7),
-                                new ObjectDefinitionId(26321), serialCom => { return serialCom == 3 ? oneActiveInstance : oneInactiveInstance; }),
+                                new ObjectDefinitionId(26321), serialCom => { return (int)serialCom == 3 ? oneActiveInstance : oneInactiveInstance; }),
                              new ActiveInstanceMapping(new ObjectDefinitionId(27081), new ResourceId(11),
-                                new ObjectDefinitionId(26302), binaryOut => { return binaryOut == 2 ? twoActiveInstances : twoInactiveInstances; })
+                                new ObjectDefinitionId(26302), binaryOut => { return (int)binaryOut == 2 ? twoActiveInstances : twoInactiveInstances; })
                         })
                 },
             };

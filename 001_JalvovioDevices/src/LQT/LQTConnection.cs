@@ -4,6 +4,7 @@ using System.Diagnostics;
 using Messages;
 using Jalvovio.Devices.SerialCommunication;
 using Jalvovio.Devices.SerialCommunication.LQTLL;
+using Jalvovio.Devices.LQT.Objects;
 
 internal sealed class LQTConnection : IDisposable
 {

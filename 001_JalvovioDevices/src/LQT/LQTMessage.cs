@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalvovio.Devices.SerialCommunication.Framing;
 using Jalvovio.Devices.SerialCommunication.LQTLL;
+using Jalvovio.Devices.LQT.Objects;
 
 namespace Jalvovio.Devices.LQT
 {

@@ -1,3 +1,5 @@
+using Jalvovio.Devices.LQT.Objects;
+
 namespace Jalvovio.Devices.LQT
 {
     /// <summary>

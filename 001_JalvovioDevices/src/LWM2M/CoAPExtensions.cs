@@ -1,5 +1,4 @@
 using CoAP;
-using CoAP.Util;
 
 namespace Jalvovio.Devices.LWM2M
 {

@@ -8,8 +8,8 @@ namespace Jalvovio.Devices.ObjectModel
     {
         public static bool IsUserSetting(this ResourceCategory category)
         {
-            if (category is ResourceCategory.UserMutableSetting or
-                ResourceCategory.UserReadOnlySetting or
+            if (category is ResourceCategory.UserSetting or
+                ResourceCategory.UserInformation or
                 ResourceCategory.UserEphemeralSetting)
             {
                 return true;
@@ -19,8 +19,8 @@ namespace Jalvovio.Devices.ObjectModel
 
         public static bool IsProductionSetting(this ResourceCategory category)
         {
-            if (category is ResourceCategory.ProductionMutableSetting or
-                ResourceCategory.ProductionReadOnlySetting or
+            if (category is ResourceCategory.ProductionSetting or
+                ResourceCategory.ProductionInformation or
                 ResourceCategory.ProductionEphemeralSetting)
             {
                 return true;

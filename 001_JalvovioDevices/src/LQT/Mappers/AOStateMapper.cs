@@ -44,7 +44,7 @@ namespace Jalvovio.Devices.LQT.Mappers
 
             var value = source.GetValue<int>();
 
-            if (value < 0 && 2 < value) throw new ArgumentOutOfRangeException(nameof(source));
+            if (value < 0 || 2 < value) throw new ArgumentOutOfRangeException(nameof(source));
 
             // Active is set for both 1 and 2.
             if (parameterToUpdate.Id == _pathActive)

@@ -20,12 +20,12 @@ internal sealed class Object26283 : LQTObjectMapper
     {
         new OneToOneMapper<double>(
             new ResourceId(1),
-            new ParameterPath(nameof(MeasurementInputLT10), nameof(MeasurementInputLT10.I))),
+            new ParameterPath(nameof(MeasurementInputLT10), "I")),
         new OneToOneMapper<double>(
             new ResourceId(2),
-            new ParameterPath(nameof(MeasurementInputLT10), nameof(MeasurementInputLT10.U))),
+            new ParameterPath(nameof(MeasurementInputLT10), "U")),
         new OneToOneMapper<double>(
             new ResourceId(3),
-            new ParameterPath(nameof(MeasurementInputLT10), nameof(MeasurementInputLT10.F)))
+            new ParameterPath(nameof(MeasurementInputLT10), "F"))
     };
 }

@@ -38,7 +38,7 @@ internal sealed class Object26302 : LQTObjectMapper
                 $"BO{inst.Value+1}PulseDensity"),
                 new ParameterPath(nameof(BinaryUserSettings),
                 $"BO{inst.Value+1}PulseFrequency"),
-                new(nameof(AcInputConfigSettings), nameof(AcInputConfigSettings.NominalRangeVoltage)),
-                new(nameof(AcInputConfigSettings), nameof(AcInputConfigSettings.NominalRangeCurrent))),
+                new(nameof(AcInputConfigSettings), "NominalRangeVoltage"),
+                new(nameof(AcInputConfigSettings), "NominalRangeCurrent")),
     };
 }

@@ -21,18 +21,18 @@ internal sealed class Object26321 : LQTObjectMapper
     {
         new OneToOneMapper<int>(
             new ResourceId(1),
-            new ParameterPath(nameof(ModbusUserSettings), nameof(ModbusUserSettings.Address))),
+            new ParameterPath(nameof(ModbusUserSettings), "Address")),
         new OneToOneMapper<int>(
             new ResourceId(2),
-            new ParameterPath(nameof(ModbusUserSettings), nameof(ModbusUserSettings.Map))),
+            new ParameterPath(nameof(ModbusUserSettings), "Map")),
         new OneToOneMapper<int>(
             new ResourceId(3),
-            new ParameterPath(nameof(ModbusUserSettings), nameof(ModbusUserSettings.BaudRate))),
+            new ParameterPath(nameof(ModbusUserSettings), "BaudRate")),
         new OneToOneMapper<int>(
             new ResourceId(4),
-            new ParameterPath(nameof(ModbusUserSettings), nameof(ModbusUserSettings.Parity))),
+            new ParameterPath(nameof(ModbusUserSettings), "Parity")),
         new OneToOneMapper<int>(
             new ResourceId(5),
-            new ParameterPath(nameof(ModbusUserSettings), nameof(ModbusUserSettings.StopBits)))
+            new ParameterPath(nameof(ModbusUserSettings), "StopBits"))
     };
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Jalvovio.Devices.LQT.Parameters.ScaledFloat;
 
 namespace Jalvovio.Devices.LQT.Parameters
 {
@@ -50,7 +49,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// V1 layout.
         /// </summary>
         public AcInputCalibrationLT10Settings() : 
-            base(LQTFunction.WriteDataResponseLT10, LQTFunction.ReadDataResponsesLT10, LQTFunction.ReadData)
+            base(LQTFunction.INPUT_CALIBRATION_LT10_LOAD, LQTFunction.INPUT_CALIBRATION_LT10_UPDATE, LQTFunction.INPUT_CALIBRATION_SAVE)
         {
             // Every entry becomes a DeviceParameter under the AcInputCalibrationLT10Settings path,
             // keeping list order.
@@ -59,7 +58,7 @@ namespace Jalvovio.Devices.LQT.Parameters
                                  ).ToList();
         }
 
-        protected override List<(ParameterDefinition definition, ReadWritePositions readWritePositions)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 
     /// <summary>
@@ -104,7 +103,7 @@ namespace Jalvovio.Devices.LQT.Parameters
             };
 
         public AcInputCalibrationV1Settings() : 
-            base(LQTFunction.WriteDataResponse, LQTFunction.ReadDataResponses, LQTFunction.ReadData)
+            base(LQTFunction.INPUT_CALIBRATION_LOAD, LQTFunction.INPUT_CALIBRATION_UPDATE, LQTFunction.INPUT_CALIBRATION_SAVE)
         {
             ParameterOrdering = GenerateParameterDefinitions().ToList();
         }
@@ -136,6 +135,6 @@ namespace Jalvovio.Devices.LQT.Parameters
             return (uint)(_channelParameters.ToList().Count * (channelNumber - 1));
         }
 
-        protected override List<(ParameterDefinition definition, ReadWritePositions readWritePositions)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 }

@@ -24,20 +24,20 @@ namespace Jalvovio.Devices.LQT.Parameters
             ("Kz", new ScaledFloatParameter(LE, 1f, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(0)),
             ("Kp", new ScaledFloatParameter(LE, 67108864f, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(1)),
             ("Kn", new ScaledFloatParameter(LE, 67108864f, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(2)),
-            ("UseFixedValue", new BooleanParameter(), ParameterAccess.WriteOnly, new ReadWritePositions(writePosition: 3)),
-            ("FixedValue", new ScaledFloatParameter(LE, 1f, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.WriteOnly, new ReadWritePositions(writePosition: 4)),
+            ("UseFixedValue", new BooleanParameter(), ParameterAccess.WriteOnly, new ReadWritePositions(null, 3)),
+            ("FixedValue", new ScaledFloatParameter(LE, 1f, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.WriteOnly, new ReadWritePositions(null, 4)),
         };
         /// <summary>
         /// Built once per instance in the constructor; holds all thirty channel entries in channel
         /// order.
         /// </summary>
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
 
         public AnalogProdCalibrationSettingsLT10() : base(
-            getFunction: (LQTFunction)0x0061,
-            setFunction: (LQTFunction)0x0060,
-            writeFunction: (LQTFunction)0x0062)
+            readFunction: (LQTFunction)0x0061,
+            writeFunction: (LQTFunction)0x0060,
+            saveFunction: (LQTFunction)0x0062)
         {
             ParameterOrdering = GenerateParameterDefinitions().ToList();
         }

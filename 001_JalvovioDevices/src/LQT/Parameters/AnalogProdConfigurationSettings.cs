@@ -26,13 +26,13 @@ namespace Jalvovio.Devices.LQT.Parameters
             ("Unit", new FixedStringParameter(2), new ReadWritePositions(3)),
             ("Polarity", new FixedStringParameter(2), new ReadWritePositions(4)),
         };
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
 
         public AnalogProdConfigurationSettings() : base(
-            getFunction: (LQTFunction)0x0041,
-            setFunction: (LQTFunction)0x0040,
-            writeFunction: (LQTFunction)0x0042)
+            readFunction: (LQTFunction)0x0041,
+            writeFunction: (LQTFunction)0x0040,
+            saveFunction: (LQTFunction)0x0042)
         {
             ParameterOrdering = GenerateParameterDefinitions().ToList();
         }

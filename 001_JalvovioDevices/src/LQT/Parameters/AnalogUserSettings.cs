@@ -15,13 +15,13 @@ namespace Jalvovio.Devices.LQT.Parameters
         private const int NUMBER_OF_CHANNELS = 6;
 
 
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
 
         public AnalogUserSettings() : base(
-            getFunction: (LQTFunction)0x0051,
-            setFunction: (LQTFunction)0x0050,
-            writeFunction: Maybe<LQTFunction>.None)
+            readFunction: (LQTFunction)0x0051,
+            writeFunction: (LQTFunction)0x0050,
+            saveFunction: Maybe<LQTFunction>.None)
         {
             // The group name is passed through so parameter paths carry AnalogUserSettings as
             // their group.

@@ -14,13 +14,13 @@ namespace Jalvovio.Devices.LQT.Parameters
         private const int NUMBER_OF_CHANNELS = 1;
 
 
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
 
         public AnalogUserSettingsLT10() : base(
-            getFunction: (LQTFunction)0x0051,
-            setFunction: (LQTFunction)0x0050,
-            writeFunction: Maybe<LQTFunction>.None)
+            readFunction: (LQTFunction)0x0051,
+            writeFunction: (LQTFunction)0x0050,
+            saveFunction: Maybe<LQTFunction>.None)
         {
             // Same generator as the six-channel group, only the channel count and the group name
             // in the paths differ.

@@ -12,13 +12,13 @@ namespace Jalvovio.Devices.LQT.Parameters
     {
         private static readonly List<(string name, IParameterDataType type, ReadWritePositions rwPositions)> _parameters = new()
         {
-            ("Fieldbus", new UnsignedIntegerParameter(numberOfBytes: 1, endianness: UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(0)),
+            ("Fieldbus", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(0)),
         };
 
         public AnybusNetworkType() : base(
-            getFunction: (LQTFunction)0x0034,
-            setFunction: Maybe<LQTFunction>.None,
-            writeFunction: Maybe<LQTFunction>.None)
+            readFunction: (LQTFunction)0x0034,
+            writeFunction: Maybe<LQTFunction>.None,
+            saveFunction: Maybe<LQTFunction>.None)
         {
             // Entries are wrapped as DeviceStatus rather than DeviceParameter, marking them as
             // read-only values.
@@ -29,7 +29,7 @@ namespace Jalvovio.Devices.LQT.Parameters
             )).ToList();
         }
         
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
     }
 }

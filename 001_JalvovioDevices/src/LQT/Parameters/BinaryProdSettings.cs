@@ -38,13 +38,13 @@ namespace Jalvovio.Devices.LQT.Parameters
                 ("OutputType", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE),
                     new ReadWritePositions(4))
             };
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
 
         public BinaryProdSettings() : base(
-            getFunction: (LQTFunction)0x0091,
-            setFunction: (LQTFunction)0x0090,
-            writeFunction: (LQTFunction)0x0092)
+            readFunction: (LQTFunction)0x0091,
+            writeFunction: (LQTFunction)0x0090,
+            saveFunction: (LQTFunction)0x0092)
         {
             ParameterOrdering = GenerateParameterDefinitions().ToList();
         }

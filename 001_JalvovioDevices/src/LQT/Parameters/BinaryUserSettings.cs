@@ -26,20 +26,20 @@ namespace Jalvovio.Devices.LQT.Parameters
         private static readonly List<(string name, IParameterDataType type, ParameterAccess access, ReadWritePositions rwPositions)> _channelParameters = new()
         {
             ("PulseFrequency", new ScaledFloatParameter(LE, PULSE_FREQUENCY_SCALE_FACTOR, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(
-                readPosition: 0, writePosition: 5)),
+                0, 5)),
             ("OutputMode", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(1, 0)),
             ("OutputLevel", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(2, 1)),
             ("TargetPower", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(3, 2)),
             ("PowerDirection", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), ParameterAccess.ReadWrite, new ReadWritePositions(4, 3)),
-            ("PulseDensity", new ScaledFloatParameter(LE, PULSE_DENSITY_SCALE_FACTOR, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.WriteOnly, new ReadWritePositions(writePosition: 4)),
+            ("PulseDensity", new ScaledFloatParameter(LE, PULSE_DENSITY_SCALE_FACTOR, ScaledFloatParameter.SerializationEndianness.BE), ParameterAccess.WriteOnly, new ReadWritePositions(null, 4)),
         };
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
 
         public BinaryUserSettings() : base(
-            getFunction: (LQTFunction)0x0101,
-            setFunction: (LQTFunction)0x0100,
-            writeFunction: Maybe<LQTFunction>.None)
+            readFunction: (LQTFunction)0x0101,
+            writeFunction: (LQTFunction)0x0100,
+            saveFunction: Maybe<LQTFunction>.None)
         {
             ParameterOrdering = GenerateParameterDefinitions().ToList();
         }

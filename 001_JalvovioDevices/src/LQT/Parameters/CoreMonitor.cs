@@ -11,13 +11,13 @@ namespace Jalvovio.Devices.LQT.Parameters
     {
         private static readonly List<(string name, IParameterDataType type, ReadWritePositions rwPositions)> _parameters = new()
         {
-            ("CoreOperationalMode", new UnsignedIntegerParameter(numberOfBytes: 1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(0)), 
+            ("CoreOperationalMode", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(0)), 
         };
 
         public CoreMonitor() : base(
-            getFunction: (LQTFunction)0x0141,
-            setFunction: Maybe<LQTFunction>.None,
-            writeFunction: Maybe<LQTFunction>.None)
+            readFunction: (LQTFunction)0x0141,
+            writeFunction: Maybe<LQTFunction>.None,
+            saveFunction: Maybe<LQTFunction>.None)
         {
             ParameterOrdering = _parameters.Select(entry =>
                 (
@@ -26,7 +26,7 @@ namespace Jalvovio.Devices.LQT.Parameters
                 )).ToList();
         }
         
-        protected override List<(ParameterDefinition parameterDefinition, ReadWritePositions positions)>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)>
             ParameterOrdering { get; }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CSharpFunctionalExtensions;
-using Jalvovio.Devices.Common.Exceptions;
 using System.Linq;
 using Jalvovio.Devices.LQT.Parameters.Datatypes;
 
@@ -50,7 +49,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// built per instance from the static table, so each group gets its own DeviceParameter
         /// objects with paths of the form "CoreSettings/&lt;name&gt;".
         /// </summary>
-        public CoreSettings() : base(LQTFunction.GetSetting, LQTFunction.SetSetting, LQTFunction.ActivateSetting)
+        public CoreSettings() : base(LQTFunction.CORE_SETTINGS_LOAD, LQTFunction.CORE_SETTINGS_UPDATE, LQTFunction.CORE_SETTINGS_SAVE)
         {
             ParameterOrdering =
                 _parameters.Select(entry =>
@@ -64,6 +63,6 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// <summary>
         /// Set once in the constructor and never reassigned afterwards.
         /// </summary>
-        protected override List<(ParameterDefinition parameter, ReadWritePositions positions)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 }

@@ -13,7 +13,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// <summary>
         /// Expression-bodied, so every access builds a new list and a new DeviceStatus instance.
         /// </summary>
-        protected override List<(ParameterDefinition parameter, ReadWritePositions positions)> ParameterOrdering =>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering =>
             new List<(ParameterDefinition parameter, ReadWritePositions positions)>
             {
                 (
@@ -26,7 +26,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// Maybe.None for write and activate leaves this group with no way to be written or
         /// activated.
         /// </summary>
-        public FirmwareMetadata() : base(LQTFunction.GetFirmwareMetadata, Maybe<LQTFunction>.None, Maybe<LQTFunction>.None)
+        public FirmwareMetadata() : base(LQTFunction.READ_FW_METADATA, Maybe<LQTFunction>.None, Maybe<LQTFunction>.None)
         {
         }
     }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CSharpFunctionalExtensions;
-using Jalvovio.Devices.Common.Exceptions;
 using System.Linq;
 using Jalvovio.Devices.LQT.Parameters.Datatypes;
 
@@ -28,7 +27,7 @@ namespace Jalvovio.Devices.LQT.Parameters
 
 
         public FrequencyConfigurationSettings() :
-            base(LQTFunction.GetFrequencyConfiguration, LQTFunction.SetFrequencyConfiguration, LQTFunction.ActivateFrequencyConfiguration)
+            base(LQTFunction.FREQ_CORR_LOAD, LQTFunction.FREQ_CORR_UPDATE, LQTFunction.FREQ_CORR_SAVE)
         {
             // Paths take the form "FrequencyConfigurationSettings/<name>", so renaming the class
             // or an entry changes the key under which callers find the value.
@@ -41,6 +40,6 @@ namespace Jalvovio.Devices.LQT.Parameters
                 ).ToList();
         }
 
-        protected override List<(ParameterDefinition parameter, ReadWritePositions positions)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 }

@@ -14,7 +14,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// A new list and definition are created on every access. The string has variable length
         /// and sits at position 0.
         /// </summary>
-        protected override List<(ParameterDefinition parameter, ReadWritePositions positions)> ParameterOrdering =>
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering =>
             new List<(ParameterDefinition parameter, ReadWritePositions positions)>
             {
                 (
@@ -23,7 +23,7 @@ namespace Jalvovio.Devices.LQT.Parameters
                 )
             };
 
-        public FwVersion() : base(LQTFunction.FirmwareVersion, Maybe<LQTFunction>.None, Maybe<LQTFunction>.None)
+        public FwVersion() : base(LQTFunction.READ_FW_VERSION, Maybe<LQTFunction>.None, Maybe<LQTFunction>.None)
         {
         }
     }

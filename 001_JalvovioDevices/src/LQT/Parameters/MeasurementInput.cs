@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using CSharpFunctionalExtensions;
 using System.Collections.Generic;
-using Jalvovio.Devices.LQT.Definitions;
 
 namespace Jalvovio.Devices.LQT.Parameters
 {
@@ -169,11 +168,11 @@ namespace Jalvovio.Devices.LQT.Parameters
         #region CONSTRUCTOR
 
         /// <summary>
-        /// Binds this layout to the ReadMeasurementInput function, so replies to that request are
+        /// Binds this layout to the READ_DATA function, so replies to that request are
         /// decoded with the table above.
         /// </summary>
         public MeasurementInput()
-            : base(LQTFunction.ReadMeasurementInput)
+            : base(LQTFunction.READ_DATA, Maybe<LQTFunction>.None, Maybe<LQTFunction>.None)
         {
             // Wraps each table row in a DeviceStatus whose path is the class name plus the row
             // name, for example MeasurementInput/I1, and keeps the row's read position. Select
@@ -181,7 +180,7 @@ namespace Jalvovio.Devices.LQT.Parameters
             // materializes the result once here, rather than re-running the query each time it is
             // enumerated.
             ParameterOrdering = _parameters.Select((entry) =>
-                (new DeviceStatus(new ParameterPath(nameof(MeasurementInput), entry.Item1), entry.Item2), entry.Item3)).ToList();
+                ((ParameterDefinition)new DeviceStatus(new ParameterPath(nameof(MeasurementInput), entry.Item1), entry.Item2), entry.Item3)).ToList();
         }
         #endregion CONSTRUCTOR
     }

@@ -137,6 +137,6 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// <summary>
         /// Set once in the constructor from the static table and never replaced.
         /// </summary>
-        protected override List<(ParameterDefinition def, ReadWritePositions rw)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 }

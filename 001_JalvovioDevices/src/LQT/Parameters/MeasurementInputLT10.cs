@@ -58,6 +58,6 @@ namespace Jalvovio.Devices.LQT.Parameters
             ("MeasurementStatus",   new UnsignedIntegerParameter(sizeof(byte), UnsignedIntegerParameter.SerializationEndianness.BE),      new ReadWritePositions(3,null)),
         };
 
-        protected override List<(ParameterDefinition def, ReadWritePositions rw)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 }

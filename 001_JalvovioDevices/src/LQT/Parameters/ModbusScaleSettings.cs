@@ -31,6 +31,6 @@ namespace Jalvovio.Devices.LQT.Parameters
             ("ScaleToPrimary",   new BooleanParameter (),      new ReadWritePositions(0)),
         };
 
-        protected override List<(ParameterDefinition def, ReadWritePositions rw)> ParameterOrdering { get; }
+        protected override List<(ParameterDefinition Parameter, ReadWritePositions Positions)> ParameterOrdering { get; }
     }
 }

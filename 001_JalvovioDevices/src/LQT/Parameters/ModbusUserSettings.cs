@@ -23,12 +23,12 @@ internal sealed class ModbusUserSettings :
     };
 
     public ModbusUserSettings()
-    : base(LQTFunction.SerialControlStatus, LQTFunction.SerialControl, Maybe<LQTFunction>.None)
+    : base(LQTFunction.MODBUS_LOAD, LQTFunction.MODBUS_UPDATE, Maybe<LQTFunction>.None)
     {
         // Paths are built from the class name, so renaming the class changes every parameter path
         // and cache key.
         ParameterOrdering = _parameters.Select(entry =>
-            (new DeviceParameter(new ParameterPath(nameof(ModbusUserSettings), entry.name), entry.dataType), entry.index)).ToList();
+            ((ParameterDefinition)new DeviceParameter(new ParameterPath(nameof(ModbusUserSettings), entry.name), entry.dataType), entry.index)).ToList();
     }
 
     protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }

@@ -64,6 +64,16 @@ namespace Jalvovio.Devices.LQT.Parameters
         }
 
         /// <summary>
+        /// The save message carries no payload. Null when the group has no save function.
+        /// </summary>
+        public LQTMessage? CreateSaveMessage()
+        {
+            return _saveFunction.Match(
+                function => new LQTMessage(function, Array.Empty<byte>()),
+                () => (LQTMessage?)null);
+        }
+
+        /// <summary>
         /// Only parameters whose path is in WriteDefinitions reach the payload, and any others are
         /// dropped. When two parameters share a path, the first one wins. Throws
         /// NotSupportedException when the group has no write function.
@@ -95,7 +105,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         {
             foreach (var x in ParameterOrdering)
             {
-                yield return x.Parameter;
+                yield return x.Parameter.Path;
                 yield return x.Positions.ReadPosition;
                 yield return x.Positions.WritePosition;
             }

@@ -18,10 +18,10 @@ internal sealed class ProfibusSettings :
     /// The group holds a single Address field at position 0. No capabilities function is passed.
     /// </summary>
     public ProfibusSettings()
-    : base(LQTFunction.ProfibusControlStatus, LQTFunction.ProfibusControl, Maybe<LQTFunction>.None)
+    : base(LQTFunction.ABCC_PROFIBUS_GET_ADDRESS, LQTFunction.ABCC_PROFIBUS_SET_ADDRESS, Maybe<LQTFunction>.None)
     {
         ParameterOrdering = _parameters.Select(entry =>
-            (new DeviceParameter(new ParameterPath(nameof(ProfibusSettings), entry.name), entry.dataType), entry.index)).ToList();
+            ((ParameterDefinition)new DeviceParameter(new ParameterPath(nameof(ProfibusSettings), entry.name), entry.dataType), entry.index)).ToList();
     }
 
     protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }

@@ -23,11 +23,11 @@ internal sealed class ProfinetSettings :
 
 
     public ProfinetSettings()
-    : base(LQTFunction.ProfinetControlStatus, LQTFunction.ProfinetControl, Maybe<LQTFunction>.None)
+    : base(LQTFunction.ABCC_PROFINET_GET_ADDRESS, LQTFunction.ABCC_PROFINET_SET_ADDRESS, Maybe<LQTFunction>.None)
     {
         // Paths use the class name as it is spelled, so renaming the class changes every key.
         ParameterOrdering = _parameters.Select(entry =>
-            (new DeviceParameter(new ParameterPath(nameof(ProfinetSettings), entry.name), entry.dataType), entry.index)).ToList();
+            ((ParameterDefinition)new DeviceParameter(new ParameterPath(nameof(ProfinetSettings), entry.name), entry.dataType), entry.index)).ToList();
     }
 
     protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }

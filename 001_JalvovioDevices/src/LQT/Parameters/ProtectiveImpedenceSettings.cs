@@ -38,10 +38,10 @@ internal sealed class ProtectiveImpedenceSettings :
     /// <summary>
     /// This is the only group shown that passes a capabilities function as the third argument.
     /// </summary>
-    public ProtectiveImpedenceSettings() : base(LQTFunction.ProtectiveImpedanceStatus, LQTFunction.ProtectiveImpedance, LQTFunction.ProtectiveImpedanceCapabilities)
+    public ProtectiveImpedenceSettings() : base(LQTFunction.PROTECTIVE_IMP_LOAD, LQTFunction.PROTECTIVE_IMP_UPDATE, LQTFunction.PROTECTIVE_IMP_SAVE)
     {
         ParameterOrdering = _parameters.Select(entry =>
-            (new DeviceParameter(new ParameterPath(nameof(ProtectiveImpedenceSettings), entry.name), entry.dataType), entry.index)).ToList();
+            ((ParameterDefinition)new DeviceParameter(new ParameterPath(nameof(ProtectiveImpedenceSettings), entry.name), entry.dataType), entry.index)).ToList();
     }
 
     protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }

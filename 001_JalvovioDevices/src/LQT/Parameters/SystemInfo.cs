@@ -26,12 +26,12 @@ internal sealed class SystemInfo :
         ("UserSettingsUnlocked", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(9)),
     };
 
-    public SystemInfo() : base(LQTFunction.SystemInfo, LQTFunction.ApiVersion, LQTFunction.MeasurementIntegrationTime)
+    public SystemInfo() : base(LQTFunction.SYSTEM_INFO_LOAD, LQTFunction.SYSTEM_INFO_UPDATE, LQTFunction.SYSTEM_INFO_SAVE)
     {
         // Paths are keyed on nameof(SystemInfo), so the class name is part of every parameter
         // path.
         ParameterOrdering = _parameters.Select(entry =>
-            (new DeviceParameter(new ParameterPath(nameof(SystemInfo), entry.name), entry.dataType), entry.index)).ToList();
+            ((ParameterDefinition)new DeviceParameter(new ParameterPath(nameof(SystemInfo), entry.name), entry.dataType), entry.index)).ToList();
     }
 
     protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }

@@ -43,10 +43,10 @@ internal sealed class UserSettings :
         ("AnybusProcessData", new UnsignedIntegerParameter(1, UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(10)),
     };
 
-    public UserSettings() : base(LQTFunction.UserSettingsStatus, LQTFunction.UserSettingsControl, Maybe<LQTFunction>.None)
+    public UserSettings() : base(LQTFunction.USER_SETTINGS_LOAD, LQTFunction.USER_SETTINGS_UPDATE, Maybe<LQTFunction>.None)
     {
         ParameterOrdering = _parameters.Select(entry =>
-            (new DeviceParameter(new ParameterPath(nameof(UserSettings), entry.name), entry.dataType), entry.index)).ToList();
+            ((ParameterDefinition)new DeviceParameter(new ParameterPath(nameof(UserSettings), entry.name), entry.dataType), entry.index)).ToList();
     }
 
     protected override List<(ParameterDefinition, ReadWritePositions)> ParameterOrdering { get; }

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Threading;
 using System.Net;
 using CoAP.Channel;
+using DataReceivedEventArgs = CoAP.Channel.DataReceivedEventArgs;
 using System.Linq;
 using System.Collections.Generic;
 

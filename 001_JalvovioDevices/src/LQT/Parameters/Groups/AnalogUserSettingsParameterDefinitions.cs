@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Jalvovio.Devices.LQT.Parameters.Datatypes;
 using static Jalvovio.Devices.LQT.Parameters.ParameterGroup;
-using static Jalvovio.Devices.LQT.Parameters.Datatypes.ScaledFloatParameter;
+using static Jalvovio.Devices.LQT.Parameters.ScaledFloatParameter;
 
 namespace Jalvovio.Devices.LQT.Parameters.Groups
 {
@@ -54,10 +54,10 @@ namespace Jalvovio.Devices.LQT.Parameters.Groups
         static readonly List<(string, IParameterDataType, ReadWritePositions)> _channelParameters =
             new List<(string, IParameterDataType, ReadWritePositions)>
             {
-                ("Active", new BooleanParameter(), new ReadWritePositions(readGroupOffset:0)),
-                ("Type", new UnsignedIntegerParameter(1 , UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(readGroupOffset:1)),
-                ("ForcedMode", new BooleanParameter(), new ReadWritePositions(readGroupOffset:2)),
-                ("ForcedData",new UnsignedIntegerParameter(4, 2, UnsignedIntegerParameter.SerializationEndianness.BE),new ReadWritePositions(readGroupOffset:3))
+                ("Active", new BooleanParameter(), new ReadWritePositions(0)),
+                ("Type", new UnsignedIntegerParameter(1 , UnsignedIntegerParameter.SerializationEndianness.BE), new ReadWritePositions(1)),
+                ("ForcedMode", new BooleanParameter(), new ReadWritePositions(2)),
+                ("ForcedData",new UnsignedIntegerParameter(4, 2, UnsignedIntegerParameter.SerializationEndianness.BE),new ReadWritePositions(3))
             };
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Jalvovio.Devices.LQT.Parameters.Groups
                 ("Point{i}X", new ScaledFloatParameter(LE, 1), ParameterAccess.WriteOnly,new ReadWritePositions(null, 6)),
                 ("Point{i}k", new ScaledFloatParameter(LE, K_SCALE_FACTOR),ParameterAccess.WriteOnly,new ReadWritePositions(null,7)),
                 ("Point{i}m", new ScaledFloatParameter(LE, M_SCALE_FACTOR), ParameterAccess.WriteOnly,new ReadWritePositions(null,8)),
-                ("Point{i}Active", new BooleanParameter(), ParameterAccess.ReadWrite, new ReadWritePositions(writeGroupOffset:9, readGroupOffset:6))
+                ("Point{i}Active", new BooleanParameter(), ParameterAccess.ReadWrite, new ReadWritePositions(6, 9))
             };
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Jalvovio.Devices.LQT.Parameters.Groups
         {
             return _channelParameters.Select(p =>
             {
-                return (new DeviceParameter(new ParameterPath(parameterGroup, channelPrefix + p.Item1), p.Item2), p.Item3.OffsetPositions(GetChannelOffsetRead(channelNumber), GetChannelOffsetWrite(channelNumber)));
+                return ((ParameterDefinition)new DeviceParameter(new ParameterPath(parameterGroup, channelPrefix + p.Item1), p.Item2), p.Item3.OffsetPositions(GetChannelOffsetRead(channelNumber), GetChannelOffsetWrite(channelNumber)));
             });
         }
 
