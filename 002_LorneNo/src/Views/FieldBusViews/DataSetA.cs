@@ -38,8 +38,8 @@ namespace LorneNo.Views.FieldBusViews
 			/// </summary>
 			internal void ApplyBorderRow2( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 2);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				// The base URI is set before CreationComplete so relative resource paths on the
 				// element resolve against this view's URI once the element is marked complete.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
@@ -56,8 +56,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void ApplyBorderRow3( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 3);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
 				((global::Microsoft.UI.Xaml.FrameworkElement)border).CreationComplete();
 			}
@@ -68,8 +68,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void ApplyBorderRow4( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
 				((global::Microsoft.UI.Xaml.FrameworkElement)border).CreationComplete();
 			}
@@ -80,8 +80,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void ApplyBorderRow5( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 5);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
 				((global::Microsoft.UI.Xaml.FrameworkElement)border).CreationComplete();
 			}
@@ -92,8 +92,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void ApplyBorderRow6( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 6);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
 				((global::Microsoft.UI.Xaml.FrameworkElement)border).CreationComplete();
 			}
@@ -104,8 +104,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void ApplyBorderRow7( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 7);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 7);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
 				((global::Microsoft.UI.Xaml.FrameworkElement)border).CreationComplete();
 			}
@@ -116,8 +116,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void ApplyBorderRow8( global::Microsoft.UI.Xaml.Controls.Border border)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)border, 8);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)border, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)border, 8);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)border, 5);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri( (global::Microsoft.UI.Xaml.FrameworkElement)border, __baseUri_DataSetA_935741ce08f5eda69baceffc3952e049);
 				((global::Microsoft.UI.Xaml.FrameworkElement)border).CreationComplete();
 			}

@@ -6,8 +6,8 @@ namespace LorneNo.Views.FieldBusViews
 		{
 			internal void adlr(global::Microsoft.UI.Xaml.Controls.Border c37)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c37, (int)2);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c37, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c37, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c37, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c37, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c37).CreationComplete();
 			}
@@ -18,8 +18,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adlt(global::Microsoft.UI.Xaml.Controls.Border c39)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c39, (int)3);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c39, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c39, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c39, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c39, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c39).CreationComplete();
 			}
@@ -30,8 +30,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adlv(global::Microsoft.UI.Xaml.Controls.Border c41)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c41, (int)4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c41, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c41, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c41, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c41, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c41).CreationComplete();
 			}
@@ -42,8 +42,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adlx(global::Microsoft.UI.Xaml.Controls.Border c43)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c43, (int)5);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c43, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c43, (int)5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c43, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c43, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c43).CreationComplete();
 			}
@@ -54,8 +54,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adlz(global::Microsoft.UI.Xaml.Controls.Border c45)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c45, (int)6);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c45, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c45, (int)6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c45, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c45, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c45).CreationComplete();
 			}
@@ -66,8 +66,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admb(global::Microsoft.UI.Xaml.Controls.Border c47)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c47, (int)7);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c47, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c47, (int)7);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c47, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c47, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c47).CreationComplete();
 			}
@@ -78,8 +78,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admd(global::Microsoft.UI.Xaml.Controls.Border c49)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c49, (int)8);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c49, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c49, (int)8);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c49, (int)1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c49, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c49).CreationComplete();
 			}
@@ -91,8 +91,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admf(global::Microsoft.UI.Xaml.Controls.Border c51)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c51, (int)1);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c51, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c51, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c51, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c51, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c51).CreationComplete();
 			}
@@ -103,8 +103,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admh(global::Microsoft.UI.Xaml.Controls.Border c53)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c53, (int)2);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c53, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c53, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c53, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c53, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c53).CreationComplete();
 			}
@@ -115,8 +115,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admj(global::Microsoft.UI.Xaml.Controls.Border c55)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c55, (int)3);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c55, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c55, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c55, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c55, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c55).CreationComplete();
 			}
@@ -127,8 +127,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adml(global::Microsoft.UI.Xaml.Controls.Border c57)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c57, (int)4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c57, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c57, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c57, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c57, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c57).CreationComplete();
 			}
@@ -139,8 +139,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admn(global::Microsoft.UI.Xaml.Controls.Border c59)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c59, (int)5);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c59, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c59, (int)5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c59, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c59, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c59).CreationComplete();
 			}
@@ -151,8 +151,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admp(global::Microsoft.UI.Xaml.Controls.Border c61)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c61, (int)6);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c61, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c61, (int)6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c61, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c61, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c61).CreationComplete();
 			}
@@ -163,8 +163,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admr(global::Microsoft.UI.Xaml.Controls.Border c63)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c63, (int)7);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c63, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c63, (int)7);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c63, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c63, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c63).CreationComplete();
 			}
@@ -175,8 +175,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admt(global::Microsoft.UI.Xaml.Controls.Border c65)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c65, (int)8);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c65, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c65, (int)8);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c65, (int)2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c65, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c65).CreationComplete();
 			}
@@ -188,8 +188,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admv(global::Microsoft.UI.Xaml.Controls.Border c67)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c67, (int)1);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c67, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c67, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c67, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c67, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c67).CreationComplete();
 			}
@@ -200,8 +200,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admx(global::Microsoft.UI.Xaml.Controls.Border c69)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c69, (int)2);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c69, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c69, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c69, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c69, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c69).CreationComplete();
 			}
@@ -212,8 +212,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void admz(global::Microsoft.UI.Xaml.Controls.Border c71)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c71, (int)3);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c71, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c71, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c71, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c71, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c71).CreationComplete();
 			}
@@ -224,8 +224,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnb(global::Microsoft.UI.Xaml.Controls.Border c73)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c73, (int)4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c73, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c73, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c73, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c73, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c73).CreationComplete();
 			}
@@ -236,8 +236,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnd(global::Microsoft.UI.Xaml.Controls.Border c75)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c75, (int)5);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c75, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c75, (int)5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c75, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c75, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c75).CreationComplete();
 			}
@@ -248,8 +248,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnf(global::Microsoft.UI.Xaml.Controls.Border c77)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c77, (int)6);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c77, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c77, (int)6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c77, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c77, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c77).CreationComplete();
 			}
@@ -260,8 +260,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnh(global::Microsoft.UI.Xaml.Controls.Border c79)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c79, (int)7);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c79, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c79, (int)7);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c79, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c79, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c79).CreationComplete();
 			}
@@ -272,8 +272,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnj(global::Microsoft.UI.Xaml.Controls.Border c81)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c81, (int)8);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c81, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c81, (int)8);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c81, (int)3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c81, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c81).CreationComplete();
 			}
@@ -285,8 +285,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnl(global::Microsoft.UI.Xaml.Controls.Border c83)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c83, (int)1);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c83, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c83, (int)1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c83, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c83, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c83).CreationComplete();
 			}
@@ -297,8 +297,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnn(global::Microsoft.UI.Xaml.Controls.Border c85)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c85, (int)2);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c85, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c85, (int)2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c85, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c85, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c85).CreationComplete();
 			}
@@ -309,8 +309,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnp(global::Microsoft.UI.Xaml.Controls.Border c87)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c87, (int)3);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c87, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c87, (int)3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c87, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c87, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c87).CreationComplete();
 			}
@@ -321,8 +321,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnr(global::Microsoft.UI.Xaml.Controls.Border c89)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c89, (int)4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c89, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c89, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c89, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c89, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c89).CreationComplete();
 			}
@@ -333,8 +333,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnt(global::Microsoft.UI.Xaml.Controls.Border c91)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c91, (int)5);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c91, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c91, (int)5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c91, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c91, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c91).CreationComplete();
 			}
@@ -345,8 +345,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnv(global::Microsoft.UI.Xaml.Controls.Border c93)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c93, (int)6);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c93, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c93, (int)6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c93, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c93, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c93).CreationComplete();
 			}
@@ -357,8 +357,8 @@ namespace LorneNo.Views.FieldBusViews
 			}
 			internal void adnx(global::Microsoft.UI.Xaml.Controls.Border c95)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c95, (int)7);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c95, (int)4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c95, (int)7);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c95, (int)4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c95, __baseUri_DataSetAModbus_dc76c5096843e8709a0d77388a7e3d92);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c95).CreationComplete();
 			}

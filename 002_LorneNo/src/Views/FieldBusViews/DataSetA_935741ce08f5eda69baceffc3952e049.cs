@@ -1936,12 +1936,6 @@ namespace LorneNo.Views.FieldBusViews
 
 		}
 		partial void OnInitializeCompleted();
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ProcessDataSetASubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ProcessDataSetA");
-		private global::Microsoft.UI.Xaml.Controls.StackPanel ProcessDataSetA
-		{
-			get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_ProcessDataSetASubject.ElementInstance;
-			set => _ProcessDataSetASubject.ElementInstance = value;
-		}
 	}
 }
 namespace LorneNo.Skia.Wpf

@@ -9,8 +9,6 @@ namespace LorneNo.Views.FieldBusViews;
 
 public sealed partial class DataSetB : UserControl
 {
-    private StackPanel ProcessDataSetB;
-
     private void InitializeComponent()
     {
         NameScope.SetNameScope(this, __nameScope);

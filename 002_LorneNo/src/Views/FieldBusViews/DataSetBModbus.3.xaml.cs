@@ -205,8 +205,8 @@ namespace LorneNo.Views.FieldBusViews
 			internal void ApplyXamlPart2(global::Microsoft.UI.Xaml.Controls.Border c18)
 			{
 				// Row 0 is kept for the header, and the name rows start at 1.
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c18, 0);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)c18, 6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c18, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)c18, 6);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c18, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c18).CreationComplete();
 			}
@@ -228,8 +228,8 @@ namespace LorneNo.Views.FieldBusViews
 			{
 				// A border with no row set would default to row 0 and overlap the header, so each
 				// cell sets its row explicitly.
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c20, 1);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c20, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c20, 1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c20, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c20, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c20).CreationComplete();
 			}
@@ -248,8 +248,8 @@ namespace LorneNo.Views.FieldBusViews
 			/// </summary>
 			internal void ApplyXamlPart6(global::Microsoft.UI.Xaml.Controls.Border c22)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c22, 2);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c22, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c22, 2);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c22, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c22, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c22).CreationComplete();
 			}
@@ -266,8 +266,8 @@ namespace LorneNo.Views.FieldBusViews
 			/// </summary>
 			internal void ApplyXamlPart8(global::Microsoft.UI.Xaml.Controls.Border c24)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c24, 3);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c24, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c24, 3);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c24, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c24, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c24).CreationComplete();
 			}
@@ -284,8 +284,8 @@ namespace LorneNo.Views.FieldBusViews
 			/// </summary>
 			internal void ApplyXamlPart10(global::Microsoft.UI.Xaml.Controls.Border c26)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c26, 4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c26, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c26, 4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c26, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c26, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c26).CreationComplete();
 			}
@@ -302,8 +302,8 @@ namespace LorneNo.Views.FieldBusViews
 			/// </summary>
 			internal void ApplyXamlPart12(global::Microsoft.UI.Xaml.Controls.Border c28)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c28, 5);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c28, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c28, 5);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c28, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c28, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c28).CreationComplete();
 			}
@@ -322,8 +322,8 @@ namespace LorneNo.Views.FieldBusViews
 			/// </summary>
 			internal void ApplyXamlPart14(global::Microsoft.UI.Xaml.Controls.Border c30)
 			{
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c30, 6);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c30, 0);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c30, 6);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c30, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c30, __baseUri_DataSetBModbus_3ff4a7a9fd1676de02a0d66dac1a5454);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c30).CreationComplete();
 			}

@@ -4,7 +4,6 @@ using Windows.Foundation.Collections;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using CommunityToolkit.Mvvm.Messaging;
-using User = Jalvovio.Users.User;
 
 namespace LorneNo.Views.FieldBusViews;
 

@@ -46,10 +46,10 @@ public sealed partial class DataSetEModbus : UserControl
 			// The row index must stay below the Grid's row count. WinUI clamps a larger index to
 			// the last row, so an out-of-range value silently overlaps whatever is already there
 			// instead of failing.
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c114, 26);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c114, 26);
 			// Column 0 holds the register label cells in this block. Column 1 starts again at row
 			// 1 further down.
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c114, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c114, 0);
 			// Grid.Row and Grid.Column are attached values that the parent Grid reads at layout
 			// time. Setting them before CreationComplete means the first layout pass already sees
 			// the final position.
@@ -72,8 +72,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqi(global::Microsoft.UI.Xaml.Controls.Border c116)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c116, 27);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c116, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c116, 27);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c116, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c116, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c116).CreationComplete();
 		}
@@ -89,8 +89,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqk(global::Microsoft.UI.Xaml.Controls.Border c118)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c118, 28);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c118, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c118, 28);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c118, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c118, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c118).CreationComplete();
 		}
@@ -106,8 +106,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqm(global::Microsoft.UI.Xaml.Controls.Border c120)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c120, 29);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c120, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c120, 29);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c120, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c120, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c120).CreationComplete();
 		}
@@ -123,8 +123,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqo(global::Microsoft.UI.Xaml.Controls.Border c122)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c122, 30);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c122, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c122, 30);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c122, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c122, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c122).CreationComplete();
 		}
@@ -140,8 +140,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqq(global::Microsoft.UI.Xaml.Controls.Border c124)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c124, 31);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c124, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c124, 31);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c124, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c124, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c124).CreationComplete();
 		}
@@ -157,8 +157,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqs(global::Microsoft.UI.Xaml.Controls.Border c126)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c126, 32);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c126, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c126, 32);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c126, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c126, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c126).CreationComplete();
 		}
@@ -174,8 +174,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqu(global::Microsoft.UI.Xaml.Controls.Border c128)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c128, 33);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c128, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c128, 33);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c128, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c128, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c128).CreationComplete();
 		}
@@ -191,8 +191,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqw(global::Microsoft.UI.Xaml.Controls.Border c130)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c130, 34);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c130, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c130, 34);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c130, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c130, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c130).CreationComplete();
 		}
@@ -208,8 +208,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acqy(global::Microsoft.UI.Xaml.Controls.Border c132)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c132, 35);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c132, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c132, 35);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c132, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c132, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c132).CreationComplete();
 		}
@@ -225,8 +225,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acra(global::Microsoft.UI.Xaml.Controls.Border c134)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c134, 36);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c134, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c134, 36);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c134, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c134, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c134).CreationComplete();
 		}
@@ -242,8 +242,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrc(global::Microsoft.UI.Xaml.Controls.Border c136)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c136, 37);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c136, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c136, 37);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c136, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c136, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c136).CreationComplete();
 		}
@@ -259,8 +259,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acre(global::Microsoft.UI.Xaml.Controls.Border c138)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c138, 38);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c138, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c138, 38);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c138, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c138, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c138).CreationComplete();
 		}
@@ -276,8 +276,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrg(global::Microsoft.UI.Xaml.Controls.Border c140)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c140, 39);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c140, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c140, 39);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c140, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c140, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c140).CreationComplete();
 		}
@@ -293,8 +293,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acri(global::Microsoft.UI.Xaml.Controls.Border c142)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c142, 40);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c142, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c142, 40);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c142, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c142, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c142).CreationComplete();
 		}
@@ -310,8 +310,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrk(global::Microsoft.UI.Xaml.Controls.Border c144)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c144, 41);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c144, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c144, 41);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c144, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c144, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c144).CreationComplete();
 		}
@@ -327,8 +327,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrm(global::Microsoft.UI.Xaml.Controls.Border c146)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c146, 42);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c146, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c146, 42);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c146, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c146, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c146).CreationComplete();
 		}
@@ -344,8 +344,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acro(global::Microsoft.UI.Xaml.Controls.Border c148)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c148, 43);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c148, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c148, 43);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c148, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c148, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c148).CreationComplete();
 		}
@@ -361,8 +361,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrq(global::Microsoft.UI.Xaml.Controls.Border c150)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c150, 44);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c150, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c150, 44);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c150, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c150, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c150).CreationComplete();
 		}
@@ -378,8 +378,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrs(global::Microsoft.UI.Xaml.Controls.Border c152)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c152, 45);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c152, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c152, 45);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c152, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c152, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c152).CreationComplete();
 		}
@@ -395,8 +395,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acru(global::Microsoft.UI.Xaml.Controls.Border c154)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c154, 46);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c154, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c154, 46);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c154, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c154, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c154).CreationComplete();
 		}
@@ -422,8 +422,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acrw(global::Microsoft.UI.Xaml.Controls.Border c156)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c156, 47);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c156, 0);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c156, 47);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c156, 0);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c156, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c156).CreationComplete();
 		}
@@ -443,10 +443,10 @@ public sealed partial class DataSetEModbus : UserControl
 			// Rows in column 1 overlap the row range used by column-0 cells set up elsewhere. The
 			// two columns share rows, so the row numbers on both sides must stay aligned for a
 			// label and its neighbour to line up.
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c158, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c158, 1);
 			// Column 1 must exist in the Grid's column definitions. WinUI clamps a larger column
 			// index to the last column.
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c158, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c158, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c158, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c158).CreationComplete();
 		}
@@ -462,8 +462,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acsa(global::Microsoft.UI.Xaml.Controls.Border c160)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c160, 2);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c160, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c160, 2);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c160, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c160, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c160).CreationComplete();
 		}
@@ -479,8 +479,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acsc(global::Microsoft.UI.Xaml.Controls.Border c162)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c162, 3);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c162, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c162, 3);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c162, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c162, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c162).CreationComplete();
 		}
@@ -496,8 +496,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acse(global::Microsoft.UI.Xaml.Controls.Border c164)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c164, 4);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c164, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c164, 4);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c164, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c164, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c164).CreationComplete();
 		}
@@ -513,8 +513,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acsg(global::Microsoft.UI.Xaml.Controls.Border c166)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c166, 5);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c166, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c166, 5);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c166, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c166, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c166).CreationComplete();
 		}
@@ -530,8 +530,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acsi(global::Microsoft.UI.Xaml.Controls.Border c168)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c168, 6);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c168, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c168, 6);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c168, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c168, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c168).CreationComplete();
 		}
@@ -547,8 +547,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acsk(global::Microsoft.UI.Xaml.Controls.Border c170)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c170, 7);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c170, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c170, 7);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c170, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c170, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c170).CreationComplete();
 		}
@@ -564,8 +564,8 @@ public sealed partial class DataSetEModbus : UserControl
 		/// </summary>
 		internal void acsm(global::Microsoft.UI.Xaml.Controls.Border c172)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c172, 8);
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c172, 1);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c172, 8);
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c172, 1);
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c172, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c172).CreationComplete();
 		}

@@ -19,7 +19,7 @@ namespace LorneNo.Views.FieldBusViews
 {
     public sealed partial class DataSetB : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        private global::Microsoft.UI.Xaml.Data.ElementNameSubject _ProcessDataSetBSubject;
+        private global::Microsoft.UI.Xaml.Data.ElementNameSubject _ProcessDataSetBSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
         private global::Microsoft.UI.Xaml.Controls.StackPanel ProcessDataSetB
         {
             get
