@@ -340,7 +340,7 @@ namespace CustomControls
                         {
                             global::CustomControls.BinaryMode.TrySetInstance_xBind_1(___instance_xBind_1, ___value);
                         }
-                    }, "ThresholdOneProperty");
+                    }, new[] { "ThresholdOneProperty" });
             }
 
             /// <summary>
@@ -377,7 +377,7 @@ namespace CustomControls
                         }
 
                         return (false, default(global::System.Object));
-                    }, null, "Unit");
+                    }, null, new[] { "Unit" });
             }
 
             /// <summary>
@@ -450,7 +450,7 @@ namespace CustomControls
                         {
                             global::CustomControls.BinaryMode.TrySetInstance_xBind_3(___instance_xBind_3, ___value);
                         }
-                    }, "ThresholdTwoProperty");
+                    }, new[] { "ThresholdTwoProperty" });
             }
 
             /// <summary>
@@ -482,7 +482,7 @@ namespace CustomControls
                         }
 
                         return (false, default(global::System.Object));
-                    }, null, "Unit");
+                    }, null, new[] { "Unit" });
             }
 
             /// <summary>
@@ -546,7 +546,7 @@ namespace CustomControls
                         {
                             global::CustomControls.BinaryMode.TrySetInstance_xBind_5(___instance_xBind_5, ___value);
                         }
-                    }, "ThresholdThreeProperty");
+                    }, new[] { "ThresholdThreeProperty" });
             }
 
             /// <summary>
@@ -578,7 +578,7 @@ namespace CustomControls
                         }
 
                         return (false, default(global::System.Object));
-                    }, null, "Unit");
+                    }, null, new[] { "Unit" });
             }
 
             /// <summary>

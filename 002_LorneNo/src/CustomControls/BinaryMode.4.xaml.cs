@@ -1,17 +1,11 @@
-using ColorCode.WinUI;
-using CommunityToolkit.WinUI.UI.Controls;
 using LorneNo;
-using LorneNo.Core.Tools;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Jalvovio.Devices.Configuration;
-using Jalvovio.Devices.Configuration.Base;
-using Jalvovio.Devices.Configuration.Binary;
 using Uno.UI.Helpers.Xaml;
 using Windows.Foundation.Metadata;
-using BuildersCommVM = LorneNo.Interfaces.ViewModels.Clb.BuildersCommVM;
 
 namespace CustomControls
 {
@@ -54,7 +48,7 @@ namespace CustomControls
             Place(ClosedOutside, 2, 1);
 
             // A local static helper, so it captures no instance state.
-            static void Place(UIElement element, int row, int column)
+            static void Place(FrameworkElement element, int row, int column)
             {
                 Grid.SetRow(element, row);
                 Grid.SetColumn(element, column);

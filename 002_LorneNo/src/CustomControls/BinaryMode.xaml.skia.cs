@@ -18,7 +18,7 @@ namespace CustomControls
 		{
 			NameScope.SetNameScope(this, __nameScope);
 
-			T Place<T>(T element, int row, int column) where T : UIElement
+			T Place<T>(T element, int row, int column) where T : FrameworkElement
 			{
 				Grid.SetRow(element, row);
 				Grid.SetColumn(element, column);
