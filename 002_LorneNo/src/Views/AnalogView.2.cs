@@ -219,3 +219,16 @@ namespace LorneNo.Views
         }
     }
 }
+namespace LorneNo.Skia.Wpf
+{
+    static class AnalogView_a56f4af7ed03584a8a534002d1d3ee04XamlApplyExtensions
+    {
+        public delegate void XamlApplyHandler15(global::LorneNo.Views.CustomGridView instance);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public static global::LorneNo.Views.CustomGridView AnalogView_a56f4af7ed03584a8a534002d1d3ee04_XamlApply(this global::LorneNo.Views.CustomGridView instance, XamlApplyHandler15 handler)
+        {
+            handler(instance);
+            return instance;
+        }
+    }
+}

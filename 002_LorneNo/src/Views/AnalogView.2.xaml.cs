@@ -1,9 +1,5 @@
 using CommunityToolkit.Mvvm.Messaging;
-using CommunityToolkit.WinUI.Notifications;
 
-using LorneNo.Devices.Base;
-using LorneNo.Devices.LQTModules.InputModule;
-using LorneNo.ViewModels;
 
 using CustomControls;
 using LiveChartsCore.SkiaSharpView.WinUI;
@@ -29,29 +25,6 @@ namespace LorneNo.Views
         private void HandleLoaded(object sender, RoutedEventArgs e)
         {
 
-        }
-
-        private void HandleCheck(object sender, RoutedEventArgs e)
-        {
-        }
-
-        private void AnalogOutputModeSelectionHandler(object sender, SelectionChangedEventArgs e)
-        {
-
-        }
-
-        private void AnalogOutputMeasureTypeHandler(object sender, SelectionChangedEventArgs e)
-        {
-        }
-
-        private void LostFocus(object sender, RoutedEventArgs e)
-        {
-            if (sender != null && sender is NumericTextBox)
-            {
-
-                NumericTextBox ntextbox = sender as NumericTextBox;
-                
-            }
         }
 
         // Layout of one analog output, bound to an AnalogOutputComponentViewModel.
@@ -444,6 +417,14 @@ namespace LorneNo.Views
             Bind(chart, CartesianChart.XAxesProperty, "LineGraphInputLimits", BindingMode.OneWay, xAxisConverterKey);
             Bind(chart, CartesianChart.YAxesProperty, "LineGraphOutputLimits", BindingMode.OneWay, "AnalogOutputYaxisConverter");
             return chart;
+        }
+
+        /// <summary>
+        /// The calibration points of one output: each item is built by the generated point template.
+        /// </summary>
+        private DataTemplate CreateCalibrationPointTemplate()
+        {
+            return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (owner, settings) => _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC0.BuildCalibrationPoint(owner));
         }
 
         private static Style CreateFontSizeStyle(Type targetType, DependencyProperty fontSizeProperty)

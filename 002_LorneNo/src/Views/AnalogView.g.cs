@@ -8,6 +8,8 @@ namespace LorneNo.Views
         {
             private partial class _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoSkiaWpf__Resources_AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC0LorneNoViewsAnalogViewSC2
             {
+                private global::Microsoft.UI.Xaml.Data.ElementNameSubject _SOLBELIXSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(true, "SOLBELIX");
+
                 private delegate bool XBindGetter(global::LorneNo.Core.ViewModels.AnalogOutputCalibrationPointViewModel context, out object value);
 
                 public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
@@ -43,11 +45,11 @@ namespace LorneNo.Views
                         new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
                         TryGetInstance_xBind_55, null, null));
                     inputButton.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding()
-                    { ElementName = _AnalogOutputRootSubject, Path = "DataContext.UserSettingsUnlocked", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+                    { ElementNameSubject = _AnalogOutputRootSubject, Path = "DataContext.UserSettingsUnlocked", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
                     inputButton.SetBinding(global::CustomControls.UpDownButton.MyTextPropertyProperty, CreateXBind(
                         new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
                         TryGetInstance_xBind_56, (context, value) => TrySetInstance_xBind_56(context, value), new string[] { "Point.InputValue" }));
-                    inputButton.SetBinding("TextBoxBackground", CreateXBind(
+                    inputButton.SetBinding(global::CustomControls.UpDownButton.TextBoxBackgroundProperty, CreateXBind(
                         new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
@@ -71,7 +73,7 @@ namespace LorneNo.Views
                         new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay },
                         TryGetInstance_xBind_59, null, new string[] { "Point.Unit" }));
                     inputUnit.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding()
-                    { ElementName = _SOLBELIXSubject, Path = "Visibility" });
+                    { ElementNameSubject = _SOLBELIXSubject, Path = "Visibility" });
                     inputPanel.Children.Add(inputUnit);
 
                     global::Microsoft.UI.Xaml.Controls.Grid.SetRow(inputPanel, 0);
@@ -95,11 +97,11 @@ namespace LorneNo.Views
                         new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
                         TryGetInstance_xBind_60, null, null));
                     outputButton.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding()
-                    { ElementName = _AnalogOutputRootSubject, Path = "DataContext.UserSettingsUnlocked", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+                    { ElementNameSubject = _AnalogOutputRootSubject, Path = "DataContext.UserSettingsUnlocked", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
                     outputButton.SetBinding(global::CustomControls.UpDownButton.MyTextPropertyProperty, CreateXBind(
                         new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
                         TryGetInstance_xBind_61, (context, value) => TrySetInstance_xBind_61(context, value), new string[] { "Point.OutputValue" }));
-                    outputButton.SetBinding("TextBoxBackground", CreateXBind(
+                    outputButton.SetBinding(global::CustomControls.UpDownButton.TextBoxBackgroundProperty, CreateXBind(
                         new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
@@ -120,7 +122,7 @@ namespace LorneNo.Views
                     };
                     __that._component_3 = outputUnit;
                     outputUnit.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding()
-                    { ElementName = _AnalogOutputRootSubject, Path = "DataContext.MeasuredOutputValueUnit", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+                    { ElementNameSubject = _AnalogOutputRootSubject, Path = "DataContext.MeasuredOutputValueUnit", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
                     outputPanel.Children.Add(outputUnit);
 
                     global::Microsoft.UI.Xaml.Controls.Grid.SetRow(outputPanel, 0);

@@ -18,6 +18,19 @@ public sealed partial class AnalogView : UserControl
 
 	private AnalogView.IAnalogView_Bindings Bindings;
 
+	private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+	private global::Microsoft.UI.Xaml.Controls.GridView _component_0
+	{
+		get => (global::Microsoft.UI.Xaml.Controls.GridView)_component_0_Holder.Instance;
+		set => _component_0_Holder.Instance = value;
+	}
+	private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+	private global::Microsoft.UI.Xaml.Controls.ScrollViewer _component_1
+	{
+		get => (global::Microsoft.UI.Xaml.Controls.ScrollViewer)_component_1_Holder.Instance;
+		set => _component_1_Holder.Instance = value;
+	}
+
 	public LorneNo.Core.ViewModels.AnalogOutputViewModel ViewModel { get; private set; }
 
 	public AnalogView()
@@ -116,8 +129,8 @@ public sealed partial class AnalogView : UserControl
 			IsItemClickEnabled = false,
 			IsTabStop = false,
 			SelectionMode = ListViewSelectionMode.None,
-			ItemTemplate = new DataTemplate(this, owner => new _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC0().Build(owner)),
-			ItemsPanel = new ItemsPanelTemplate(this, owner => new _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC1().Build(owner)),
+			ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (owner, settings) => new _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC0().Build(owner)),
+			ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(this, (owner, settings) => new _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC1().Build(owner)),
 		};
 		gridView.SetBinding(
 			ItemsControl.ItemsSourceProperty,
@@ -131,6 +144,7 @@ public sealed partial class AnalogView : UserControl
 				new[] { "ViewModel.AnalogOutputList" }));
 		ScrollViewer.SetVerticalScrollBarVisibility(gridView, ScrollBarVisibility.Hidden);
 		gridView.Tapped += TappedEvent;
+		_component_0 = gridView;
 
 		var scrollViewer = new ScrollViewer
 		{
@@ -138,6 +152,7 @@ public sealed partial class AnalogView : UserControl
 		};
 		ScrollViewer.SetVerticalScrollBarVisibility(scrollViewer, ScrollBarVisibility.Visible);
 		ScrollViewer.SetVerticalScrollMode(scrollViewer, ScrollMode.Enabled);
+		_component_1 = scrollViewer;
 		Content = scrollViewer;
 
 		Background = (Brush)Application.Current.Resources["ApplicationPageBackgroundThemeBrush"];
@@ -173,5 +188,12 @@ public sealed partial class AnalogView : UserControl
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private const string __baseUri_AnalogView_a56f4af7ed03584a8a534002d1d3ee04 = "ms-appx:///Views/AnalogViews/AnalogView.xaml";
+
+		/// <summary>
+		/// One analog output card; the owner is the AnalogView that holds the template.
+		/// </summary>
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1) => ((AnalogView)__ResourceOwner_1).BuildAnalogOutputRoot();
+
+		internal static global::Microsoft.UI.Xaml.UIElement BuildCalibrationPoint(object __ResourceOwner_1) => new _AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoSkiaWpf__Resources_AnalogView_a56f4af7ed03584a8a534002d1d3ee04_LorneNoViewsAnalogViewSC0LorneNoViewsAnalogViewSC2().Build(__ResourceOwner_1);
 	}
 }
