@@ -27,24 +27,24 @@ public class MeasurementDCVisibilityConverter : IValueConverter
             switch (parameter.ToString())
             {
                 case "IsReferenceResistanceEnabled":
-                    // Only the R3W type shows the reference resistance input.
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R3W) ? Visibility.Visible : Visibility.Collapsed;
+                    // Only the TC_R type shows the reference resistance input.
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC_R) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "IsShuntMode":
-                    // SHUNT and POWER share the shunt settings.
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.SHUNT || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.POWER) ? Visibility.Visible : Visibility.Collapsed;
+                    // CURR_S (shunt) and POWER share the shunt settings.
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.CURR_S || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.POWER) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "IsResistanceOffsetEnabled":
-                    // Resistance offset applies to R2W, PT and R3W. IsOffsetEnabled swaps R2W for
-                    // TC.
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R2W || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R3W) ? Visibility.Visible : Visibility.Collapsed;
+                    // Resistance offset applies to R2_AND_3W, PT2_AND_3W and TC_R. IsOffsetEnabled
+                    // swaps R2_AND_3W for TC.
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R2_AND_3W || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT2_AND_3W || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC_R) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "IsOffsetEnabled":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R3W) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT2_AND_3W || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC_R) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "MeasurementSubtypeAvailable":
-                    // Same set as IsOffsetEnabled (TC, R3W, PT), written in a different order.
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R3W || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT) ? Visibility.Visible : Visibility.Collapsed;
+                    // Same set as IsOffsetEnabled (TC, TC_R, PT2_AND_3W), written in a different order.
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC_R || (MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT2_AND_3W) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "MeasurementVisualizationAvailable":
                     return (ConnectionStatusEnum)value == ConnectionStatusEnum.Connected ? Visibility.Visible : Visibility.Collapsed;
@@ -82,38 +82,38 @@ public class MeasurementDCVisibilityConverter : IValueConverter
                     return ((List<ModeRange>)value).Count == 1 ? Visibility.Visible : Visibility.Collapsed;
 
                 case "I_Input":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.I) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.CURR) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "U_Input":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.U) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.VOLT) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "R2_And_3W_Input":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R2W) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R2_AND_3W) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "TC_Input":
                     return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "TC_R_Input":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.R3W) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.TC_R) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "POT_Input":
                     return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.POT) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "PT2_And_3W_Input":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.PT2_AND_3W) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "SHUNT_Input":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.SHUNT) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.CURR_S) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "POWER_Input":
                     return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.POWER) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "InputLoop2W":
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.I) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.CURR) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "InputLoop3W":
-                    // Same test as U_Input; the U type uses the 3-wire loop diagram.
-                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.U) ? Visibility.Visible : Visibility.Collapsed;
+                    // Same test as U_Input; the VOLT type uses the 3-wire loop diagram.
+                    return ((MeasurementTypeDCEnum)value == MeasurementTypeDCEnum.VOLT) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "LoopConnection":
                     // Depends on the device variant reporting a 24 V output.
