@@ -81,7 +81,7 @@ public sealed partial class ProductionSettingsDCView : UserControl
 			// class per realized element, so rows share no element instances.
 			var calibrationRepeater = new ItemsRepeater
 			{
-				ItemTemplate = new DataTemplate(resourceOwner, new FrameworkTemplateBuilder((object owner) =>
+				ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(resourceOwner, new global::Uno.UI.FrameworkTemplateBuilder((object owner, global::Uno.UI.TemplateMaterializationSettings settings) =>
 					new _ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496_LorneNoSkiaWpf__Resources_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496_LorneNoViewsProductionSettingsDCViewSC0LorneNoViewsProductionSettingsDCViewSC2().Build(owner)))
 			};
 			// OneWay, so replacing the group's InputCalibrations list refreshes the rows. Changes

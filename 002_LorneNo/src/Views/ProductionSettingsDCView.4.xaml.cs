@@ -281,7 +281,7 @@ namespace LorneNo.Views
 					}
 					// Ties this builder to the root element so the holders and binding delegates
 					// it owns stay reachable as long as the element does.
-					global::Uno.UI.FrameworkElementHelper.AddObjectReference((object)__depObj5, this);
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(__depObj5, this);
 				}
 				return doc;
 			}

@@ -1,12 +1,6 @@
 using System;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using LorneNo.Core.Types;
-using LorneNo.Core.Types.EventArgs;
-using LorneNo.Core.Types.ViewModels;
-using LorneNo.Core.Types.ViewModels.DeviceModels;
-using LorneNo.Helpers;
-using LorneNo.Resources.Localization;
 using LorneNo.Services;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

@@ -570,7 +570,7 @@ namespace LorneNo.Views
                 this.__that._component_10 = view;
                 // Applied as a theme resource, so the background follows light and dark theme
                 // switches rather than keeping the first brush it resolved.
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(view, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(view, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(view, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
                 view.CreationComplete();
             }

@@ -12,7 +12,6 @@ using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Text;
 using Windows.UI.Popups;
 using Microsoft.UI;
-using CommunityToolkit.WinUI.UI;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
@@ -201,7 +200,7 @@ namespace LorneNo.Views
             var inputCalibrationRepeater = new ItemsRepeater
             {
                 MaxWidth = 700,
-                ItemTemplate = new DataTemplate(this, __owner => new ProductionSettingsDCView._ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496_LorneNoViewsProductionSettingsDCViewSC0().Build(__owner)),
+                ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new ProductionSettingsDCView._ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496_LorneNoViewsProductionSettingsDCViewSC0().Build(__owner))),
             };
             __that._component_8 = inputCalibrationRepeater;
             inputCalibrationRepeater.SetBinding(ItemsRepeater.ItemsSourceProperty, new Binding { Source = __that, Path = new PropertyPath("ViewModel.InputCalibrationList"), Mode = BindingMode.OneWay });
@@ -226,7 +225,7 @@ namespace LorneNo.Views
                 HorizontalAlignment = HorizontalAlignment.Left,
                 IsItemClickEnabled = false,
                 SelectionMode = ListViewSelectionMode.None,
-                ItemTemplate = new DataTemplate(this, __owner => new ProductionSettingsDCView._ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496_LorneNoViewsProductionSettingsDCViewSC1().Build(__owner)),
+                ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new ProductionSettingsDCView._ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496_LorneNoViewsProductionSettingsDCViewSC1().Build(__owner))),
             };
             __that._component_9 = analogOutputsGridView;
             analogOutputsGridView.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Source = __that, Path = new PropertyPath("ViewModel.AnalogOutputProductionSettingsCalibrationList"), Mode = BindingMode.OneWay });
@@ -244,7 +243,7 @@ namespace LorneNo.Views
             this.Content = scrollViewer;
 
             __that._component_10 = this;
-            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 Bindings = new ProductionSettingsDCView_Bindings(this);
 this.Loading += (s, e) =>
 {
