@@ -6,10 +6,6 @@ namespace LorneNo.Views.FieldBusViews;
 public sealed partial class DataSetC60F : UserControl
 {
 	/// <summary>
-	/// Created up front so name bindings can attach before the element exists.
-	/// </summary>
-	private global::Microsoft.UI.Xaml.Data.ElementNameSubject _ProcessDataSetCSubject = new();
-	/// <summary>
 	/// Typed view over the subject's element; the getter casts, so only a StackPanel may ever be
 	/// stored.
 	/// </summary>

@@ -10,8 +10,6 @@ namespace LorneNo.Views.FieldBusViews;
 
 public sealed partial class DataSetC60F : UserControl
 {
-    private StackPanel ProcessDataSetC;
-
     private void CompleteLayout(Grid dataGrid)
     {
         Width = 545d;

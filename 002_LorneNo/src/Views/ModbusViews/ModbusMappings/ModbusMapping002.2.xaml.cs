@@ -2,7 +2,7 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 {
 	public sealed partial class ModbusMapping002 : Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private global::Microsoft.UI.Xaml.Data.ElementNameSubject _Mapping002Subject;
+		private global::Microsoft.UI.Xaml.Data.ElementNameSubject _Mapping002Subject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 		/// <summary>
 		/// Reads and writes go through the name subject, never a plain backing field.
 		/// </summary>

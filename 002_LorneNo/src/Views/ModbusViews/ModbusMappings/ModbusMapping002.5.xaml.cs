@@ -5,8 +5,6 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings;
 
 public sealed partial class ModbusMapping002 : UserControl
 {
-    private StackPanel Mapping002;
-
     public ModbusMapping002()
     {
         Width = 700;

@@ -22,7 +22,7 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 /// zero-based and must match the RowDefinitions and ColumnDefinitions declared for this grid.
 /// </summary>
 [Serializable]
-private sealed class CellPlacement
+private sealed partial class CellPlacement
 {
     /// <summary>
     /// This is the only placement in column 2; every other method here targets column 3.
