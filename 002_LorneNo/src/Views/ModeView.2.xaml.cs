@@ -20,6 +20,18 @@ public sealed partial class ModeView : UserControl, INotifyPropertyChanged
     private StackPanel OnlineModeGrid;
     private TextBlock Offline_ModeTitle;
     private TextBlock Offline_CreateConfigText;
+    private Grid OfflineModeGrid;
+    private Button Offline_ModelTypeComboBox;
+    private MenuFlyout Menu;
+    private TextBlock Offline_LoadConfigText;
+    private Button Offline_LoadConfigButton;
+    private TextBlock Offline_SaveConfigText;
+    private Button Offline_SaveConfigButton;
+    private TextBlock Offline_Configuration_Information;
+    private TextBlock Offline_Configuration_Information_Type_Title;
+    private TextBlock Offline_Configuration_Information_Type;
+    private TextBlock Offline_Configuration_Information_Title;
+    private Image Offline_Configuration_Image;
 
     /// <summary>
     /// Bindings resolve against this control rather than its DataContext, so every path must start
@@ -50,18 +62,18 @@ public sealed partial class ModeView : UserControl, INotifyPropertyChanged
     {
         var button = new Button();
         MarkupHelper.SetXUid(button, uid);
-        button.SetBinding(ButtonBase.CommandProperty, CreateViewModelBinding(commandPath));
+        button.SetBinding(ButtonBase.CommandProperty, CreateBinding(commandPath));
         return button;
     }
 
     private ComboBox CreateModeSelectionComboBox()
     {
         ModeSelectionComboBox = new ComboBox();
-        ModeSelectionComboBox.SetBinding(ItemsControl.ItemsSourceProperty, CreateViewModelBinding("ViewModel.SelectedConfigurationModeEnums"));
+        ModeSelectionComboBox.SetBinding(ItemsControl.ItemsSourceProperty, CreateBinding("ViewModel.SelectedConfigurationModeEnums"));
         // The selected mode is one-way bound through the app-wide "TranslationConverter" resource;
         // if that resource is missing or not an IValueConverter, the cast yields null and the
         // value passes through unconverted.
-        ModeSelectionComboBox.SetBinding(Selector.SelectedItemProperty, CreateViewModelBinding("ViewModel.SelectedConfigurationMode", Application.Current.Resources["TranslationConverter"] as IValueConverter));
+        ModeSelectionComboBox.SetBinding(Selector.SelectedItemProperty, CreateBinding("ViewModel.SelectedConfigurationMode", Application.Current.Resources["TranslationConverter"] as IValueConverter));
         // Mode changes reach the view model through this handler, since the one-way SelectedItem
         // binding never writes the user's choice back.
         ModeSelectionComboBox.SelectionChanged += ModeConnectionSelectorHandler;
@@ -80,7 +92,7 @@ public sealed partial class ModeView : UserControl, INotifyPropertyChanged
         Online_Reboot = CreateCommandButton("Mode_OnlineReboot", "ViewModel.RebootCommand");
         // Reboot is enabled by the same flag that gates online load and save, so its IsEnabled
         // binding overrides whatever the command itself would report.
-        Online_Reboot.SetBinding(Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.CanExecuteOnlineLoadSave"));
+        Online_Reboot.SetBinding(Control.IsEnabledProperty, CreateBinding("ViewModel.CanExecuteOnlineLoadSave"));
 
         OnlineModeGrid = new StackPanel();
         // Row indexes here (2, 0, 1 and 9 below) only take effect once the element sits directly

@@ -25,7 +25,7 @@ namespace LorneNo.Views
 				// OneWay only: the sub-item's MyItems follows the source list, and changes made
 				// through the menu never write back.
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pkr ?? (pkr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLT10Devices))
@@ -66,7 +66,7 @@ namespace LorneNo.Views
 			{
 				__that._component_6 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pks ?? (pks = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLT10RDevices))
@@ -96,7 +96,7 @@ namespace LorneNo.Views
 			{
 				__that._component_7 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pkt ?? (pkt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40ADevices))
@@ -126,7 +126,7 @@ namespace LorneNo.Views
 			{
 				__that._component_8 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pku ?? (pku = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40FDevices))
@@ -156,7 +156,7 @@ namespace LorneNo.Views
 			{
 				__that._component_9 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pkv ?? (pkv = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40MDevices))
@@ -186,7 +186,7 @@ namespace LorneNo.Views
 			{
 				__that._component_10 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pkw ?? (pkw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40SDevices))
@@ -216,7 +216,7 @@ namespace LorneNo.Views
 			{
 				__that._component_11 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pkx ?? (pkx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT400Devices))
@@ -246,7 +246,7 @@ namespace LorneNo.Views
 			{
 				__that._component_12 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pky ?? (pky = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT400RDevices))
@@ -276,7 +276,7 @@ namespace LorneNo.Views
 			{
 				__that._component_13 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pkz ?? (pkz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT60Devices))
@@ -306,7 +306,7 @@ namespace LorneNo.Views
 			{
 				__that._component_14 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						pla ?? (pla = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT60FDevices))
@@ -336,7 +336,7 @@ namespace LorneNo.Views
 			{
 				__that._component_15 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						plb ?? (plb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRDevices))
@@ -370,7 +370,7 @@ namespace LorneNo.Views
 			{
 				__that._component_16 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						plc ?? (plc = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRRDevices))
@@ -429,7 +429,7 @@ namespace LorneNo.Views
 			{
 				__that._component_17 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						ple ?? (ple = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHDevices))
@@ -463,7 +463,7 @@ namespace LorneNo.Views
 			{
 				__that._component_18 = subItem;
 				subItem.SetBinding(
-					global::LorneNo.Helpers.MenuExtension.MyItemsProperty, 
+					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
 						plf ?? (plf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHRDevices))

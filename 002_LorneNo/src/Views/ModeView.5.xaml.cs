@@ -22,6 +22,37 @@ public sealed partial class ModeView : Microsoft.UI.Xaml.Controls.UserControl, S
     private sealed partial class alw
 
     {
+private readonly global::LorneNo.Views.ModeView __that;
+private global::LorneNo.Views.ModeView pkj => __that;
+public alw(global::LorneNo.Views.ModeView that) { __that = that; }
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkr;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pks;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkt;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pku;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkv;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkw;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkx;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pky;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkz;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pla;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plb;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plc;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pld;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ple;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plf;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plg;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plh;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plw;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plx;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ply;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plz;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pma;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pmb;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pmc;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pmd;
+
+internal global::Microsoft.UI.Xaml.Data.Binding pof( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_24(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.LoadOfflineConfigurationCommand" });
+
 /// <summary>
 /// Builder for the text block that shows the Modbus value. It stores the element on the view first,
 /// then attaches a one-way binding whose x:Bind provider is created lazily and cached in a field.
@@ -172,7 +203,7 @@ __that._component_42 = c104;
 var parseContext = LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_;
 // The background is applied as a theme resource, so it follows theme changes instead of being
 // fixed when the element is built.
-global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: parseContext);
+global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c104, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: parseContext);
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c104, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c104.CreationComplete();
 }
@@ -187,6 +218,346 @@ __that.Bindings.UpdateResources();
 }
 
 }
+
+    private const string __baseUri_prefix_ModeView_6c454da67ad4b4de28cd5f092edde0d7 = "ms-appx:///";
+    private const string __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7 = "ms-appx:///Views/ModeView.xaml";
+    private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_5
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_5_Holder.Instance;
+        set => _component_5_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_6
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_6_Holder.Instance;
+        set => _component_6_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_7
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_7_Holder.Instance;
+        set => _component_7_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_8
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_8_Holder.Instance;
+        set => _component_8_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_9
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_9_Holder.Instance;
+        set => _component_9_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_10
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_10_Holder.Instance;
+        set => _component_10_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_11
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_11_Holder.Instance;
+        set => _component_11_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_12
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_12_Holder.Instance;
+        set => _component_12_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_13
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_13_Holder.Instance;
+        set => _component_13_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_14
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_14_Holder.Instance;
+        set => _component_14_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_15
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_15_Holder.Instance;
+        set => _component_15_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_16
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_16_Holder.Instance;
+        set => _component_16_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_17
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_17_Holder.Instance;
+        set => _component_17_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_18
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem)_component_18_Holder.Instance;
+        set => _component_18_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Button _component_19
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.Button)_component_19_Holder.Instance;
+        set => _component_19_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_34_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_34
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_34_Holder.Instance;
+        set => _component_34_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_35_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_35
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_35_Holder.Instance;
+        set => _component_35_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_36_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_36
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_36_Holder.Instance;
+        set => _component_36_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_37_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_37
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_37_Holder.Instance;
+        set => _component_37_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_38_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_38
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_38_Holder.Instance;
+        set => _component_38_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_39_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_39
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_39_Holder.Instance;
+        set => _component_39_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_40_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Image _component_40
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.Image)_component_40_Holder.Instance;
+        set => _component_40_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_41_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Grid _component_41
+    {
+        get => (global::Microsoft.UI.Xaml.Controls.Grid)_component_41_Holder.Instance;
+        set => _component_41_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_42_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::LorneNo.Views.ModeView _component_42
+    {
+        get => (global::LorneNo.Views.ModeView)_component_42_Holder.Instance;
+        set => _component_42_Holder.Instance = value;
+    }
+    private static bool TryGetInstance_xBind_8(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LT10Devices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_9(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LT10RDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_10(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT40ADevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_11(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT40FDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_12(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT40MDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_13(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT40SDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_14(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT400Devices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_15(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT400RDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_16(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT60Devices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_17(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.LQT60FDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_18(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.DCRDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_19(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.DCRRDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_20(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel;
+        if (sub1 == null) return false;
+        o = sub1.ShowDCRackConfigs;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_21(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.DCHDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_22(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        o = ___tctx.DCHRDevices;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_23(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel;
+        if (sub1 == null) return false;
+        o = sub1.ShowDCRackConfigs;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_24(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel;
+        if (sub1 == null) return false;
+        o = sub1.LoadOfflineConfigurationCommand;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_39(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
+        if (sub1 == null) return false;
+        o = sub1.Modbus;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_40(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
+        if (sub1 == null) return false;
+        o = sub1.Modbus;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_41(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
+        if (sub1 == null) return false;
+        o = sub1.ModbusTCP;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_42(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
+        if (sub1 == null) return false;
+        o = sub1.ModbusTCP;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_43(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
+        if (sub1 == null) return false;
+        o = sub1.EthernetIp;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_44(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
+        if (sub1 == null) return false;
+        o = sub1.EthernetIp;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_45(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel;
+        if (sub1 == null) return false;
+        o = sub1.SelectedConfiguration.DeviceImagePath;
+        return true;
+    }
+    private static bool TryGetInstance_xBind_46(global::LorneNo.Views.ModeView ___tctx, out object o)
+    {
+        o = null;
+        var sub1 = ___tctx.ViewModel;
+        if (sub1 == null) return false;
+        o = sub1.SelectedConfiguration.DeviceModel;
+        return true;
+    }
+    private global::System.Collections.Generic.IEnumerable<global::Microsoft.UI.Xaml.DependencyObject> Components
+        => new global::Microsoft.UI.Xaml.DependencyObject[] { _component_5, _component_6, _component_7, _component_8, _component_9, _component_10, _component_11, _component_12, _component_13, _component_14, _component_15, _component_16, _component_17, _component_18, _component_19, _component_34, _component_35, _component_36, _component_37, _component_38, _component_39, _component_40, _component_41, _component_42 }.Where(c => c != null);
+    #pragma warning disable 0169
+    private IModeView_Bindings Bindings;
+    #pragma warning restore 0169
+    private class ModeView_Bindings : IModeView_Bindings
+    {
+        private global::LorneNo.Views.ModeView Owner { get; }
+        public ModeView_Bindings(global::LorneNo.Views.ModeView owner) => Owner = owner;
+        void IModeView_Bindings.Initialize() { }
+        void IModeView_Bindings.Update()
+        {
+            foreach (var component in Owner.Components) global::Uno.UI.Xaml.BindingHelper.ApplyXBind(component);
+        }
+        void IModeView_Bindings.UpdateResources()
+        {
+            foreach (var component in Owner.Components) global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(component);
+        }
+        void IModeView_Bindings.StopTracking() { }
+    }
 
     /// <summary>
     /// Lifecycle contract for the compiled bindings. StopTracking is meant to pair with Initialize

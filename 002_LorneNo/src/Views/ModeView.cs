@@ -20,11 +20,113 @@ using Microsoft.UI;
 using Microsoft.UI.Xaml.Automation.Peers;
 using System.Net.NetworkInformation;
 using Microsoft.UI.Text;
+using System.Runtime.CompilerServices;
+using LorneNo.Core.Business;
+using LorneNo.Core.ViewModels;
 
 namespace LorneNo.Views;
 
 public sealed partial class ModeView : UserControl, INotifyPropertyChanged
 {
+    private ModeViewModel _viewModel;
+    private readonly Dictionary<string, List<MenuFlyoutItem>> _devices = new();
+
+    public event PropertyChangedEventHandler PropertyChanged;
+
+    public ModeView()
+    {
+        this.InitializeComponent();
+        Bindings = new ModeView_Bindings(this);
+        ViewModel = (ModeViewModel)this.DataContext;
+        // DataContext is usually set after construction; the view model is taken again once it
+        // arrives, and the bindings (Source = this) follow through PropertyChanged.
+        this.DataContextChanged += (s, e) => ViewModel = this.DataContext as ModeViewModel;
+        this.Loaded += (s, e) => ViewModel = this.DataContext as ModeViewModel;
+    }
+
+    public ModeViewModel ViewModel
+    {
+        get => _viewModel;
+        private set
+        {
+            if (value == null || ReferenceEquals(_viewModel, value))
+            {
+                return;
+            }
+            _viewModel = value;
+            OnPropertyChanged();
+            if (_viewModel.AvailableConfigurations.Count == 0)
+            {
+                _viewModel.InitializeOfflineConfigurations();
+            }
+            UpdateDeviceMenus();
+        }
+    }
+
+    public IMainPageController Controller { get; set; }
+
+    public List<MenuFlyoutItem> LQT400Devices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT400RDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT40ADevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT40SDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT40FDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT40MDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT20Devices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT60Devices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LQT60FDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LT10Devices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> LT10RDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> DCRDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> DCRRDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> DCHDevices { get => GetDevices(); set => SetDevices(value); }
+    public List<MenuFlyoutItem> DCHRDevices { get => GetDevices(); set => SetDevices(value); }
+
+    private List<MenuFlyoutItem> GetDevices([CallerMemberName] string propertyName = null)
+        => _devices.TryGetValue(propertyName, out var items) ? items : new List<MenuFlyoutItem>();
+
+    private void SetDevices(List<MenuFlyoutItem> items, [CallerMemberName] string propertyName = null)
+    {
+        _devices[propertyName] = items;
+        OnPropertyChanged(propertyName);
+    }
+
+    /// <summary>
+    /// Fills each device family's submenu ("LT10" -> LT10Devices) with the offline configurations
+    /// whose name starts with that family (the part before the first dash, as in "LQT40F-1…").
+    /// </summary>
+    private void UpdateDeviceMenus()
+    {
+        var families = ViewModel.AvailableConfigurations.Keys.GroupBy(name => name.Split('-')[0]);
+        foreach (var propertyName in new[] { nameof(LQT400Devices), nameof(LQT400RDevices), nameof(LQT40ADevices), nameof(LQT40SDevices), nameof(LQT40FDevices), nameof(LQT40MDevices), nameof(LQT20Devices), nameof(LQT60Devices), nameof(LQT60FDevices), nameof(LT10Devices), nameof(LT10RDevices), nameof(DCRDevices), nameof(DCRRDevices), nameof(DCHDevices), nameof(DCHRDevices) })
+        {
+            var family = propertyName.Substring(0, propertyName.Length - "Devices".Length);
+            var names = families.FirstOrDefault(g => g.Key == family)?.OrderBy(name => name) ?? Enumerable.Empty<string>();
+            SetDevices(names.Select(CreateConfigurationItem).ToList(), propertyName);
+        }
+    }
+
+    private MenuFlyoutItem CreateConfigurationItem(string configuration)
+    {
+        var item = new MenuFlyoutItem { Text = configuration };
+        item.Click += async (s, e) => await ViewModel.SelectedConfigurationChangedAsync(configuration);
+        return item;
+    }
+
+    /// <summary>
+    /// The combo box shows the translated names of SelectedConfigurationModeEnums in enum order,
+    /// so the selected index is the mode.
+    /// </summary>
+    private void ModeConnectionSelectorHandler(object sender, SelectionChangedEventArgs e)
+    {
+        if (sender is ComboBox comboBox && comboBox.SelectedIndex != -1 && ViewModel != null)
+        {
+            ViewModel.SelectedConfigurationMode = (SelectedConfigurationModeEnum)comboBox.SelectedIndex;
+        }
+    }
+
+    private void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+
     /// <summary>
     /// Builds the whole view in code rather than from markup. Every binding uses this control as
     /// its source, so paths start at ViewModel or at the device-list properties. The analog and
