@@ -125,6 +125,8 @@ public sealed partial class ReportViewLT10 : UserControl
         {
             Background = background as Brush;
         }
+
+        Bindings = new ReportViewLT10_Bindings(this);
     }
 
     private Grid CreateDeviceDataGrid()
@@ -320,7 +322,7 @@ public sealed partial class ReportViewLT10 : UserControl
         {
             Height = double.NaN,
             HorizontalAlignment = HorizontalAlignment.Stretch,
-            ItemTemplate = new DataTemplate(this, owner => new _ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca_LorneNoViewsReportViewLT10SC0().Build(owner)),
+            ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((owner, settings) => new _ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca_LorneNoViewsReportViewLT10SC0().Build(owner))),
         };
         // Each item of AnalogOutputModelReport produces one templated row. An empty collection
         // leaves only the headers.

@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
-using LorneNo.ViewModels;
 using Uno.UI.Helpers;
 
 using Paragraph = Microsoft.UI.Xaml.Documents.Paragraph;

@@ -13,30 +13,23 @@ using Color = Windows.UI.Color;
 using FontStyle = Windows.UI.Text.FontStyle;
 using Rectangle = Microsoft.UI.Xaml.Shapes.Rectangle;
 using Microsoft.UI.Xaml.Markup;
-using CommunityToolkit.WinUI.Helpers;
-using LorneNo.ViewModels;
 using Uno.UI.Extensions;
 using System.Runtime.ConstrainedExecution;
 using CSharpFunctionalExtensions;
 using Microsoft.UI;
 using System.Drawing.Printing;
-using CommunityToolkit.WinUI.UI.Controls;
 using Windows.Storage.Streams;
 using GridLength = Microsoft.UI.Xaml.GridLength;
 using Uno.UI.Xaml.Input;
 using Windows.Storage;
 using Uno.Extensions;
-using Uno.Logging;
 using Windows.Foundation;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml.Documents;
 using System.ComponentModel.Design;
 using Button = Microsoft.UI.Xaml.Controls.Button;
 using Grid = Microsoft.UI.Xaml.Controls.Grid;
-using static Jalvovio.Devices.CommunicationActions_via_Modbus;
 using Windows.ApplicationModel.DataTransfer;
-using LorneNo.Models;
-using ColorCode.Compilation;
 
 namespace LorneNo.Views
 {
@@ -49,16 +42,6 @@ namespace LorneNo.Views
             void UpdateResources();
 
             void StopTracking();
-        }
-
-        private Binding CreateViewModelBinding(string path)
-        {
-            return new Binding
-            {
-                Source = this,
-                Path = new PropertyPath(path),
-                Mode = BindingMode.OneWay
-            };
         }
 
         private Binding CreateInputConnectionVisibilityBinding(string connection)
