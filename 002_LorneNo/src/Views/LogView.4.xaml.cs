@@ -1,4 +1,3 @@
-using LorneNo.Core.Extensions;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using Microsoft.UI;
@@ -9,7 +8,6 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Windows.Foundation;
-using LorneNo.Core.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml.Markup;
 using CommunityToolkit.WinUI.UI.Converters;
 

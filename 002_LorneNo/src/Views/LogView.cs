@@ -11,28 +11,28 @@ public sealed partial class LogView : UserControl
     /// Item template for one <see cref="LogConfiguration"/>: the output header followed by
     /// the filter, map and output log settings.
     /// </summary>
-    private static DataTemplate CreateLogConfigurationTemplate() => new(() =>
+    private static DataTemplate CreateLogConfigurationTemplate() => global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(null, (owner, settings) =>
     {
         var panel = new StackPanel();
 
         var header = new TextBlock();
-        Bind(header, TextBlock.TextProperty, nameof(OutputConfiguration.OutputName));
+        BindItem(header, TextBlock.TextProperty, nameof(OutputConfiguration.OutputName));
         // The header follows HasLogSettings, so an output with no logged groups shows no name at
         // all.
-        Bind(header, UIElement.VisibilityProperty, nameof(LogConfiguration.HasLogSettings));
+        BindItem(header, UIElement.VisibilityProperty, nameof(LogConfiguration.HasLogSettings));
         panel.Children.Add(header);
 
         var filterLabel = new TextBlock();
         // Dotted path: if Filter is null, the binding yields no text.
-        Bind(filterLabel, TextBlock.TextProperty, "Filter.ModelName");
+        BindItem(filterLabel, TextBlock.TextProperty, "Filter.ModelName");
         panel.Children.Add(CreateSettingsGroup(filterLabel, nameof(LogConfiguration.LogSettingsFilter), nameof(LogConfiguration.ActiveFilter)));
 
         var mapLabel = new TextBlock();
-        Bind(mapLabel, TextBlock.TextProperty, nameof(LogConfiguration.MapName));
+        BindItem(mapLabel, TextBlock.TextProperty, nameof(LogConfiguration.MapName));
         panel.Children.Add(CreateSettingsGroup(mapLabel, nameof(LogConfiguration.LogSettingsMap), nameof(LogConfiguration.ActiveMap)));
 
         var outputLabel = new TextBlock();
-        Bind(outputLabel, TextBlock.TextProperty, nameof(OutputConfiguration.OutputName));
+        BindItem(outputLabel, TextBlock.TextProperty, nameof(OutputConfiguration.OutputName));
         panel.Children.Add(CreateSettingsGroup(outputLabel, nameof(LogConfiguration.LogSettingsOutput), nameof(LogConfiguration.IsAnalogOutput)));
 
         return panel;
@@ -60,22 +60,22 @@ public sealed partial class LogView : UserControl
             var checkBox = new CheckBox();
             // The tag carries the settings object's EditedProperties, so the check box style can
             // read which settings have been edited.
-            Bind(checkBox, FrameworkElement.TagProperty, $"{settingsPath}.{nameof(ValidationModel.EditedProperties)}");
+            BindItem(checkBox, FrameworkElement.TagProperty, $"{settingsPath}.{nameof(ValidationModel.EditedProperties)}");
             // Two-way so that ticking a box writes back to the LogSettings property named in the
             // same column.
-            Bind(checkBox, ToggleButton.IsCheckedProperty, $"{settingsPath}.{settings[i]}", BindingMode.TwoWay);
+            BindItem(checkBox, ToggleButton.IsCheckedProperty, $"{settingsPath}.{settings[i]}", BindingMode.TwoWay);
             Grid.SetColumn(checkBox, i + 1);
             grid.Children.Add(checkBox);
         }
 
-        Bind(grid, UIElement.VisibilityProperty, visibilityPath);
+        BindItem(grid, UIElement.VisibilityProperty, visibilityPath);
         return grid;
     }
 
     /// <summary>
     /// Defaults to one-way; only the check box state writes back.
     /// </summary>
-    private static void Bind(FrameworkElement element, DependencyProperty property, string path, BindingMode mode = BindingMode.OneWay)
+    private static void BindItem(FrameworkElement element, DependencyProperty property, string path, BindingMode mode = BindingMode.OneWay)
     {
         element.SetBinding(property, new Binding { Path = new PropertyPath(path), Mode = mode });
     }

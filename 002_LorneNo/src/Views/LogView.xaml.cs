@@ -1,6 +1,4 @@
 using LorneNo.BindingConverters;
-using LorneNo.ViewModels;
-using CommunityToolkit.WinUI.UI.Controls;
 using CommunityToolkit.WinUI.UI.Converters;
 using System;
 using System.Collections.Generic;
@@ -24,16 +22,6 @@ public sealed partial class LogView : UserControl
     /// insertion order.
     /// </summary>
     private readonly List<Action> bindings = new List<Action>();
-
-    /// <summary>
-    /// Kept as a field so the date picker can be reached after construction.
-    /// </summary>
-    private DatePicker datePicker;
-
-    public LogView()
-    {
-        this.InitializeComponent();
-    }
 
     private void InitializeComponent()
     {
@@ -214,6 +202,7 @@ public sealed partial class LogView : UserControl
         var alarmLogRepeater = new ItemsRepeater { Margin = new Thickness(0, 20, 0, 0), HorizontalAlignment = HorizontalAlignment.Left, TabFocusNavigation = KeyboardNavigationMode.Local };
         Place(alarmLogRepeater, 2, 0, columnSpan: 3);
         Bind(alarmLogRepeater, ItemsRepeater.ItemsSourceProperty, "ViewModel.AlarmLogSettingsConfigurations");
+        alarmLogRepeater.ItemTemplate = CreateAlarmLogSettingsTemplate();
         alarmLogPanel.Children.Add(alarmLogRepeater);
         Place(alarmLogPanel, 3, 0, columnSpan: 3);
         Bind(alarmLogPanel, UIElement.VisibilityProperty, "ViewModel.HasBinaryOutputs", BindingMode.OneWay, visibilityConverter);
@@ -243,11 +232,13 @@ public sealed partial class LogView : UserControl
         var inputLogRepeater = new ItemsRepeater { Margin = new Thickness(0, 5, 0, 0), HorizontalAlignment = HorizontalAlignment.Left, TabFocusNavigation = KeyboardNavigationMode.Local };
         Place(inputLogRepeater, 2, 0);
         Bind(inputLogRepeater, ItemsRepeater.ItemsSourceProperty, "ViewModel.InputLogConfigurations");
+        inputLogRepeater.ItemTemplate = CreateLogConfigurationTemplate();
         channelLogPanel.Children.Add(inputLogRepeater);
 
         var outputLogRepeater = new ItemsRepeater { TabFocusNavigation = KeyboardNavigationMode.Local };
         Place(outputLogRepeater, 3, 0);
         Bind(outputLogRepeater, ItemsRepeater.ItemsSourceProperty, "ViewModel.OutputLogConfigurations");
+        outputLogRepeater.ItemTemplate = CreateLogConfigurationTemplate();
         channelLogPanel.Children.Add(outputLogRepeater);
 
         root.Children.Add(Place(channelLogPanel, 4, 0, columnSpan: 3));
@@ -260,6 +251,7 @@ public sealed partial class LogView : UserControl
         };
 
         Loading += (sender, args) => ApplyBindings();
+        Bindings = new LogView_Bindings(this);
     }
 
     private static string Localized(string key) => Strings.GetString(key);
@@ -356,6 +348,45 @@ public sealed partial class LogView : UserControl
         foreach (var apply in bindings)
         {
             apply();
+        }
+    }
+
+    private interface ILogView_Bindings
+    {
+        void Initialize();
+        void Update();
+        void UpdateResources();
+        void StopTracking();
+    }
+
+    /// <summary>
+    /// Bindings.Update, called once ViewModel is read from the DataContext, sets the recorded bindings again
+    /// so that they read the new view model.
+    /// </summary>
+    private class LogView_Bindings : ILogView_Bindings
+    {
+        private LogView Owner { get; set; }
+
+        public LogView_Bindings(LogView owner)
+        {
+            Owner = owner;
+        }
+
+        void ILogView_Bindings.Initialize()
+        {
+        }
+
+        void ILogView_Bindings.Update()
+        {
+            Owner.ApplyBindings();
+        }
+
+        void ILogView_Bindings.UpdateResources()
+        {
+        }
+
+        void ILogView_Bindings.StopTracking()
+        {
         }
     }
 }

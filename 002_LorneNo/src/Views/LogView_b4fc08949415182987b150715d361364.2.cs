@@ -26,7 +26,7 @@ namespace LorneNo.Views
         {
             // The factory runs once for each item the template is applied to, so every item gets
             // its own controls and bindings.
-            return new DataTemplate(() => BuildAlarmLogSettingsView());
+            return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(null, (owner, settings) => BuildAlarmLogSettingsView());
         }
 
         private static UIElement BuildAlarmLogSettingsView()

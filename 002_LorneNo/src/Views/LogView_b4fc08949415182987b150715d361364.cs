@@ -31,45 +31,45 @@ namespace LorneNo.Views
 
 		private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 		private global::Microsoft.UI.Xaml.Data.ElementNameSubject _datePickerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new(isWeak: true);
 
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new(isChanging: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new(isWeak: true);
 
 			/// <summary>
 			/// LogView
