@@ -78,7 +78,7 @@ public sealed partial class Modbus26322View : UserControl
     {
         Grid.SetRow(slaveIdBox, 1);
         Grid.SetColumn(slaveIdBox, 1);
-        slaveIdBox.SetBinding(FrameworkElement.BackgroundProperty, CreateEditedBinding("SlaveID"));
+        slaveIdBox.SetBinding(Control.BackgroundProperty, CreateEditedBinding("SlaveID"));
         slaveIdBox.SetBinding(Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", BindingMode.OneWay));
         slaveIdBox.SetBinding(CustomControls.NumericTextBox.ValueProperty, CreateViewModelBinding("ViewModel.SlaveID", BindingMode.TwoWay));
     }
@@ -89,7 +89,7 @@ public sealed partial class Modbus26322View : UserControl
         Input1_MappingCombobox = mappingCombobox;
         Grid.SetRow(mappingCombobox, 2);
         Grid.SetColumn(mappingCombobox, 1);
-        mappingCombobox.SetBinding(FrameworkElement.BackgroundProperty, CreateEditedBinding("Mapping"));
+        mappingCombobox.SetBinding(Control.BackgroundProperty, CreateEditedBinding("Mapping"));
         mappingCombobox.SetBinding(Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", BindingMode.OneWay));
         // ItemsSource is left unset when no option instance is available, and the combobox then
         // shows no choices.

@@ -46,7 +46,7 @@ namespace LorneNo.Views
                     _component_0 = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 0);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 0);
                     c.SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModBusTitle) : default((bool, object)), null, "ViewModel.ModBusTitle")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModBusTitle) : default((bool, object)), null, new[] { "ViewModel.ModBusTitle" })));
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                     c.CreationComplete();
                 }),
@@ -64,14 +64,14 @@ namespace LorneNo.Views
                 }), c => {
                     _component_1 = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 1);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
-                    c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
+                    c.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = "SlaveID",
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, "ViewModel.EditedProperties")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, new[] { "ViewModel.EditedProperties" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     c.SetBinding(CustomControls.NumericTextBox.ValueProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.SlaveID) : default((bool, object)), (___ctx, __value) => { if( ___ctx is Modbus26322View ___tctx ) { ___tctx.ViewModel.SlaveID = (string)__value; } }, "ViewModel.SlaveID")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.SlaveID) : default((bool, object)), (___ctx, __value) => { if( ___ctx is Modbus26322View ___tctx ) { ___tctx.ViewModel.SlaveID = (int)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(int), __value); } }, new[] { "ViewModel.SlaveID" })));
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                     c.CreationComplete();
                 }),
@@ -93,18 +93,18 @@ namespace LorneNo.Views
                 }), c => {
                     _component_2 = c; this.Input1_MappingCombobox = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 2);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
-                    c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
+                    c.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = "Mapping",
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, "ViewModel.EditedProperties")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, new[] { "ViewModel.EditedProperties" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.MappingSource) : default((bool, object)), null)));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModbusMapEnums) : default((bool, object)), null)));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.Mapping) : default((bool, object)), null, "ViewModel.Mapping")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.Mapping) : default((bool, object)), null, new[] { "ViewModel.Mapping" })));
                     global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 
                     c.SelectionChanged += ((global::System.Object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e) => (SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e));
@@ -130,13 +130,13 @@ namespace LorneNo.Views
                     _component_3 = c; this.Input1_ModeCombobox = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 3);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModeSource) : default((bool, object)), null)));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModbusModeEnums) : default((bool, object)), null)));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.Mode) : default((bool, object)), null, "ViewModel.Mode")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.Mode) : default((bool, object)), null, new[] { "ViewModel.Mode" })));
                     global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 
                     c.SelectionChanged += ((global::System.Object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e) => (SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e));
@@ -161,18 +161,18 @@ namespace LorneNo.Views
                 }), c => {
                     _component_4 = c; this.Input1_BaudrateCombobox = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 4);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
-                    c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
+                    c.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = "BaudRate",
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, "ViewModel.EditedProperties")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, new[] { "ViewModel.EditedProperties" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.BaudRateSource) : default((bool, object)), null)));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModbusBaudRateEnums) : default((bool, object)), null)));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.BaudRate) : default((bool, object)), null, "ViewModel.BaudRate")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.BaudRate) : default((bool, object)), null, new[] { "ViewModel.BaudRate" })));
                     global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 
                     c.SelectionChanged += ((global::System.Object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e) => (SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e));
@@ -197,18 +197,18 @@ namespace LorneNo.Views
                 }), c => {
                     _component_5 = c; this.Input1_ParityCombobox = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 5);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
-                    c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
+                    c.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = "Parity",
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, "ViewModel.EditedProperties")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, new[] { "ViewModel.EditedProperties" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ParitySource) : default((bool, object)), null)));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModbusParityEnums) : default((bool, object)), null)));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.Parity) : default((bool, object)), null, "ViewModel.Parity")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.Parity) : default((bool, object)), null, new[] { "ViewModel.Parity" })));
                     global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 
                     c.SelectionChanged += ((global::System.Object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e) => (SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e));
@@ -233,18 +233,18 @@ namespace LorneNo.Views
                 }), c => {
                     _component_6 = c; this.Input1_StopbitsCombobox = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 6);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
-                    c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
+                    c.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = "StopBit",
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, "ViewModel.EditedProperties")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, new[] { "ViewModel.EditedProperties" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.StopBitSource) : default((bool, object)), null)));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModbusStopBitEnums) : default((bool, object)), null)));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.StopBit) : default((bool, object)), null, "ViewModel.StopBit")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.StopBit) : default((bool, object)), null, new[] { "ViewModel.StopBit" })));
                     global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 
                     c.SelectionChanged += ((global::System.Object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e) => (SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e));
@@ -265,14 +265,14 @@ namespace LorneNo.Views
                 }), c => {
                     _component_7 = c; Microsoft.UI.Xaml.Controls.Grid.SetRow(c, 7);
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(c, 1);
-                    c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
+                    c.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = "ScaleToPrimary",
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, "ViewModel.EditedProperties")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.EditedProperties) : default((bool, object)), null, new[] { "ViewModel.EditedProperties" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ScaleToPrimary) : default((bool, object)), (___ctx, __value) => { if( ___ctx is Modbus26322View ___tctx ) { ___tctx.ViewModel.ScaleToPrimary = (bool)__value; } }, "ViewModel.ScaleToPrimary")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ScaleToPrimary) : default((bool, object)), (___ctx, __value) => { if( ___ctx is Modbus26322View ___tctx ) { ___tctx.ViewModel.ScaleToPrimary = (bool)__value; } }, new[] { "ViewModel.ScaleToPrimary" })));
                     c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                    }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                     c.CreationComplete();
                 }),
@@ -282,9 +282,9 @@ namespace LorneNo.Views
                     }), c => {
                         _component_8 = c; global::Uno.UI.Helpers.MarkupHelper.SetXUid(c, "Modbus_MappingTable");
                         c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
-                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.MappingChartCommand) : default((bool, object)), null)));
+                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.DisplayModbusMappings) : default((bool, object)), null)));
                         c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                         c.CreationComplete();
                     }),
@@ -293,9 +293,9 @@ namespace LorneNo.Views
                     }), c => {
                         _component_9 = c; global::Uno.UI.Helpers.MarkupHelper.SetXUid(c, "Modbus_MappingProtocol");
                         c.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
-                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.MappingProtocolChartCommand) : default((bool, object)), null)));
+                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.DisplayModbusProtocol) : default((bool, object)), null)));
                         c.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, "ViewModel.UserSettingsUnlocked")));
+                        }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.UserSettingsUnlocked) : default((bool, object)), null, new[] { "ViewModel.UserSettingsUnlocked" })));
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                         c.CreationComplete();
                     })}
@@ -307,13 +307,13 @@ namespace LorneNo.Views
                 })}
             }), c => {
                 _component_10 = c; c.SetBinding(Microsoft.UI.Xaml.FrameworkElement.NameProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply((new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
-                }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModBusTitle) : default((bool, object)), null, "ViewModel.ModBusTitle")));
+                }), ___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => __that is { } ? (true, (object)__that.ViewModel.ModBusTitle) : default((bool, object)), null, new[] { "ViewModel.ModBusTitle" })));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                 c.CreationComplete();
             });
             Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(this, c => { }), c => {
                 _component_11 = c;
-                Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+                Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
                 c.CreationComplete();
             });
