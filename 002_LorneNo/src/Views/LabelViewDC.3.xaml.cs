@@ -1,6 +1,12 @@
 namespace LorneNo.Views {
     public sealed partial class LabelViewDC : Microsoft.UI.Xaml.Controls.UserControl {
         private sealed partial class akl {
+            internal LabelViewDC __that;
+            /// <summary>The view whose name scope registers the named elements.</summary>
+            internal LabelViewDC lyp;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lzm;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lzn;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lzo;
             /// <summary>
             /// Builds the x:Bind provider for the shunt voltage drop path; the lambda reports
             /// failure instead of throwing when the context is not a LabelViewDC or the instance
@@ -10,7 +16,7 @@ namespace LorneNo.Views {
             {
                 var bindingHelperResult = Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => (context is global::LorneNo.Views.LabelViewDC view && TryGetInstance_xBind_22(view, out var instance_xBind)
 					? (true, instance_xBind)
-					: (false, default(global::System.Object))), null, "ViewModel.MeasureInput.ShuntVoltageDrop");
+					: (false, default(global::System.Object))), null, new[] { "ViewModel.MeasureInput.ShuntVoltageDrop" });
                 return bindingHelperResult;
             }
             internal void InitShuntPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
@@ -24,7 +30,7 @@ namespace LorneNo.Views {
             {
                 var bindingHelperResult = Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => (context is global::LorneNo.Views.LabelViewDC view && TryGetInstance_xBind_23(view, out var instance_xBind)
 					? (true, instance_xBind)
-					: (false, default(global::System.Object))), null, "ViewModel.ShowShunt");
+					: (false, default(global::System.Object))), null, new[] { "ViewModel.ShowShunt" });
                 return bindingHelperResult;
             }
             internal void InitLimitPointsText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
@@ -40,7 +46,7 @@ namespace LorneNo.Views {
             {
                 var bindingHelperResult = Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => (context is global::LorneNo.Views.LabelViewDC view && TryGetInstance_xBind_24(view, out var instance_xBind)
 					? (true, instance_xBind)
-					: (false, default(global::System.Object))), null, "ViewModel.LimitPointsInQrCode");
+					: (false, default(global::System.Object))), null, new[] { "ViewModel.LimitPointsInQrCode" });
                 return bindingHelperResult;
             }
             internal void InitLabelPreviewGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
@@ -77,7 +83,7 @@ namespace LorneNo.Views {
             {
                 var bindingHelperResult = Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => (context is global::LorneNo.Views.LabelViewDC view && TryGetInstance_xBind_25(view, out var instance_xBind)
 					? (true, instance_xBind)
-					: (false, default(global::System.Object))), null, "ViewModel.QRCodeText");
+					: (false, default(global::System.Object))), null, new[] { "ViewModel.QRCodeText" });
                 return bindingHelperResult;
             }
             internal void InitRoot(LabelViewDC root)
@@ -85,7 +91,7 @@ namespace LorneNo.Views {
                 __that._component_24 = root;
                 // Background comes from the theme resource and is resolved again on theme changes,
                 // so the page follows light and dark themes.
-                Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(root, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+                Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(root, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(root, __baseUri_LabelViewDC_9ddf85e90dd0cf1344b6c91290df99ab);
                 (root).CreationComplete();
             }

@@ -32,15 +32,8 @@ using Uno.UI;
 using Uno;
 using Uno.Foundation.Logging;
 using LorneNo;
-using ColorCode.UI;
 using LorneNo.BindingConverters;
-using CommunityToolkit.WinUI.UI.Controls;
-using CommunityToolkit.WinUI.UI.Controls.Markdown.Render;
-using CommunityToolkit.WinUI.UI.Controls.Markdown.Render.TextRenderers;
-using LiveChartsCore.SkiaSharpView.Uno.WinUI;
 using Microsoft.UI.Xaml.Resources;
-using Microsoft.Xaml.Interactions.Core;
-using Microsoft.Xaml.Interactions.Media;
 using CommunityToolkit.WinUI;
 
 
@@ -325,7 +318,7 @@ namespace LorneNo.Views
 			global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply<LabelViewDC>(global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply<LabelViewDC>(this, (LabelViewDC c64) => {
 			}), (c65) => {
 				__that._component_24 = c65;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c65, FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c65, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c65, __baseUri_LabelViewDC_9ddf85e90dd0cf1344b6c91290df99ab);
 				c65.CreationComplete();
 			});
@@ -335,6 +328,19 @@ namespace LorneNo.Views
 				__that.Bindings.Update();
 				__that.Bindings.UpdateResources();
 			};
+		}
+	}
+}
+namespace LorneNo.Skia.Wpf
+{
+	static class LabelViewDC_9ddf85e90dd0cf1344b6c91290df99abXamlApplyExtensions
+	{
+		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Controls.ScrollViewer instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ScrollViewer LabelViewDC_9ddf85e90dd0cf1344b6c91290df99ab_XamlApply(this global::Microsoft.UI.Xaml.Controls.ScrollViewer instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
 		}
 	}
 }
