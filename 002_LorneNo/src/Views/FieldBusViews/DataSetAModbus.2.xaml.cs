@@ -63,8 +63,6 @@ namespace LorneNo.Views.FieldBusViews
         /// Register addresses step by one for word values and by two for double words, giving 0, 1,
         /// 2, 3, then 4, 6, 8.
         /// </summary>
-        private StackPanel ProcessDataSetA;
-
         private void InitializeComponent()
         {
             ProcessDataSetA = new StackPanel

@@ -11,7 +11,7 @@ public sealed partial class DataSetAModbus : UserControl
     /// Holds the element reference through Uno's name subject so the ProcessDataSetA property reads
     /// and writes go through ElementInstance rather than a plain field.
     /// </summary>
-    private ElementNameSubject _ProcessDataSetASubject;
+    private ElementNameSubject _ProcessDataSetASubject = new ElementNameSubject();
 
     private StackPanel ProcessDataSetA
     {
@@ -26,14 +26,6 @@ public sealed partial class DataSetAModbus : UserControl
         // a resource key.
         MarkupHelper.SetXUid(textBlock, uid);
         return textBlock;
-    }
-
-    private static Border CreateCell(UIElement content, int row, int column)
-    {
-        var border = new Border { Child = content };
-        Grid.SetRow(border, row);
-        Grid.SetColumn(border, column);
-        return border;
     }
 
     private static TextBlock CreateMappingTitle()

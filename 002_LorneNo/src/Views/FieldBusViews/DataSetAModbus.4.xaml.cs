@@ -5,8 +5,6 @@ namespace LorneNo.Views.FieldBusViews;
 
 public sealed partial class DataSetAModbus : UserControl
 {
-    private StackPanel ProcessDataSetA;
-
     private void AddRegisterAddressCells(Grid dataGrid)
     {
         var header = new TextBlock();

@@ -16,7 +16,7 @@ namespace LorneNo.Views.FieldBusViews
 
             for (int row = 1; row <= 13; row++)
             {
-                AddCell(grid, row, 3, null);
+                AddCell(grid, row, 3, (string)null);
             }
         }
 

@@ -20,29 +20,7 @@ public sealed partial class DataSetCModbus : UserControl
 
         for (int row = 1; row <= 23; row++)
         {
-            AddCell(grid, row, 5, null);
+            AddCell(grid, row, 5, (string)null);
         }
-    }
-
-    private static void AddCell(Grid grid, int row, int column, string uid)
-    {
-        var textBlock = new TextBlock();
-        if (uid != null)
-        {
-            // Setting the x:Uid lets the resource loader fill this header's text from the
-            // "DataSet_RegisterAddress" key.
-            Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, uid);
-        }
-
-        var border = new Border
-        {
-            Child = textBlock
-        };
-        // Row and column are attached properties of the Border, so the grid places the whole
-        // bordered cell.
-        Grid.SetRow(border, row);
-        Grid.SetColumn(border, column);
-
-        grid.Children.Add(border);
     }
 }

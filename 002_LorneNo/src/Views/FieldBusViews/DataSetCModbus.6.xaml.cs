@@ -4,13 +4,6 @@ namespace LorneNo.Views.FieldBusViews;
 
 public sealed partial class DataSetCModbus : UserControl
 {
-    private StackPanel ProcessDataSetC;
-
-    public DataSetCModbus()
-    {
-        this.InitializeComponent();
-    }
-
     /// <summary>
     /// Builds the tree in code; this grid defines no rows or columns.
     /// </summary>

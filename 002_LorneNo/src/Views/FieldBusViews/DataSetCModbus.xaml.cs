@@ -15,7 +15,7 @@ public sealed partial class DataSetCModbus : UserControl
     /// Holds the element reference for the ProcessDataSetC panel; the property below reads and
     /// writes through it rather than through a plain field.
     /// </summary>
-    private ElementNameSubject _ProcessDataSetCSubject;
+    private ElementNameSubject _ProcessDataSetCSubject = new ElementNameSubject();
 
     private StackPanel ProcessDataSetC
     {
