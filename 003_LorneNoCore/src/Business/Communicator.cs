@@ -555,7 +555,8 @@ namespace LorneNo.Core.Business
             // If no device has the id, ConnectedDevice becomes empty and every command here then
             // throws "No device connected". Replacing _requestCts means the next request is not
             // affected by an earlier cancel.
-            ConnectedDevice = _server.GetDeviceById(deviceId).AsMaybe();
+            var device = _server.GetDeviceById(deviceId);
+            ConnectedDevice = device.AsMaybe();
             // The old token source is replaced without being cancelled or disposed.
             _requestCts = new CancellationTokenSource();
         }
@@ -616,9 +617,7 @@ namespace LorneNo.Core.Business
                     async appDevice =>
                     {
                         var logObject = appDevice.Objects[new ObjectPath(26371, 0)];
-                        // This uses the plain integer indexer, unlike the other lookups, which use
-                        // ResourceId.
-                        var systemLogResource = logObject.Resources[1];
+                        var systemLogResource = logObject.Resources[new ResourceId(1)];
 
                         return await appDevice.ReadAsync(logObject, systemLogResource, _requestCts.Token);
                     },

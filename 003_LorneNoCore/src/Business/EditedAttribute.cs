@@ -11,7 +11,7 @@ namespace LorneNo.Core.Business;
 /// </summary>
 public sealed class EditedAttribute : ValidationAttribute
 {
-    public EditedAttribute(string propertyName, bool useExtendedName = false)
+    public EditedAttribute([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "", bool useExtendedName = false)
     {
         PropertyName = propertyName;
         UseExtendedName = useExtendedName;

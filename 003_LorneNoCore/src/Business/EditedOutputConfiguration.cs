@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using Jalvovio.Devices.ObjectModel.ObjectLink;
+using static Jalvovio.Devices.ObjectModel.ObjectLink;
 using _config = LorneNo.Core.Models;
 
 namespace LorneNo.Core.Business;

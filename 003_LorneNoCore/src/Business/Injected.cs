@@ -1,5 +1,4 @@
 using System.Linq;
-using Jalvovio.Devices.Constants.Names;
 
 namespace LorneNo.Core.Business;
 

@@ -188,15 +188,15 @@ public sealed class MeasurementLogParser
             MeasurementLogType.Header => (MeasurementLogEntry)Header.Parse(data) ?? new UnknownEntry("Header",
                 "Failed to parse Header " + BitConverter.ToString(data,
                                                                   0)),
-            MeasurementLogType.NormalFrame => Normal.Parse(data, logSettings) ??
+            MeasurementLogType.NormalFrame => (MeasurementLogEntry)Normal.Parse(data, logSettings) ??
                                               new UnknownEntry("Normal",
                                                   "Failed to parse Normal " + BitConverter.ToString(data,
                                                                                                     0)),
-            MeasurementLogType.InjectedFrame => Injected.Parse(data, logSettings) ??
+            MeasurementLogType.InjectedFrame => (MeasurementLogEntry)Injected.Parse(data, logSettings) ??
                                                 new UnknownEntry("Injected",
                                                     "Failed to parse Injected " + BitConverter.ToString(data,
                                                                                                         0)),
-            MeasurementLogType.RawFrame => Raw.Parse(data, logSettings) ??
+            MeasurementLogType.RawFrame => (MeasurementLogEntry)Raw.Parse(data, logSettings) ??
                                            new UnknownEntry("Raw",
                                                "Failed to parse Raw " + BitConverter.ToString(data,
                                                                                               0)),

@@ -1,5 +1,4 @@
 using CSharpFunctionalExtensions;
-using static Jalvovio.Devices.Helpers;
 
 namespace LorneNo.Core.Business;
 

@@ -1,4 +1,3 @@
-using Jalvovio.Devices.Constants.Names;
 
 namespace LorneNo.Core.Business;
 

@@ -45,14 +45,8 @@ public static class StoreInitialConfiguration
     /// <returns>A list of InitialConfiguration objects representing the initial configuration values.</returns>
     public static List<InitialConfiguration> GetInitialConfiguration(IEnumerable<LWM2MWrapper> lwm2mAttributesInModel)
     {
-        // Only attributes in these categories are snapshotted; all others are skipped.
-        bool IsEditableAttribute(LWM2MWrapper by) =>
-             by.Category == ResourceCategory.Status ||
-             by.Category == ResourceCategory.Value ||
-             by.Category == ResourceCategory.Threshold ||
-             by.Category == ResourceCategory.Timing ||
-             by.Category == ResourceCategory.Selector ||
-             by.Category == ResourceCategory.Phase;
+        // Only the user and production settings, the values a user can edit, are snapshotted.
+        bool IsEditableAttribute(LWM2MWrapper by) => by.IsUserSetting() || by.IsProductionSetting();
 
         List<InitialConfiguration> initialConfigValues = [];
         var editableAttributes = lwm2mAttributesInModel.Where(IsEditableAttribute);

@@ -49,7 +49,7 @@ public class AnalogOutputModel : AnalogOutputBaseModel, IAnalogOutputCommon
             SetProperty(ref outputMode, value, true);
             // A change notification for UpdateOutputLimits is raised on every set, so listeners
             // refresh the output limits after a mode change.
-            OnPropertyChanged(nameof(UpdateOutputLimits));
+            OnPropertyChanged("UpdateOutputLimits");
         }
     }
 
@@ -79,12 +79,12 @@ public class AnalogOutputModel : AnalogOutputBaseModel, IAnalogOutputCommon
         // is stored only if its instance differs. Assigning an equal instance raises no change
         // notification.
         set => inputSource.Match(
-            @null: () =>
+            caseNoLink: () =>
             {
                 if (value.GetType() != typeof(ObjectLink.NullLink))
                     SetProperty(ref inputSource, value, true);
             }, 
-            objectInstanceLink: (link) =>
+            caseLink: (link) =>
             {
                 if(value.GetType() != typeof(ObjectLink.NullLink))
                 {

@@ -86,7 +86,7 @@ namespace LorneNo.Core.Models
         {
             get
             {
-                // Throws InvalidOperationException for any mode outside the four listed.
+                // Throws InvalidOperationException for a value outside the enum.
                 int n = NumberOfActiveThresholds();
 
                 List<IEnumerable<byte>> byteArrays = new();
@@ -202,10 +202,9 @@ namespace LorneNo.Core.Models
         {
             return AlarmThresholdMode switch
             {
-                AlarmThresholdModeEnum.MaxOfAllKinds => 4,
-                AlarmThresholdModeEnum.MaxOfTwoKinds => 2,
-                AlarmThresholdModeEnum.MaxOfThreeKinds => 2,
-                AlarmThresholdModeEnum.MaxOfTwoKindsTwice => 2,
+                AlarmThresholdModeEnum.HysteresisBetweenLevels or AlarmThresholdModeEnum.HysteresisOutsideLevels => 4,
+                AlarmThresholdModeEnum.ClosedAboveLevel or AlarmThresholdModeEnum.ClosedBelowLevel or
+                    AlarmThresholdModeEnum.ClosedBetween or AlarmThresholdModeEnum.ClosedOutside => 2,
                 _ => throw new InvalidOperationException($"Could not resolve mode: {AlarmThresholdMode}")
             };
         }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace LorneNo.Core.Models
 {
     /// <summary>
-    /// Values 0..3 follow declaration order.
+    /// Values 0..4 follow declaration order.
     /// </summary>
     public enum CoreMonitorOperationalModeEnum
     {
@@ -14,6 +14,8 @@ namespace LorneNo.Core.Models
         [Description("PLLHigh")]
         PLLHigh,
         [Description("SoftMode")]
-        SoftMode
+        SoftMode,
+        [Description("Dynamic")]
+        Dynamic
     }
 }

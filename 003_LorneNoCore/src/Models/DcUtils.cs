@@ -3,10 +3,6 @@ using LorneNo.Core.ViewModels;
 using CsvHelper;
 using CsvHelper.Configuration;
 using System.Runtime.InteropServices;
-using Jalvovio.Utils;
-using static Jalvovio.Devices.Entities.Measurement;
-using static Jalvovio.Devices.Entities.MeasurementDC;
-using static Jalvovio.Devices.Entities.MeasurementDCHR;
 
 namespace LorneNo.Core.Models;
 

@@ -171,8 +171,7 @@ namespace LorneNo.Core.Models
             // unmatched is Unknown.
             if (FirmwareName.Contains("FW_LQT40") || FirmwareName.Contains("FW60F") || FirmwareName.Contains("FWLQT") || Type.StartsWith("LQT"))
             {
-                // Only a type containing "LQT40C-001" selects LQT40C.
-                deviceType = Type.Contains("LQT40C-001") ? DeviceEnum.LQT40C : DeviceEnum.LQT40;
+                deviceType = DeviceEnum.LQT;
             }
             else if (FirmwareName.Contains("FW_DC") || FirmwareName.Contains("FW_LTDC") || Type.StartsWith("DC"))
             {

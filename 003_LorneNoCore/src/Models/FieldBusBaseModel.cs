@@ -39,7 +39,7 @@ public abstract class FieldBusBaseModel : ValidationModel, IFieldBus
             // With no version known, falls back to 1.0, so only Basic, BasicHiResF and Extended
             // are offered.
             var allowedDatasets =
-                GetDatasetsForApiVersion(_apiVersionProvider.ApiVersion ?? new FirmwareApiVersion("LQTFW-F446", 1, 0));
+                GetDatasetsForApiVersion(_apiVersionProvider.ApiVersion.GetValueOrDefault(new FirmwareApiVersion("LQTFW-F446", 1, 0)));
             var datasetValues = allowedDatasets
                 .Select(dataset => Enum.GetName(typeof(AnyBusProcessDataEnum), dataset))
                 .WhereNotNull();

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using LorneNo.Core.Business;
 using Jalvovio.Devices.ObjectModel;
-using static LorneNo.Core.ConfigculatorAffectingCalculationClasses;
 
 namespace LorneNo.Core.Models;
 

@@ -6,6 +6,14 @@ namespace LorneNo.Core.Models;
 [Bindable(true)]
 public sealed class LogSettings : ValidationModel
 {
+    public LogSettings(bool value, bool min, bool max, bool avg)
+    {
+        _value = value;
+        _min = min;
+        _max = max;
+        _avg = avg;
+    }
+
     private bool _value;
 
     [EditedLogSetting("Value")]

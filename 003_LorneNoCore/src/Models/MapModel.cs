@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using LorneNo.Core.Business;
 using Jalvovio.Devices.ObjectModel;
-using static LorneNo.Core.ConfigculatorAffectingCalculationClasses;
 
 namespace LorneNo.Core.Models;
 

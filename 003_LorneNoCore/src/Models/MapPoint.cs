@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using LorneNo.Core.Business;
-using static LorneNo.Core.ConfigculatorAffectingCalculationClasses;
 
 namespace LorneNo.Core.Models;
 

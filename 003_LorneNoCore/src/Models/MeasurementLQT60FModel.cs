@@ -52,8 +52,8 @@ namespace LorneNo.Core.Models
                 .Concat(ActivePowerInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Activepower" : $"{"Measurement_Activepower"} L{i}"))
                 .Concat(ReactivePowerInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Reactivepower" : $"{"Measurement_Reactivepower"} L{i}"))
                 .Concat(ApparentPowerInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Apparentpower" : $"{"Measurement_Apparentpower"} L{i}"))
-                .Concat(ActivePowerFactorInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Activepowerfactor" : $"{"Measurement_Activepowerfactor"} L{i}"))
                 .Concat(PhaseAngleInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Phaseangle" : $"{"Measurement_Phaseangle"} L{i}"))
+                .Concat(ActivePowerFactorInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Activepowerfactor" : $"{"Measurement_Activepowerfactor"} L{i}"))
                 .Concat(FrequencyInputBuffer.First().Select((_, i) => "Measurement_Frequency"));
 
             return headers.ToList();

@@ -114,7 +114,7 @@ namespace LorneNo.Core.Models
                 .Concat(this.ReactivePowerFactorInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Reactivepowerfactor" : $"Measurement_Reactivepowerfactor L{i}"))
                 .Concat(this.PhaseAngleInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Phaseangle" : $"Measurement_Phaseangle L{i}"))
                 .Concat(this.SignQInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_sign(Q)*(1-|PF|)" : $"Measurement_sign(Q)*(1-|PF|) L{i}"))
-                .Concat(this.LineVoltageInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Mainvoltage U12" : i == 1 ? "Measurement_Mainvoltage U23" : "Measurement_Mainvoltage U32"))
+                .Concat(this.LineVoltageInputBuffer.First().Select((_, i) => i == 0 ? "Measurement_Mainvoltage U12" : i == 1 ? "Measurement_Mainvoltage U23" : "Measurement_Mainvoltage U31"))
                 .Concat(this.FrequencyInputBuffer.First().Select((_, i) => "Measurement_Frequency")).ToList();
         }
 

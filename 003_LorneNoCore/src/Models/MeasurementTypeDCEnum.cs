@@ -26,5 +26,7 @@ namespace LorneNo.Core.Models
         CURR_S,
         [Description("W")]
         POWER,
+        [Description("N/A")]
+        UNDEFINED,
     }
 }

@@ -90,6 +90,18 @@ namespace LorneNo.Core.Models
         U23,
         [Description("U31")]
         U31,
+        [Description("P_I1_U12")]
+        P_I1_U12,
+        [Description("P_I1_U23")]
+        P_I1_U23,
+        [Description("P_I1_U31")]
+        P_I1_U31,
+        [Description("Q_I1_U12")]
+        Q_I1_U12,
+        [Description("Q_I1_U23")]
+        Q_I1_U23,
+        [Description("Q_I1_U31")]
+        Q_I1_U31,
         [Description("Hz")]
         F,
     }

@@ -7,9 +7,9 @@ public static class OutputModeEnumExtensions
     /// </summary>
     public static bool IsCurrentMode(this OutputModeEnum mode)
     {
-        return mode == OutputModeEnum.TotalCurrent ||
-               mode == OutputModeEnum.ChipTemperatureCurrent ||
-               mode == OutputModeEnum.ProgramCurrent ||
-               mode == OutputModeEnum.UserDefined4_20MA;
+        return mode == OutputModeEnum.CurrentBipolar20 ||
+               mode == OutputModeEnum.CurrentBipolar5 ||
+               mode == OutputModeEnum.CurrentUnipolar20 ||
+               mode == OutputModeEnum.CurrentUnipolar5;
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CommunityToolkit.Mvvm.ComponentModel;
 
-using Jalvovio.Devices.HydraIV;
 
 using LorneNo.Core.Business;
 

@@ -802,10 +802,8 @@ public class AnalogOutputComponentViewModel : AnalogOutputComponentBaseViewModel
         this.SetInputLimits();
         this.SetOutputLimits();
 
-        // nameof on a model member yields only the member name, so these notifications are raised
-        // on this view model under those names.
-        OnPropertyChanged(nameof(AnalogOutput.LineGraphInputLimits));
-        OnPropertyChanged(nameof(AnalogOutput.LineGraphOutputLimits));
+        OnPropertyChanged(nameof(LineGraphInputLimits));
+        OnPropertyChanged(nameof(LineGraphOutputLimits));
     }
 
     public SelectedMeasurementTypeEnum GetMeasurementMode()

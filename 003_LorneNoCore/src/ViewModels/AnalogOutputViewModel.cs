@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using LorneNo.Core.Business;
-using LorneNo.Core.Business.Config;
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
 using LorneNo.Core.Utils;
@@ -132,18 +131,13 @@ namespace LorneNo.Core.ViewModels
                                 case MeasurementTypeEnum.IS3:
                                     if (_measurementLQT != null) 
                                     {
-                                        // The names look swapped, but "oldValue" holds the newly
-                                        // selected scale and "newValue" the previous one. The
-                                        // division at the scale factor step depends on this order.
-                                        oldValue = _measurementLQT.InputScales[selected]["Current"].primary;
-                                        newValue = _measurementLQT.InputScales[old]["Current"].primary;
+                                        newValue = _measurementLQT.InputScales[selected]["Current"].Item1;
+                                        oldValue = _measurementLQT.InputScales[old]["Current"].Item1;
                                     }
-                                    // When both measurement models are present, the LT10 values
-                                    // overwrite the LQT values read just above.
-                                    if (_measurementLT10 != null)
+                                    else if (_measurementLT10 != null)
                                     {
-                                        oldValue = _measurementLT10.InputScales[selected]["Current"].primary;
-                                        newValue = _measurementLT10.InputScales[old]["Current"].primary;
+                                        newValue = _measurementLT10.InputScales[selected]["Current"].Item1;
+                                        oldValue = _measurementLT10.InputScales[old]["Current"].Item1;
                                     }
                                     
                                     break;
@@ -156,13 +150,13 @@ namespace LorneNo.Core.ViewModels
                                 case MeasurementTypeEnum.U31:
                                     if (_measurementLQT != null)
                                     {
-                                        oldValue = _measurementLQT.InputScales[selected]["Voltage"].primary;
-                                        newValue = _measurementLQT.InputScales[old]["Voltage"].primary;
+                                        newValue = _measurementLQT.InputScales[selected]["Voltage"].Item1;
+                                        oldValue = _measurementLQT.InputScales[old]["Voltage"].Item1;
                                     }
-                                    if (_measurementLT10 != null)
+                                    else if (_measurementLT10 != null)
                                     {
-                                        oldValue = _measurementLT10.InputScales[selected]["Voltage"].primary;
-                                        newValue = _measurementLT10.InputScales[old]["Voltage"].primary;
+                                        newValue = _measurementLT10.InputScales[selected]["Voltage"].Item1;
+                                        oldValue = _measurementLT10.InputScales[old]["Voltage"].Item1;
                                     }
                                     break;
                                 case MeasurementTypeEnum.P:
@@ -179,8 +173,8 @@ namespace LorneNo.Core.ViewModels
                                 case MeasurementTypeEnum.S3:
                                     if (_measurementLQT != null)
                                     {
-                                        oldValue = _measurementLQT.InputScales[selected]["Current"].primary * _measurementLQT.InputScales[selected]["Voltage"].primary;
-                                        newValue = _measurementLQT.InputScales[old]["Current"].primary * _measurementLQT.InputScales[old]["Voltage"].primary;
+                                        newValue = _measurementLQT.InputScales[selected]["Current"].Item1 * _measurementLQT.InputScales[selected]["Voltage"].Item1;
+                                        oldValue = _measurementLQT.InputScales[old]["Current"].Item1 * _measurementLQT.InputScales[old]["Voltage"].Item1;
                                     }
                                     break;
                                 case MeasurementTypeEnum.F:
@@ -197,7 +191,7 @@ namespace LorneNo.Core.ViewModels
                                 // Ratio of the primary scales under the new mode to those under
                                 // the old one. Example: current primary 100 before and 200 after
                                 // gives 2, so an input value of 12.5 becomes 25.
-                                double scaleDifference = oldValue / newValue;
+                                double scaleDifference = newValue / oldValue;
                                 point.Point.ScaleFactor = scaleDifference;
                                 point.Point.InputValue = Math.Round(point.Point.InputValue * scaleDifference, 4);
                             }
@@ -344,7 +338,7 @@ namespace LorneNo.Core.ViewModels
                 {
                     // New points are named by their zero-based index. Example: with 2 existing and
                     // rows = 4, the points "2" and "3" are added with zero values.
-                    AnalogOutput.AnalogOutputCalibrationPoints.Add(new(name: (existing + i).ToString(), measuredValue: 0, inputValue: 0, AnalogOutput.MeasureValueUnit, shouldConvert: true));
+                    AnalogOutput.AnalogOutputCalibrationPoints.Add(new(pointIndex: (existing + i).ToString(), inputval: 0, outputval: 0, AnalogOutput.MeasureValueUnit, forceValidationOnNewRows: true));
                 }
             }
             else if (existing > rows)

@@ -1,12 +1,9 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using LorneNo.Core.Devices;
-using LorneNo.Core.Messages;
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
 using CommunityToolkit.Mvvm.ComponentModel;
 using LorneNo.Core.ViewModels;
-using Jalvovio.Devices.Collections;
 using Jalvovio.Devices.ObjectModel;
 using static Jalvovio.Devices.ObjectModel.ObjectLink;
 using static LorneNo.Core.Models.DcUtils;
@@ -193,7 +190,7 @@ public class DcReportAndLabelBaseViewModel : ObservableObject
 
             MeasureInput = new MeasureInputData(
                 slotName,
-                link.GetRangeFromModeWithSubtype(measurementModel.ReferenceResistance, measurementModel.ThermocoupleType),
+                GetRangeFromModeWithSubtype(link, measurementModel.ReferenceResistance, measurementModel.ThermocoupleType),
                 measurementModel.Rate == 0 ? "50 Hz" : "60 Hz");
 
             // Optional fields are only filled for modes that use them, so the rest stay zero or

@@ -321,9 +321,9 @@ public sealed class FilterConfiguration : OutputConfiguration
     /// </summary>
     private string GetInputNameMap()
     {
-        string InputName = Localization.GetDisplayName(nameof(OutputModel.MeasuredValue));
+        string InputName = Localization.GetDisplayName("MeasuredValue");
         if (FilterActive)
-            InputName = Localization.GetDisplayName(nameof(FilterMapModel.FilterValueText));
+            InputName = Localization.GetDisplayName("FilterValueText");
         return InputName;
     }
     /// <summary>
@@ -332,11 +332,11 @@ public sealed class FilterConfiguration : OutputConfiguration
     /// </summary>
     private string GetInputNameAnalogBinary()
     {
-        string InputName = Localization.GetDisplayName(nameof(OutputModel.MeasuredValue));
+        string InputName = Localization.GetDisplayName("MeasuredValue");
         if (MapActive)
-            InputName = Localization.GetDisplayName(nameof(FilterMapModel.SetPointValueText));
+            InputName = Localization.GetDisplayName("SetPointValueText");
         if (FilterActive && !MapActive)
-            InputName = Localization.GetDisplayName(nameof(FilterMapModel.FilterValueText));
+            InputName = Localization.GetDisplayName("FilterValueText");
         return InputName;
     }
 

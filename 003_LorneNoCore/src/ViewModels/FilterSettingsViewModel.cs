@@ -169,7 +169,7 @@ public sealed class FilterSettingsViewModel : ObservableObject
                 }
             }
         }
-        if (e.PropertyName == nameof(MeasurementDCModel.ResetToDefaultInput))
+        if (e.PropertyName == "ResetToDefaultInput")
         {
             var defaultInput = new ObjectInstanceLink(new ObjectId(26254), new ObjectInstanceId(DcUtils.defaultActiveInput[Measurement.MeasurementTypeDC]));
             FilterConfigurations.ToList().ForEach(x =>
@@ -186,7 +186,7 @@ public sealed class FilterSettingsViewModel : ObservableObject
 
     private void UpdateInputValue(object? sender, PropertyChangedEventArgs e)
     {
-        if (e.PropertyName == nameof(MeasurementMonitorDCModel.InputSlotMonitor))
+        if (e.PropertyName == "InputSlotMonitor")
         {
             OnPropertyChanged(nameof(CurrentInputValue));
         }

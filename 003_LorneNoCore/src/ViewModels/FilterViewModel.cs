@@ -74,7 +74,7 @@ public sealed class FilterViewModel : ObservableObject
         {
             InitiateConfigurationStartValues();
         }
-        if (e.PropertyName == nameof(FilterModel.FilterOutputMonitor))
+        if (e.PropertyName == "FilterOutputMonitor")
         {
             OnPropertyChanged(nameof(CurrentFilterOutput));
         }

@@ -183,7 +183,7 @@ namespace LorneNo.Core.ViewModels
                     retString += "DO" + GetDigitsFromString(binModelList[i].ModelName) + " ";
                     retString += Localization.GetDisplayName(binModelList[i].BinaryMode) + " ";
 
-                    if (binModelList[i].BinaryMode == BinaryModeEnum.TotalEnergyPulse)
+                    if (binModelList[i].BinaryMode == BinaryModeLQTEnum.PulseMode)
                     {
                         retString += binModelList[i].PulseModeEnergySource + " ";
                         retString += Localization.GetDisplayName(binModelList[i].PulseModeDirection) + " ";

@@ -1,7 +1,7 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using LorneNo.Core.Business;
 using LorneNo.Core.Models;
-using static LorneNo.Core.ViewModels.BinaryOutputViewModels.BinaryDCBaseViewModel<LorneNo.Core.Models.LogTriggerModel>;
+using LorneNo.Core.ViewModels.BinaryOutputViewModels;
 using System.ComponentModel;
 using LorneNo.Core.Services;
 

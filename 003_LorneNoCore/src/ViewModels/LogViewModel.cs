@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using LorneNo.Core.Business;
 using LorneNo.Core.Models;
-using LorneNo.Core.Resources;
 using LorneNo.Core.Services;
 using System;
 using System.Collections.Generic;

@@ -1,12 +1,10 @@
 using CommunityToolkit.Mvvm.Input;
-using Jalvovio.Devices.ObjectModel.ObjectLink;
+using static Jalvovio.Devices.ObjectModel.ObjectLink;
 using Jalvovio.Devices.ObjectModel;
-using Jalvovio.Devices.Discovery;
 using System.Collections.Immutable;
 using System.ComponentModel;
 using System.Collections.Specialized;
 using CommunityToolkit.Mvvm.ComponentModel;
-using LorneNo.Core.Exceptions;
 using LorneNo.Core.Models;
 using LorneNo.Core.Utils;
 using DcUtils = LorneNo.Core.Models.DcUtils;
@@ -123,12 +121,12 @@ public sealed class MapViewModel : ObservableObject
 		{
 			InitiateConfigurationStartValues();
 		}
-		if (e.PropertyName == nameof(MeasurementDCModel.MappingOutputMonitor))
+		if (e.PropertyName == "MappingOutputMonitor")
 		{
 			OnPropertyChanged(nameof(MapOutput));
 		}
-		if (e.PropertyName == nameof(MeasurementInputSettingsModel.Mode)
-			|| e.PropertyName == nameof(MeasurementInputSettingsModel.InputSource))
+		if (e.PropertyName == nameof(MeasurementInputSettings.Mode)
+			|| e.PropertyName == nameof(MapModel.InputSource))
 		{
 			UpdateMapScaling();
 		}

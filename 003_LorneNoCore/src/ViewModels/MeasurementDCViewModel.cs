@@ -10,7 +10,8 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
-using Jalvovio.Devices.ObjectModel.ObjectLink;
+using static Jalvovio.Devices.ObjectModel.ObjectLink;
+using Jalvovio.Devices.ObjectModel;
 
 namespace LorneNo.Core.ViewModels
 {

@@ -84,7 +84,7 @@ namespace LorneNo.Core.ViewModels
 
             if (e.PropertyName == "UserSettingsUnlocked")
             {
-                OnPropertyChanged(nameof(Measurement.UserSettingsUnlocked));
+                OnPropertyChanged(nameof(UserSettingsUnlocked));
             }
 
             // Scale factors depend on the nominal ranges, so either range changing recomputes

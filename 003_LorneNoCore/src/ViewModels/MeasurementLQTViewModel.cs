@@ -121,7 +121,7 @@ namespace LorneNo.Core.ViewModels
 
             if (e.PropertyName == "UserSettingsUnlocked")
             {
-                OnPropertyChanged(nameof(Measurement.UserSettingsUnlocked));
+                OnPropertyChanged(nameof(UserSettingsUnlocked));
             }
 
             if (e.PropertyName == "InitialConfigValues")

@@ -224,7 +224,7 @@ public class MeasurementLQT_LT10BaseViewModel<TMeasurementModel> : ObservableObj
         double nominalPower = nominalRangeVoltage * nominalRangeCurrent / Math.Sqrt(3);
         double voltageScaleFactor = nominalRangeVoltage;
         double currentScaleFactor = nominalRangeCurrent;
-        if (Measurement.MeasurementMode == SelectedMeasurementTypeEnum.SimpleSettings) {
+        if (Measurement.MeasurementMode == SelectedMeasurementTypeEnum.Primary) {
             // The factor is unit × primary × nominal / secondary. For example, 20 kV primary, 100
             // V secondary and a nominal 100 give 1000 × 20 × 100 / 100 = 20000. A secondary of 0
             // gives infinity or NaN, because this is double division.
@@ -268,8 +268,8 @@ public class MeasurementLQT_LT10BaseViewModel<TMeasurementModel> : ObservableObj
         }
         // Every input that UpdateScaleFactors reads triggers a recalculation, so the factors never
         // lag behind the values they come from.
-        if (e.PropertyName == nameof(Measurement.NominalRangeVoltage) ||
-            e.PropertyName == nameof(Measurement.NominalRangeCurrent) ||
+        if (e.PropertyName == nameof(ProductionSettingsACInputConfig.NominalRangeVoltage) ||
+            e.PropertyName == nameof(ProductionSettingsACInputConfig.NominalRangeCurrent) ||
             e.PropertyName == nameof(Measurement.MeasurementMode) ||
             e.PropertyName == nameof(Measurement.InputScaleVoltageUnitPrimary) ||
             e.PropertyName == nameof(Measurement.InputScaleCurrentUnitPrimary) ||

@@ -2,12 +2,10 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using LorneNo.Core.Business;
 using LorneNo.Core.Models;
-using LorneNo.Core.Models.LWM2M;
 using LorneNo.Core.ViewModels.ProductionSettingsViewModels;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Jalvovio.Devices.Configuration;
-using Jalvovio.Devices.Validators;
 
 namespace LorneNo.Core.ViewModels
 {

@@ -129,8 +129,8 @@ public class ProductionSettingsLT10ViewModel : ProductionSettingsBaseViewModel<P
     
     public void InputConnectionSelectionHandler(int selectedIndex)
     {
-        // Index 0 maps to HORTR_4_LEADS and any other index to HORTR_Y. This assumes the two
-        // offered entries appear in that order.
-        InputConnection = selectedIndex == 0 ? SystemConnectionEnum.HORTR_4_LEADS : SystemConnectionEnum.HORTR_Y;
+        // Index 0 maps to SystemConnection21 and any other index to SystemConnection22, the two
+        // entries InputConnectionEnums offers, in that order.
+        InputConnection = selectedIndex == 0 ? SystemConnectionEnum.SystemConnection21 : SystemConnectionEnum.SystemConnection22;
     }
 }

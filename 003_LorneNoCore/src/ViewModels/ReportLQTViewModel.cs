@@ -1,6 +1,5 @@
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
-using LorneNo.Core.Services.DataStructures;
 using CsvHelper.Configuration;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
-using LorneNo.Core.Services.DataStructures;
 using System;
 using System.Collections.Generic;
 using System.Linq;

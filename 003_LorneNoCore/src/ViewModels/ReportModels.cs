@@ -183,10 +183,10 @@ public class ReportBaseViewModel(DeviceModel deviceModel, List<AnalogOutputModel
                 {
                     // The indexers throw if Primary or Secondary, or the "Voltage" or "Current"
                     // key, is missing. A non-empty InputScales must hold all four.
-                    voltagePrimary = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Voltage"].ScaleFactor;
-                    voltageSecondary = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Voltage"].ScaleFactor;
-                    currentPrimary = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Current"].ScaleFactor;
-                    currentSecondary = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Current"].ScaleFactor;
+                    voltagePrimary = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Voltage"].Item1;
+                    voltageSecondary = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Voltage"].Item1;
+                    currentPrimary = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Current"].Item1;
+                    currentSecondary = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Current"].Item1;
                 }
                 string measureValueSymbol = model.MeasureValueType;
                 // Row numbers are computed even for Fixed and Off outputs and then blanked below,
@@ -218,10 +218,10 @@ public class ReportBaseViewModel(DeviceModel deviceModel, List<AnalogOutputModel
         string unit = "";
         if(model.InputScales.Count == 0)
             return unit;
-        string primaryVoltageUnit = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Voltage"].Unit;
-        string secondaryVoltageUnit = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Voltage"].Unit;
-        string primaryCurrentUnit = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Current"].Unit;
-        string secondaryCurrentUnit = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Current"].Unit;
+        string primaryVoltageUnit = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Voltage"].Item2;
+        string secondaryVoltageUnit = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Voltage"].Item2;
+        string primaryCurrentUnit = model.InputScales[SelectedMeasurementTypeEnum.Primary]["Current"].Item2;
+        string secondaryCurrentUnit = model.InputScales[SelectedMeasurementTypeEnum.Secondary]["Current"].Item2;
 
         if (Enum.TryParse<MeasurementTypeEnum>(model.MeasureValueType, out var measureValueEnum))
         {

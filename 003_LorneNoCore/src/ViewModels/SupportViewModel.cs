@@ -286,7 +286,7 @@ namespace LorneNo.Core.ViewModels
 
             if (zipArchiveEntry.FullName.Contains("_prod"))
             {
-                using Stream lowInitializeStream = EncryptedStream.CreateDecryptionStream(entryStream);
+                using Stream lowInitializeStream = encryptSupportFile ? EncryptedStream.CreateDecryptionStream(entryStream) : entryStream;
 
                 productionSettings = ConfigurationLoader.DeserializeDeviceSettings(lowInitializeStream)
                     .Match(s => s, _ => throw new InvalidOperationException("Could not read production settings file"));

@@ -1,5 +1,5 @@
 using Jalvovio.Devices.ObjectModel;
-using Jalvovio.Devices.ObjectModel.ObjectLink;
+using static Jalvovio.Devices.ObjectModel.ObjectLink;
 using LorneNo.Core.Models;
 
 namespace LorneNo.Core.ViewModels;

@@ -9,7 +9,6 @@ using LorneNo.Core.Services;
 using Jalvovio.Devices;
 using Jalvovio.Devices.ObjectModel;
 using static Jalvovio.Devices.ObjectModel.ObjectLink;
-using Jalvovio.Devices.ObjectModel.ObjectData;
 using System.Collections.Immutable;
 using System.ComponentModel;
 
@@ -79,7 +78,7 @@ public class BinaryDCBaseViewModel<TModel> : ObservableObject
         {
             MeasuredValue = _measurement.MeasurementTypeDC.ToString();
         }
-        if (e.PropertyName == nameof(_map.MappingOutputMonitor) || e.PropertyName == nameof(_filter.FilterOutputMonitor))
+        if (e.PropertyName == "MappingOutputMonitor" || e.PropertyName == "FilterOutputMonitor")
         {
             base.OnPropertyChanged(nameof(MeasuredValueResult));
         }
@@ -262,14 +261,14 @@ public class BinaryDCBaseViewModel<TModel> : ObservableObject
         var modelsWithStartupValues = _device.InitialConfigValues.Where(x => x.ModelName == Model.ModelName).ToList();
         if (modelsWithStartupValues.Count > 0)
         {
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdOne), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdLevels))[0].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdTwo), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdLevels))[1].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdThree), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdLevels))[2].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdFour), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdLevels))[3].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayOne), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdDelays))[0].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayTwo), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdDelays))[1].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayThree), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdDelays))[2].ToString()));
-            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayFour), GetThresholdsHelper(modelsWithStartupValues, nameof(Model.ThresholdDelays))[3].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdOne), GetThresholdsHelper(modelsWithStartupValues, "ThresholdLevels")[0].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdTwo), GetThresholdsHelper(modelsWithStartupValues, "ThresholdLevels")[1].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdThree), GetThresholdsHelper(modelsWithStartupValues, "ThresholdLevels")[2].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdFour), GetThresholdsHelper(modelsWithStartupValues, "ThresholdLevels")[3].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayOne), GetThresholdsHelper(modelsWithStartupValues, "ThresholdDelays")[0].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayTwo), GetThresholdsHelper(modelsWithStartupValues, "ThresholdDelays")[1].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayThree), GetThresholdsHelper(modelsWithStartupValues, "ThresholdDelays")[2].ToString()));
+            modelsWithStartupValues.Add(new InitialConfiguration(Model.ModelName, "", nameof(AlarmThresholdDelayFour), GetThresholdsHelper(modelsWithStartupValues, "ThresholdDelays")[3].ToString()));
         }
         Model.InitialConfigValues = modelsWithStartupValues;
     }
