@@ -6,7 +6,7 @@ namespace LorneNo.Views.FieldBusViews
 {
 	public sealed partial class DataSetD : UserControl
 	{
-		private const int ValueColumn = 2;
+		private const int LabelColumn = 2;
 
 		/// <summary>
 		/// Rows 22 to 45 are contiguous across the three tables; each row holds one cell, so adding
@@ -82,14 +82,14 @@ namespace LorneNo.Views.FieldBusViews
 		}
 
 		/// <summary>
-		/// Every cell is placed in ValueColumn; the grid must define at least three columns and 46
+		/// Every cell is placed in LabelColumn; the grid must define at least three columns and 46
 		/// rows, or cells collapse into the last one.
 		/// </summary>
 		private static Border CreateCell(int row, UIElement content)
 		{
 			var border = new Border { Child = content };
 			Grid.SetRow(border, row);
-			Grid.SetColumn(border, ValueColumn);
+			Grid.SetColumn(border, LabelColumn);
 			return border;
 		}
 	}
