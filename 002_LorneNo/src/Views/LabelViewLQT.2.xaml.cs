@@ -1,7 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
-using LorneNo.Core.Models.Application;
 using LorneNo.Core.Services;
 using Uno.UI.Helpers;
 
