@@ -30,7 +30,6 @@ namespace LorneNo.Views
 {
     public sealed partial class MeasurementsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        private global::Microsoft.UI.Xaml.Data.ElementNameSubject _MeasurementLT10InputsSubject;
         private global::Microsoft.UI.Xaml.Controls.ItemsRepeater MeasurementLT10Inputs
         {
             get
@@ -45,22 +44,7 @@ namespace LorneNo.Views
 
         #region xBindImplicitExtensionCache_0_197270b0a9670202f01639f3c13bae03_LorneNo_ViewsMeasurementsLT10View
 
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder;
 
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder;
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder;
 
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_0
         {
@@ -828,6 +812,7 @@ namespace LorneNo.Views
             private const string __baseUri_prefix_MeasurementsLT10View_197270b0a9670202f01639f3c13bae03 = "ms-appx:///";
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             private const string __baseUri_MeasurementsLT10View_197270b0a9670202f01639f3c13bae03 = "ms-appx:///Views/MeasurementViews/MeasurementsLT10View.xaml";
+            public global::Microsoft.UI.Xaml.UIElement Build(object __owner) => BuildInputRow();
         }
     }
 }

@@ -16,17 +16,12 @@ namespace LorneNo.Views
 {
     public sealed partial class MeasurementsLT10View : UserControl
     {
-        public MeasurementsLT10View()
-        {
-            InitializeComponent();
-
-        }
-
         /// <summary>
-        /// Builds the three-cell row in code: the middle unit column is fixed at 35 px and the rest
-        /// splits 2:1, so at 335 px the name cell gets 200 and the value cell 100.
+        /// Builds the three-cell row of one measurement input (the MeasurementLT10Inputs item
+        /// template): the middle unit column is fixed at 35 px and the rest splits 2:1, so at
+        /// 335 px the name cell gets 200 and the value cell 100.
         /// </summary>
-        private void InitializeComponent()
+        private static Grid BuildInputRow()
         {
             var grid = new Grid();
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(2d, GridUnitType.Star) });
@@ -66,7 +61,7 @@ namespace LorneNo.Views
             valueTypePanel.Background = new SolidColorBrush(Windows.UI.Color.FromArgb(255, 230, 243, 252));
             grid.Children.Add(valueTypePanel);
 
-            Content = grid;
+            return grid;
         }
 
         private static Border CreatePanel(string name, int column, UIElement child)

@@ -89,7 +89,7 @@ namespace LorneNo.Views
 				Grid.SetRow(c, 1);
 				Grid.SetColumn(c, 0);
 				Grid.SetColumnSpan(c, 3);
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "DeviceInfoName", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_1(view, out var value), value), null, "ViewModel.Device.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "DeviceInfoName", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_1(view, out var value), value), null, "ViewModel.Device.EditedProperties"));
 				c.SetBinding(TextBox.TextProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_2(view, out var value), value), (view, value) => TrySetInstance_xBind_2(view, value), "ViewModel.Device.DeviceInfoName"));
 				Complete(c);
 			})));
@@ -127,7 +127,7 @@ namespace LorneNo.Views
 			primaryVoltagePanel.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(new NumericTextBox() { IsParsing = true, Width = 70 }, new XamlApply.XamlApplyHandler4(c =>
 			{
 				__that._component_1 = c;
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScalePrimaryVoltage", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_3(view, out var value), value), null, "ViewModel.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScalePrimaryVoltage", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_3(view, out var value), value), null, "ViewModel.EditedProperties"));
 				c.SetBinding(ToolTipService.ToolTipProperty, XBind(new Binding() { Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_4(view, out var value), value), null, "ViewModel.MeasurementToolTips.PrimaryVoltageRange"));
 				c.SetBinding(NumericTextBox.ValueProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_5(view, out var value), value), (view, value) => TrySetInstance_xBind_5(view, value), "ViewModel.InputScalePrimaryVoltage"));
 				Complete(c);
@@ -143,7 +143,7 @@ namespace LorneNo.Views
 			primaryVoltagePanel.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(primaryVoltageUnitBox, new XamlApply.XamlApplyHandler5(c =>
 			{
 				__that._component_2 = c;
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleVoltageUnitPrimary", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_6(view, out var value), value), null, "ViewModel.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleVoltageUnitPrimary", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_6(view, out var value), value), null, "ViewModel.EditedProperties"));
 				c.SetBinding(ItemsControl.ItemsSourceProperty, XBind(new Binding() { Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_7(view, out var value), value), null, "ViewModel.InputScaleVoltageUnitEnums"));
 				c.SetBinding(Selector.SelectedItemProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_8(view, out var value), value), (view, value) => TrySetInstance_xBind_8(view, value), "ViewModel.InputScaleVoltageUnit"));
 				Complete(c);
@@ -177,7 +177,7 @@ namespace LorneNo.Views
 			primaryCurrentPanel.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(new NumericTextBox() { IsParsing = true, Width = 70 }, new XamlApply.XamlApplyHandler4(c =>
 			{
 				__that._component_4 = c;
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScalePrimaryCurrent", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_10(view, out var value), value), null, "ViewModel.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScalePrimaryCurrent", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_10(view, out var value), value), null, "ViewModel.EditedProperties"));
 				c.SetBinding(ToolTipService.ToolTipProperty, XBind(new Binding() { Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_11(view, out var value), value), null, "ViewModel.MeasurementToolTips.PrimaryCurrentRange"));
 				c.SetBinding(NumericTextBox.ValueProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_12(view, out var value), value), (view, value) => TrySetInstance_xBind_12(view, value), "ViewModel.InputScalePrimaryCurrent"));
 				Complete(c);
@@ -193,7 +193,7 @@ namespace LorneNo.Views
 			primaryCurrentPanel.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(primaryCurrentUnitBox, new XamlApply.XamlApplyHandler5(c =>
 			{
 				__that._component_5 = c;
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleCurrentUnitPrimary", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_13(view, out var value), value), null, "ViewModel.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleCurrentUnitPrimary", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_13(view, out var value), value), null, "ViewModel.EditedProperties"));
 				c.SetBinding(ItemsControl.ItemsSourceProperty, XBind(new Binding() { Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_14(view, out var value), value), null, "ViewModel.InputScaleCurrentUnitEnums"));
 				c.SetBinding(Selector.SelectedItemProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_15(view, out var value), value), (view, value) => TrySetInstance_xBind_15(view, value), "ViewModel.InputScaleCurrentUnit"));
 				Complete(c);
@@ -243,7 +243,7 @@ namespace LorneNo.Views
 			secondaryVoltagePanel.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(new NumericTextBox() { IsParsing = true, Width = 70 }, new XamlApply.XamlApplyHandler4(c =>
 			{
 				__that._component_7 = c;
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleSecondaryVoltage", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_17(view, out var value), value), null, "ViewModel.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleSecondaryVoltage", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_17(view, out var value), value), null, "ViewModel.EditedProperties"));
 				c.SetBinding(ToolTipService.ToolTipProperty, XBind(new Binding() { Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_18(view, out var value), value), null, "ViewModel.MeasurementToolTips.SecondaryVoltageRange"));
 				c.SetBinding(NumericTextBox.ValueProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_19(view, out var value), value), (view, value) => TrySetInstance_xBind_19(view, value), "ViewModel.InputScaleSecondaryVoltage"));
 				Complete(c);
@@ -288,7 +288,7 @@ namespace LorneNo.Views
 			secondaryCurrentPanel.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(new NumericTextBox() { IsParsing = true, Width = 70 }, new XamlApply.XamlApplyHandler4(c =>
 			{
 				__that._component_9 = c;
-				c.SetBinding(FrameworkElement.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleSecondaryCurrent", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_21(view, out var value), value), null, "ViewModel.EditedProperties"));
+				c.SetBinding(Control.BackgroundProperty, XBind(new Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "InputScaleSecondaryCurrent", Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_21(view, out var value), value), null, "ViewModel.EditedProperties"));
 				c.SetBinding(ToolTipService.ToolTipProperty, XBind(new Binding() { Mode = BindingMode.OneWay }, view => (TryGetInstance_xBind_22(view, out var value), value), null, "ViewModel.MeasurementToolTips.SecondaryCurrentRange"));
 				c.SetBinding(NumericTextBox.ValueProperty, XBind(new Binding() { Mode = BindingMode.TwoWay }, view => (TryGetInstance_xBind_23(view, out var value), value), (view, value) => TrySetInstance_xBind_23(view, value), "ViewModel.InputScaleSecondaryCurrent"));
 				Complete(c);
@@ -406,7 +406,7 @@ namespace LorneNo.Views
 			var inputsRepeater = new ItemsRepeater();
 			inputsRepeater.IsParsing = true;
 			inputsRepeater.Name = "MeasurementLT10Inputs";
-			inputsRepeater.ItemTemplate = new DataTemplate(this, new FrameworkTemplateBuilder(__owner => new _MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_LorneNoViewsMeasurementsLT10ViewSC0().Build(__owner)));
+			inputsRepeater.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new _MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_LorneNoViewsMeasurementsLT10ViewSC0().Build(__owner)));
 			inputsGrid.Children.Add(XamlApply.MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(inputsRepeater, new XamlApply.XamlApplyHandler10(c =>
 			{
 				__that._component_13 = c;
@@ -449,7 +449,7 @@ namespace LorneNo.Views
 				.GenericApply(_ => { })
 				.GenericApply(c51 => {
 					__that._component_14 = c51;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c51, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c51, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(c51, __baseUri_MeasurementsLT10View_197270b0a9670202f01639f3c13bae03);
 					c51.CreationComplete();
 				});
@@ -488,5 +488,82 @@ namespace LorneNo.Views
 			}
 		}
 
+	}
+}
+
+namespace LorneNo.Skia.Wpf
+{
+	static class MeasurementsLT10View_197270b0a9670202f01639f3c13bae03XamlApplyExtensions
+	{
+		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.TextBlock MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Controls.TextBox instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.TextBox MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBox instance, XamlApplyHandler3 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler4(global::CustomControls.NumericTextBox instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::CustomControls.NumericTextBox MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::CustomControls.NumericTextBox instance, XamlApplyHandler4 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.ComboBox instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ComboBox MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.ComboBox instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.StackPanel instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.StackPanel MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler6 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Controls.Grid instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Grid MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler7 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.Controls.Image instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Image MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.Image instance, XamlApplyHandler8 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.Border instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.Border MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler9 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.ItemsRepeater instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ItemsRepeater MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.ItemsRepeater instance, XamlApplyHandler10 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.Controls.ScrollViewer instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.ScrollViewer MeasurementsLT10View_197270b0a9670202f01639f3c13bae03_XamlApply(this global::Microsoft.UI.Xaml.Controls.ScrollViewer instance, XamlApplyHandler11 handler)
+		{
+			handler(instance);
+			return instance;
+		}
 	}
 }

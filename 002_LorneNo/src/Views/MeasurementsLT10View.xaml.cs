@@ -17,6 +17,33 @@
         /// </summary>
         private MeasurementsLT10View.IMeasurementsLT10View_Bindings Bindings;
 
+        private interface IMeasurementsLT10View_Bindings
+        {
+            void Initialize();
+            void Update();
+            void UpdateResources();
+            void StopTracking();
+        }
+
+        private global::System.Collections.Generic.IEnumerable<global::Microsoft.UI.Xaml.DependencyObject> Components
+            => new global::Microsoft.UI.Xaml.DependencyObject[] { _component_0, _component_1, _component_2, _component_3, _component_4, _component_5, _component_6, _component_7, _component_8, _component_9, _component_10, _component_11, _component_12, _component_13, _component_14 }.Where(c => c != null);
+
+        private class MeasurementsLT10View_Bindings : IMeasurementsLT10View_Bindings
+        {
+            private global::LorneNo.Views.MeasurementsLT10View Owner { get; }
+            public MeasurementsLT10View_Bindings(global::LorneNo.Views.MeasurementsLT10View owner) => Owner = owner;
+            void IMeasurementsLT10View_Bindings.Initialize() { }
+            void IMeasurementsLT10View_Bindings.Update()
+            {
+                foreach (var component in Owner.Components) global::Uno.UI.Xaml.BindingHelper.ApplyXBind(component);
+            }
+            void IMeasurementsLT10View_Bindings.UpdateResources()
+            {
+                foreach (var component in Owner.Components) global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(component);
+            }
+            void IMeasurementsLT10View_Bindings.StopTracking() { }
+        }
+
         public global::LorneNo.Core.ViewModels.MeasurementLT10ViewModel? ViewModel { get; private set; }
 
         private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
