@@ -1,5 +1,3 @@
-using LorneNo.ViewModels;
-using LorneNo.Core.Enumerations;
 using Microsoft.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -12,7 +10,6 @@ using Uno.UI;
 using Uno;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using LorneNo.Helpers;
 using Windows.ApplicationModel.Activation;
 using System.Net.Http;
 using System.Net.Http.Json;
@@ -432,7 +429,7 @@ public sealed partial class ReportViewDC : UserControl
 			// The text block is kept in _component_0 so the x:Bind machinery can reach it again
 			// when the view model changes.
 			__that._component_0 = c12;
-			((UIElement)c12).SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding
+			((FrameworkElement)c12).SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding
 			{
 				Mode = BindingMode.OneWay
 			}, tli ?? (tli = tmn)));
@@ -455,7 +452,7 @@ public sealed partial class ReportViewDC : UserControl
 			__that._component_1 = c14;
 			// Row 0 of its parent grid puts the date value first.
 			Grid.SetRow(c14, 0);
-			((UIElement)c14).SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding
+			((FrameworkElement)c14).SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding
 			{
 				Mode = BindingMode.OneWay
 			}, tlj ?? (tlj = tmp)));

@@ -39,7 +39,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.MeasureInput.TemperatureOffset for <TextBlock>
-			internal global::Microsoft.UI.Xaml.Data.Binding tnu(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_18(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.MeasureInput.TemperatureOffset");
+			internal global::Microsoft.UI.Xaml.Data.Binding tnu(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_18(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.MeasureInput.TemperatureOffset" });
 
 			internal void tnv(global::Microsoft.UI.Xaml.Controls.StackPanel c67)
 			{
@@ -54,7 +54,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.ShowTemperatureOffset for <StackPanel>
-			internal global::Microsoft.UI.Xaml.Data.Binding tnw(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_19(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.ShowTemperatureOffset");
+			internal global::Microsoft.UI.Xaml.Data.Binding tnw(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_19(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.ShowTemperatureOffset" });
 
 			internal void tnx(global::Microsoft.UI.Xaml.Controls.TextBlock c68)
 			{
@@ -73,7 +73,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.ShowShunt for <TextBlock>
-			internal global::Microsoft.UI.Xaml.Data.Binding tny(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_20(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.ShowShunt");
+			internal global::Microsoft.UI.Xaml.Data.Binding tny(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_20(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.ShowShunt" });
 
 			internal void tnz(global::Microsoft.UI.Xaml.Controls.TextBlock c69)
 			{
@@ -84,7 +84,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.MeasureInput.ShuntMeasuringRange for <TextBlock>
-			internal global::Microsoft.UI.Xaml.Data.Binding toa(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_21(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.MeasureInput.ShuntMeasuringRange");
+			internal global::Microsoft.UI.Xaml.Data.Binding toa(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_21(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.MeasureInput.ShuntMeasuringRange" });
 
 			internal void tob(global::Microsoft.UI.Xaml.Controls.StackPanel c71)
 			{
@@ -99,7 +99,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.ShowShunt for <StackPanel>
-			internal global::Microsoft.UI.Xaml.Data.Binding toc(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_22(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.ShowShunt");
+			internal global::Microsoft.UI.Xaml.Data.Binding toc(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_22(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.ShowShunt" });
 
 			internal void tod(global::Microsoft.UI.Xaml.Controls.TextBlock c72)
 			{
@@ -116,7 +116,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.ShowShunt for <TextBlock>
-			internal global::Microsoft.UI.Xaml.Data.Binding toe(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_23(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.ShowShunt");
+			internal global::Microsoft.UI.Xaml.Data.Binding toe(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_23(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.ShowShunt" });
 
 			internal void tof(global::Microsoft.UI.Xaml.Controls.TextBlock c73)
 			{
@@ -127,7 +127,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.MeasureInput.ShuntVoltageDrop for <TextBlock>
-			internal global::Microsoft.UI.Xaml.Data.Binding tog(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_24(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.MeasureInput.ShuntVoltageDrop");
+			internal global::Microsoft.UI.Xaml.Data.Binding tog(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_24(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.MeasureInput.ShuntVoltageDrop" });
 
 			internal void toh(global::Microsoft.UI.Xaml.Controls.StackPanel c75)
 			{
@@ -142,7 +142,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.ShowShunt for <StackPanel>
-			internal global::Microsoft.UI.Xaml.Data.Binding toi(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_25(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.ShowShunt");
+			internal global::Microsoft.UI.Xaml.Data.Binding toi(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_25(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.ShowShunt" });
 
 			internal void toj(global::Microsoft.UI.Xaml.Controls.TextBlock c77)
 			{
@@ -154,7 +154,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.MeasureInput.MainsFrequency for <TextBlock>
-			internal global::Microsoft.UI.Xaml.Data.Binding tok(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_26(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.MeasureInput.MainsFrequency");
+			internal global::Microsoft.UI.Xaml.Data.Binding tok(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_26(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.MeasureInput.MainsFrequency" });
 
 			internal void tol(global::Microsoft.UI.Xaml.Controls.ItemsRepeater c101)
 			{
@@ -168,7 +168,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.AnalogOutputSettings for <ItemsRepeater>
-			internal global::Microsoft.UI.Xaml.Data.Binding tom(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_27(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.AnalogOutputSettings");
+			internal global::Microsoft.UI.Xaml.Data.Binding tom(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_27(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.AnalogOutputSettings" });
 
 			internal void ton(global::Microsoft.UI.Xaml.Controls.ItemsRepeater c118)
 			{
@@ -182,7 +182,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.BinaryOutputSettings for <ItemsRepeater>
-			internal global::Microsoft.UI.Xaml.Data.Binding too(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_28(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.BinaryOutputSettings");
+			internal global::Microsoft.UI.Xaml.Data.Binding too(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_28(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.BinaryOutputSettings" });
 
 			internal void top(global::Microsoft.UI.Xaml.Controls.Grid c119)
 			{
@@ -197,7 +197,7 @@ namespace LorneNo.Views
 			}
 
 			// Binding ViewModel.HasActiveBinaryOutputModels for <Grid>
-			internal global::Microsoft.UI.Xaml.Data.Binding toq(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_29(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, "ViewModel.HasActiveBinaryOutputModels");
+			internal global::Microsoft.UI.Xaml.Data.Binding toq(global::Microsoft.UI.Xaml.Data.Binding ___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is ReportViewDC ___view && TryGetInstance_xBind_29(___view, out var ___value) ? (true, ___value) : (false, (object)null), null, new[] { "ViewModel.HasActiveBinaryOutputModels" });
 
 			internal void tor(global::Microsoft.UI.Xaml.Controls.Grid c120)
 			{
@@ -224,7 +224,7 @@ namespace LorneNo.Views
 				__that._component_28 = c124;
 				// Applied as a theme resource, so the background follows theme changes instead of
 				// being fixed at the value the brush had on creation.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c124, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isDictionaryResource: false, context: global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c124, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c124, __baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61);
 				c124.CreationComplete();
 			}

@@ -170,7 +170,7 @@ namespace LorneNo.Views
             analogTitlePanel.Children.Add(CreateSectionTitle("Report_AnalogOutputs"));
             AddToGrid(analogSection, analogTitlePanel, 0);
             AddToGrid(analogSection, CreateOutputHeader(), 1);
-            var analogTemplate = new DataTemplate(this, new FrameworkTemplateBuilder(owner =>
+            var analogTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((owner, settings) =>
                 new _ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61_LorneNoViewsReportViewDCSC0().Build(owner)));
             AddToGrid(analogSection, CreateOutputRepeater(analogTemplate, "ViewModel.AnalogOutputSettings"), 3);
             AddToGrid(columnGrid, analogSection, 6);
@@ -184,7 +184,7 @@ namespace LorneNo.Views
             binaryTitlePanel.Children.Add(binaryTitle);
             AddToGrid(binarySection, binaryTitlePanel, 0);
             AddToGrid(binarySection, CreateOutputHeader(), 1);
-            var binaryTemplate = new DataTemplate(this, new FrameworkTemplateBuilder(owner =>
+            var binaryTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((owner, settings) =>
                 new _ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61_LorneNoViewsReportViewDCSC1().Build(owner)));
             AddToGrid(binarySection, CreateOutputRepeater(binaryTemplate, "ViewModel.BinaryOutputSettings"), 2);
             BindVisibility(binarySection, "ViewModel.HasActiveBinaryOutputModels");
@@ -199,7 +199,9 @@ namespace LorneNo.Views
             ScrollViewer.SetVerticalScrollMode(scrollViewer, ScrollMode.Enabled);
             Content = scrollViewer;
 
-            Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+            Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+
+            Bindings = new ReportViewDC_Bindings(this);
         }
 
         private static string GetResourceString(string key)
@@ -253,7 +255,7 @@ namespace LorneNo.Views
 
         private void BindVisibility(UIElement element, string path)
         {
-            element.SetBinding(UIElement.VisibilityProperty, CreateBinding(path));
+            BindingOperations.SetBinding(element, UIElement.VisibilityProperty, CreateBinding(path));
         }
 
         private TextBlock CreateValueText(string path, IValueConverter converter = null)
@@ -355,8 +357,8 @@ namespace LorneNo.Views
 
         private static void AddToGrid(Grid grid, UIElement child, int row, int column = 0)
         {
-            Grid.SetRow(child, row);
-            Grid.SetColumn(child, column);
+            Grid.SetRow((FrameworkElement)child, row);
+            Grid.SetColumn((FrameworkElement)child, column);
             grid.Children.Add(child);
         }
     }
