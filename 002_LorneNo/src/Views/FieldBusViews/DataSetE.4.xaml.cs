@@ -20,14 +20,14 @@ public sealed partial class DataSetE : Microsoft.UI.Xaml.Controls.UserControl
     /// Rows 11 through 41 inclusive get a value cell, 31 rows in all; the grid must define at least
     /// 42 rows or the higher cells collapse into its last row.
     /// </summary>
-    private const int FirstValueRow = 11;
-    private const int LastValueRow = 41;
-    private const int ValueColumn = 1;
+    private const int FirstRangeRow = 11;
+    private const int LastRangeRow = 41;
+    private const int RangeColumn = 1;
 
     // Value column: one bordered text cell per data row.
-    private static void AddValueCells(Microsoft.UI.Xaml.Controls.Grid grid)
+    private static void AddRangeCells(Microsoft.UI.Xaml.Controls.Grid grid)
     {
-        for (int row = FirstValueRow; row <= LastValueRow; row++)
+        for (int row = FirstRangeRow; row <= LastRangeRow; row++)
         {
             var cell = new Microsoft.UI.Xaml.Controls.Border
             {
@@ -36,7 +36,7 @@ public sealed partial class DataSetE : Microsoft.UI.Xaml.Controls.UserControl
             // The row comes from the loop counter, so each data row gets exactly one cell in the
             // value column.
             Microsoft.UI.Xaml.Controls.Grid.SetRow(cell, row);
-            Microsoft.UI.Xaml.Controls.Grid.SetColumn(cell, ValueColumn);
+            Microsoft.UI.Xaml.Controls.Grid.SetColumn(cell, RangeColumn);
             // Cells are appended after existing children, so they draw above earlier elements in
             // the same cells.
             grid.Children.Add(cell);

@@ -14,7 +14,7 @@ namespace LorneNo.Views.FieldBusViews
         /// Zero-based grid column index, so 2 places every value cell in the third column; all
         /// cells built here share it.
         /// </summary>
-        private const int ValueColumn = 2;
+        private const int DescriptionColumn = 2;
 
         /// <summary>
         /// Wraps content in a Border and sets the attached row and column on the Border, not on the
@@ -24,7 +24,7 @@ namespace LorneNo.Views.FieldBusViews
         {
             var border = new Border { Child = content };
             Grid.SetRow(border, row);
-            Grid.SetColumn(border, ValueColumn);
+            Grid.SetColumn(border, DescriptionColumn);
             return border;
         }
 
