@@ -225,7 +225,7 @@ namespace LorneNo.Core.Business
                 {
                     if (objInstance.Resources.TryGetValue(res.ResourcePath.ResourceId, out var resource))
                     {
-                        var value = res.GetPropertyValue();
+                        var value = res.ToResourceValue().GetValue<object>();
 
                         if (value is not null)
                         {
@@ -285,7 +285,7 @@ namespace LorneNo.Core.Business
                 {
                     if (objInstance.Resources.TryGetValue(res.ResourcePath.ResourceId, out var resource))
                     {
-                        var value = res.GetPropertyValue();
+                        var value = res.ToResourceValue().GetValue<object>();
 
                         if (value is not null)
                         {
@@ -390,7 +390,7 @@ namespace LorneNo.Core.Business
                         // resource 100. First throws if the model has no such attribute.
                         var value = _modelWarehouse.LWM2MAttributesInModel
                             .First(x => ledObject.Path == x.ObjectPath && x.ResourcePath.ResourceId == 100)
-                            .GetPropertyValue();
+                            .ToResourceValue().GetValue<object>();
 
                         // The colours are written before the start command, so the blink uses the
                         // new values.
@@ -436,7 +436,7 @@ namespace LorneNo.Core.Business
                 if (rtcObject.Resources.TryGetValue(currentDateTimeResLqt.ResourcePath.ResourceId, out var currentDateTime))
                 {
                     //update resource 
-                    var value = currentDateTimeResLqt.GetPropertyValue();
+                    var value = currentDateTimeResLqt.ToResourceValue().GetValue<object>();
 
                     return await device.WriteAsync(new ResourceValue(currentDateTime, value), _requestCts.Token);
                 }
