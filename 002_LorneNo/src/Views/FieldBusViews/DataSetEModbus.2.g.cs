@@ -11,38 +11,38 @@ namespace LorneNo.Views.FieldBusViews
         {
             internal void ApplyRow41Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 41);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 41);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
             internal void ApplyRow42Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 42);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 42);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
             internal void ApplyRow43Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 43);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 43);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
             internal void ApplyRow44Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 44);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 44);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
             internal void ApplyRow45Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 45);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 45);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
             internal void ApplyRow46Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 46);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 46);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
             internal void ApplyRow47Border(Microsoft.UI.Xaml.Controls.Border cell)
             {
-                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.UIElement)cell, 47);
-                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.UIElement)cell, 4);
+                Microsoft.UI.Xaml.Controls.Grid.SetRow((Microsoft.UI.Xaml.FrameworkElement)cell, 47);
+                Microsoft.UI.Xaml.Controls.Grid.SetColumn((Microsoft.UI.Xaml.FrameworkElement)cell, 4);
             }
         }
         private sealed class NamedElements

@@ -15,7 +15,7 @@ public sealed partial class DataSetEModbus : UserControl
     /// Fills rows 20 to 44 of column 2 with one cell per row. Repeated uids give several rows the
     /// same localised label, and row 44 gets an empty border.
     /// </summary>
-    private void AddValueCells(Grid grid)
+    private void AddDescriptionCells(Grid grid)
     {
         AddLabelCell(grid, 20, "Fieldbus_ReactivePower");
         AddLabelCell(grid, 21, "Fieldbus_ApparentPower");

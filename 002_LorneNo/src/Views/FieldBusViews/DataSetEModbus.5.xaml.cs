@@ -27,7 +27,7 @@ public sealed partial class DataSetEModbus : UserControl
 		grid.Children.Add(CreateCell(47, 2, "Fieldbus_VoltageTransformerRatio"));
 	}
 
-	private static void AddValueCells(Grid grid)
+	private static void AddBusValueCells(Grid grid)
 	{
 		// Rows 1 to 27 inclusive get one empty value cell each in column 3; row 0 is left free.
 		for (var row = 1; row <= 27; row++)

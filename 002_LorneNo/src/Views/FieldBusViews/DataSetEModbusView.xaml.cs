@@ -8,7 +8,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using LorneNo.Core;
-using static LorneNo.Core.Misc.DataType;
 using System.Collections.Immutable;
 
 namespace LorneNo.Views.FieldBusViews
