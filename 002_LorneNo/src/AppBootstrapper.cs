@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using LorneNo.Core.Business;
 using LorneNo.Core.Models;
@@ -92,6 +93,37 @@ public class AppBootstrapper
         // Registration has to come after all the fields are assigned, because the constant view
         // models are constructed immediately from those fields.
         RegisterViewModels(_vmLocator);
+
+        // Device events arrive on the watchers' threads; the view models are updated on the
+        // thread that built them (the UI thread when there is one).
+        var context = SynchronizationContext.Current;
+        void OnCreatingThread(Action action)
+        {
+            if (context is null) action();
+            else context.Post(_ => action(), null);
+        }
+        _server.DeviceConnected += (s, e) => OnCreatingThread(() => _infoPanelViewModel.ConnectedDevices = _server.ConnectedDevices.Count);
+        _server.DeviceDisconnected += (s, e) => OnCreatingThread(() => _infoPanelViewModel.ConnectedDevices = _server.ConnectedDevices.Count);
+        // Observed resources reach the model properties that stand for them.
+        _communicator.UpdateLwm2mResources += (s, e) =>
+        {
+            var resources = e.Resources.ToList();
+            var updates = _modelWarehouse.LWM2MAttributesInModel
+                .SelectMany(w => resources.Where(r => r.Path == w.ResourcePath).Select(r => (w, r)))
+                .ToList();
+            OnCreatingThread(() => _ = _controller.UpdateUIFromResourcesAsync(updates));
+        };
+        // A disconnect ends the observations of the device.
+        _communicator.Disconnect += (s, e) => _communicator.CancelObservations();
+    }
+
+    /// <summary>
+    /// Starts the device services and then the discovery that feeds them.
+    /// </summary>
+    public async Task StartDeviceDiscoveryAsync()
+    {
+        await _server.StartAsync();
+        await _deviceDiscoveryService.StartAsync();
     }
 
     public MainPageDependencies BootstrapMainPage() =>

@@ -34,7 +34,7 @@ namespace LorneNo
             }
         }
         
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: false);
 
         /// <summary>
         /// Initializes the singleton application object.  This is the first line of authored code
@@ -47,8 +47,6 @@ namespace LorneNo
             InitializeLogging();
 
             InitializeComponent();
-
-            this.Suspending += OnSuspending;
         }
 
         /// <summary>
@@ -58,7 +56,8 @@ namespace LorneNo
         /// <param name="args">Details about the launch request and process.</param>
         protected override void OnLaunched(global::Microsoft.UI.Xaml.LaunchActivatedEventArgs args)
         {
-            _window = global::Microsoft.UI.Xaml.Window.Current;            
+            // Under WinUI semantics Window.Current is null, so the application creates its window.
+            _window ??= new global::Microsoft.UI.Xaml.Window();
 
             Uno.UI.FeatureConfiguration.ToolTip.UseToolTips = true;
 			
@@ -78,6 +77,9 @@ namespace LorneNo
 
                 // Place the frame in the current Window
                 _window.Content = frame;
+
+                // The crash dialog is shown in the window's XamlRoot.
+                frame.Loaded += (s, e) => xamlRoot = frame.XamlRoot;
             }
 
             if (frame.Content == null)
@@ -155,17 +157,6 @@ namespace LorneNo
             throw new InvalidOperationException($"Failed to load {e.SourcePageType.FullName}: {e.Exception}");
         }
 
-        /// <summary>
-        /// Invoked when application execution is being suspended.
-        /// </summary>
-        /// <param name="sender">The source of the suspend request.</param>
-        /// <param name="e">Details about the suspend request.</param>
-        private void OnSuspending(object sender, global::Windows.ApplicationModel.SuspendingEventArgs e)
-        {
-            var deferral = e.SuspendingOperation.GetDeferral();
-            deferral.Complete();
-        }
-
         private static void InitializeLogging()
         {
         }
@@ -174,19 +165,17 @@ namespace LorneNo
         {
             var __that = this;
             global::Uno.Foundation.Extensibility.ApiExtensibility.Register(typeof(global::Microsoft.UI.Xaml.Controls.ILottieVisualSourceProvider), o => new global::Uno.UI.Lottie.LottieVisualSourceProvider(o));
-            global::Windows.ApplicationModel.Resources.ResourceLoader.DefaultLanguage = "en";
+            // The language chosen in the settings view is stored as the primary language override
+            // and read back here; without one the application starts in English.
+            var language = global::Windows.Globalization.ApplicationLanguages.PrimaryLanguageOverride;
+            global::Windows.ApplicationModel.Resources.ResourceLoader.DefaultLanguage = string.IsNullOrEmpty(language) ? "en" : language;
             global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(this.GetType().Assembly);
-            global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(global::System.Reflection.Assembly.Load("CommunityToolkit.WinUI.UI.Controls.Core"));
-            global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(global::System.Reflection.Assembly.Load("CommunityToolkit.WinUI.UI.Controls.Input"));
-            global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(global::System.Reflection.Assembly.Load("CommunityToolkit.WinUI.UI.Controls.Layout"));
-            global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(global::System.Reflection.Assembly.Load("Microsoft.Xaml.Interactions"));
-            global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(global::System.Reflection.Assembly.Load("SkiaSharp.Views.Windows"));
             global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(global::System.Reflection.Assembly.Load("Uno.UI"));
             global::Uno.UI.Helpers.Xaml.ApplyExtensions.GenericApply(this, (c0) => { c0.RequestedTheme = Microsoft.UI.Xaml.ApplicationTheme.Light; });
             global::LorneNo.Skia.Wpf.GlobalStaticResources.Initialize();
             global::LorneNo.Skia.Wpf.GlobalStaticResources.RegisterResourceDictionariesBySourceLocal();
             global::Uno.UI.DataBinding.BindableMetadata.Provider = new global::LorneNo.Skia.Wpf.BindableMetadataProvider();
-            this.Resources.MergedDictionaries.Add(new global::Microsoft.UI.Xaml.Controls.XamlControlsResourcesV2());
+            this.Resources.MergedDictionaries.Add(new global::Microsoft.UI.Xaml.Controls.XamlControlsResources());
             this.Resources.MergedDictionaries.Add(global::LorneNo.Skia.Wpf.GlobalStaticResources.GridViewItemStyle_1c84155aca30d4c9644cdd40b3ec0ae9_ResourceDictionary);
             this.Resources.MergedDictionaries.Add(global::LorneNo.Skia.Wpf.GlobalStaticResources.CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc_ResourceDictionary);
             this.Resources.MergedDictionaries.Add(global::LorneNo.Skia.Wpf.GlobalStaticResources.CompactRadioButtonStyle_c8af3da51a084c2108026da22ab7639e_ResourceDictionary);
@@ -198,127 +187,127 @@ namespace LorneNo
             this.Resources["ContentDialogMaxHeight"] = 1000d;
             this.Resources["MeasurementInfoViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC0().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC0().Build(__owner));
             });
             this.Resources["InfoPanelViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC1().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC1().Build(__owner));
             });
             this.Resources["DcSecurityViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC2().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC2().Build(__owner));
             });
             this.Resources["AboutViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC3().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC3().Build(__owner));
             });
             this.Resources["AnalogOutputViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC4().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC4().Build(__owner));
             });
             this.Resources["BinaryLQTViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC5().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC5().Build(__owner));
             });
             this.Resources["DeviceViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC6().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC6().Build(__owner));
             });
             this.Resources["EthernetIpViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC7().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC7().Build(__owner));
             });
             this.Resources["FilterSettingsViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC8().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC8().Build(__owner));
             });
             this.Resources["LabelDCViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC9().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC9().Build(__owner));
             });
             this.Resources["LabelLQTViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC10().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC10().Build(__owner));
             });
             this.Resources["LabelLT10ViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC11().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC11().Build(__owner));
             });
             this.Resources["LogViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC12().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC12().Build(__owner));
             });
             this.Resources["MeasurementDCViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC13().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC13().Build(__owner));
             });
             this.Resources["MeasurementLQTViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC14().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC14().Build(__owner));
             });
             this.Resources["MeasurementLQT60FViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC15().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC15().Build(__owner));
             });
             this.Resources["MeasurementLT10ViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC16().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC16().Build(__owner));
             });
             this.Resources["ModbusViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC17().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC17().Build(__owner));
             });
             this.Resources["Modbus26322ViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC18().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC18().Build(__owner));
             });
             this.Resources["ModbusTcpViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC19().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC19().Build(__owner));
             });
             this.Resources["ModeViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC20().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC20().Build(__owner));
             });
             this.Resources["ProductionSettingsDCViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC21().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC21().Build(__owner));
             });
             this.Resources["ProductionSettingsLQTViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC22().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC22().Build(__owner));
             });
             this.Resources["ProductionSettingsLT10ViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC23().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC23().Build(__owner));
             });
             this.Resources["ProfibusViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC24().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC24().Build(__owner));
             });
             this.Resources["ProfinetViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC25().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC25().Build(__owner));
             });
             this.Resources["ReportDCViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC26().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC26().Build(__owner));
             });
             this.Resources["ReportLQTViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC27().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC27().Build(__owner));
             });
             this.Resources["ReportLT10ViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC28().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC28().Build(__owner));
             });
             this.Resources["SettingsViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC29().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC29().Build(__owner));
             });
             this.Resources["SupportViewModel"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 =>
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __owner => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC30().Build(__owner));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (__owner, __settings) => new _App_0b1a0ffd09910946b16ae404df378767_LorneNoAppSC30().Build(__owner));
             });
             global::Uno.UI.FeatureConfiguration.Font.SymbolsFont = "ms-appx:///Uno.Fonts.Fluent/Fonts/uno-fluentui-assets.ttf";
             Bindings = new App_Bindings(this);

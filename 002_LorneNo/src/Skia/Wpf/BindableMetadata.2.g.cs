@@ -1,5 +1,4 @@
 #pragma warning disable 105
-using Uno.UI.Runtime.Skia;
 #pragma warning restore 105
 using System;
 using System.Collections.Generic;
@@ -20,7 +19,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(8, typeof(global::LorneNo.Core.ViewModels.ProfibusComponentViewModel));
-			MetadataBuilder_155.Build(bindableType);
 			bindableType.AddProperty("EditedProperties", typeof(global::System.Collections.Immutable.ImmutableHashSet<string>), Handlers. EditedPropertiesGetter ?? ( Handlers. EditedPropertiesGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ProfibusComponentViewModel)instance).EditedProperties)), null);
 			bindableType.AddProperty("UserSettingsUnlocked", typeof(bool), Handlers. UserSettingsUnlockedGetter ?? ( Handlers. UserSettingsUnlockedGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ProfibusComponentViewModel)instance).UserSettingsUnlocked)), null);
 			bindableType.AddProperty("Type", typeof(string), Handlers. TypeGetter ?? ( Handlers. TypeGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ProfibusComponentViewModel)instance).Type)), null);

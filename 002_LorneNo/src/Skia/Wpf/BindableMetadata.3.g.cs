@@ -1,5 +1,4 @@
 #pragma warning disable 105
-using Uno.UI.Runtime.Skia;
 #pragma warning restore 105
 using System.Collections.Generic;
 using Microsoft.UI.Xaml;
@@ -19,7 +18,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(1, typeof(global::LorneNo.Core.ViewModels.ProfibusViewModel));
-			MetadataBuilder_155.Build(bindableType);
 			bindableType.AddProperty("ProfibusList", typeof(global::System.Collections.Generic.List<global::LorneNo.Core.ViewModels.ProfibusComponentViewModel>), Handlers. ProfibusListGetter ?? ( Handlers. ProfibusListGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ProfibusViewModel)instance).ProfibusList)), null);
 			return bindableType;
 		}

@@ -1,5 +1,4 @@
 #pragma warning disable 105
-using Uno.UI.Runtime.Skia;
 #pragma warning restore 105
 using Microsoft.UI.Xaml;
 using LorneNo.Core.Models;
@@ -18,7 +17,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(28, typeof(global::LorneNo.Core.ViewModels.FilterConfiguration));
-			MetadataBuilder_173.Build(bindableType);
 			bindableType.AddProperty("InputSource", typeof(global::Jalvovio.Devices.ObjectModel.ObjectLink), Handlers. InputSourceGetter ?? ( Handlers. InputSourceGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.FilterConfiguration)instance).InputSource)), Handlers. InputSourceSetter ?? ( Handlers. InputSourceSetter = (instance, value, precedence)  => ((global::LorneNo.Core.ViewModels.FilterConfiguration)instance).InputSource = (global::Jalvovio.Devices.ObjectModel.ObjectLink)value));
 			bindableType.AddProperty("AvailableInputs", typeof(global::System.Collections.ObjectModel.ObservableCollection<string>), Handlers. AvailableInputsGetter ?? ( Handlers. AvailableInputsGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.FilterConfiguration)instance).AvailableInputs)), Handlers. AvailableInputsSetter ?? ( Handlers. AvailableInputsSetter = (instance, value, precedence)  => ((global::LorneNo.Core.ViewModels.FilterConfiguration)instance).AvailableInputs = (global::System.Collections.ObjectModel.ObservableCollection<string>)value));
 			bindableType.AddProperty("IsNotDuplicated", typeof(bool), Handlers. IsNotDuplicatedGetter ?? ( Handlers. IsNotDuplicatedGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.FilterConfiguration)instance).IsNotDuplicated)), null);

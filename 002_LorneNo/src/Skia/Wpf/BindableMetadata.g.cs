@@ -1,5 +1,4 @@
 #pragma warning disable 105
-using Uno.UI.Runtime.Skia;
 #pragma warning restore 105
 using Microsoft.UI.Xaml;
 using LorneNo.Core.Models;
@@ -18,7 +17,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(2, typeof(global::LorneNo.Core.ViewModels.ModbusTcpViewModel));
-			MetadataBuilder_158.Build(bindableType);
 			bindableType.AddProperty("ModbusTcp", typeof(global::LorneNo.Core.Models.ModbusTcpModel), Handlers. ModbusTcpGetter ?? ( Handlers. ModbusTcpGetter = (instance, precedence)  => (((global::LorneNo.Core.ViewModels.ModbusTcpViewModel)instance).ModbusTcp)), null);
 			return bindableType;
 		}

@@ -31,7 +31,6 @@ namespace LorneNo.Skia.Wpf
             // The base builder runs before this type's own properties are added, so inherited
             // members are registered first on the same result. The shared result is passed in, so
             // the base builder adds to it rather than creating a separate object.
-            MetadataBuilder_227.Build(result);
 
 
 			// The name string must match the view model property exactly, because bindings look it
@@ -77,7 +76,6 @@ namespace LorneNo.Skia.Wpf
 			// The LT10 report builder also uses MetadataBuilder_229 as its base, so a change to
 			// that builder affects both report screens.
 			var result = parent ?? new Uno.UI.DataBinding.BindableType(28, typeof (global::LorneNo.Core.ViewModels.ReportLQTViewModel));
-            MetadataBuilder_229.Build(result);
 
 
 			// Each registration pairs a name, a declared type and a getter. All three must
@@ -178,7 +176,6 @@ namespace LorneNo.Skia.Wpf
 			// LT10-specific production settings. Both secondary units, voltage and current, are
 			// registered here.
 			var result = parent ?? new Uno.UI.DataBinding.BindableType(15, typeof (global::LorneNo.Core.ViewModels.ReportLT10ViewModel));
-            MetadataBuilder_229.Build(result);
 
 
 			result.AddProperty("ProductionSettingsLT10", typeof(global::LorneNo.Core.Models.ProductionSettingsLT10Model), p_ProductionSettingsLT10, null);
@@ -242,7 +239,6 @@ namespace LorneNo.Skia.Wpf
 			var result = parent ?? new Uno.UI.DataBinding.BindableType(2, typeof (global::LorneNo.Core.ViewModels.AboutViewModel));
             // The base builder must run first so that inherited members exist on the result before
             // AppVersion and IsPreRelease are added.
-            MetadataBuilder_155.Build(result);
 
 
 			result.AddProperty("AppVersion", typeof(string), p_AppVersion, null);

@@ -8,7 +8,7 @@ using global::Microsoft.UI.Xaml.Data;
 /// Defines the markup extension methods for "CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc.xaml"
 /// </summary>
 [EditorBrowsable( global::System.ComponentModel.EditorBrowsableState.Never)]
-[Bindable] public static class CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fcXamlApplyExtensions
+[global::Microsoft.UI.Xaml.Data.Bindable] public static class CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fcXamlApplyExtensions
 {
 	#region CheckedPressed @ (88,19) 
 

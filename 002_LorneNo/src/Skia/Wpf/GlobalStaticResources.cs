@@ -114,62 +114,17 @@ namespace LorneNo.Skia.Wpf
 				_initialized = true;
 
 				// Initialize the global resources of the dependent assemblies
-				global::ColorCode.GlobalStaticResources.Initialize();
 				// All libraries are initialized first, then their default styles are registered,
 				// then their dictionaries are registered by source. Keep that three-phase order
 				// when adding a library, and add the library to all three lists.
-				global::CommunityToolkit.WinUI.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.Markdown.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.Media.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.Controls.Primitives.GlobalStaticResources.Initialize();
-				global::CommunityToolkit.WinUI.UI.GlobalStaticResources.Initialize();
-				global::LiveChartsCore.SkiaSharpView.WinUI.GlobalStaticResources.Initialize();
-				global::Microsoft.Xaml.Interactions.GlobalStaticResources.Initialize();
-				global::Microsoft.Xaml.Interactivity.GlobalStaticResources.Initialize();
-				global::SkiaSharp.Views.Windows.GlobalStaticResources.Initialize();
 				global::Uno.UI.GlobalStaticResources.Initialize();
 				global::Uno.UI.Lottie.GlobalStaticResources.Initialize();
-				global::Uno.UI.Toolkit.GlobalStaticResources.Initialize();
 				
 				// Register the dependent assemblies' default styles and resources by source
-				global::ColorCode.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.Markdown.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.Media.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.Controls.Primitives.GlobalStaticResources.RegisterDefaultStyles();
-				global::CommunityToolkit.WinUI.UI.GlobalStaticResources.RegisterDefaultStyles();
-				global::LiveChartsCore.SkiaSharpView.WinUI.GlobalStaticResources.RegisterDefaultStyles();
-				global::Microsoft.Xaml.Interactions.GlobalStaticResources.RegisterDefaultStyles();
-				global::Microsoft.Xaml.Interactivity.GlobalStaticResources.RegisterDefaultStyles();
-				global::SkiaSharp.Views.Windows.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.Lottie.GlobalStaticResources.RegisterDefaultStyles();
-				global::Uno.UI.Toolkit.GlobalStaticResources.RegisterDefaultStyles();
-				global::ColorCode.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.Markdown.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.Media.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.Controls.Primitives.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::CommunityToolkit.WinUI.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::LiveChartsCore.SkiaSharpView.WinUI.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::Microsoft.Xaml.Interactions.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::Microsoft.Xaml.Interactivity.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::SkiaSharp.Views.Windows.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
 				global::Uno.UI.Lottie.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::Uno.UI.Toolkit.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			}
 		}
 

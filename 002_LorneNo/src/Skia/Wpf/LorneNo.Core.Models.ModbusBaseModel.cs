@@ -12,7 +12,6 @@ namespace LorneNo.Skia.Wpf
 			var ownerType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::LorneNo.Core.Models.ModbusBaseModel));
 			// Base-type properties are registered first, so this type's AddProperty calls below
 			// come after the inherited ones.
-			global::LorneNo.Skia.Wpf.MetadataBuilder_157.Build(ownerType);
 
 			// This property is read-only: it has a getter and no setter, so a binding can show the
 			// list but never assign it.

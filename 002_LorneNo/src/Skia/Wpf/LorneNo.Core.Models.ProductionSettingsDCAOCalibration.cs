@@ -14,7 +14,6 @@ namespace LorneNo.Skia.Wpf
 			var ownerType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::LorneNo.Core.Models.ProductionSettingsDCAOCalibration));
 			// The same base builder as ProductionSettingsDCModel, so both types get the members of
 			// MetadataBuilder_155.
-			global::LorneNo.Skia.Wpf.MetadataBuilder_155.Build(ownerType);
 
 			ownerType.AddProperty("OutputName", typeof(string), GetOutputName, SetOutputName);
 			ownerType.AddProperty("InstanceId", typeof(int), GetInstanceId, SetInstanceId);

@@ -12,7 +12,6 @@ namespace LorneNo.Skia.Wpf
 			// Seven entries for ProductionSettingsDCModel. The members of MetadataBuilder_155 are
 			// added first, into this same object.
 			var ownerType = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::LorneNo.Core.Models.ProductionSettingsDCModel));
-			global::LorneNo.Skia.Wpf.MetadataBuilder_155.Build(ownerType);
 
 			if (parent == null)
 			{

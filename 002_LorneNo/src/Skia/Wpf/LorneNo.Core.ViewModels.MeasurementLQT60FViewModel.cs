@@ -4,7 +4,6 @@ using Uno;
 using Uno.UI;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -29,7 +28,6 @@ namespace LorneNo.Skia.Wpf
 
 			// Base members registered by MetadataBuilder_155 are added first, so the properties
 			// added below sit on top of them.
-			MetadataBuilder_155.Build(bindableType);
 
 			// A null setter makes the property read-only to bindings, so a two-way binding cannot
 			// write it back.

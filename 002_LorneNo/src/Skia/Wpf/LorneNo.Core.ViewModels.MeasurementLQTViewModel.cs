@@ -4,7 +4,6 @@ using Uno;
 using Uno.UI;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -24,7 +23,6 @@ namespace LorneNo.Skia.Wpf
 			var bindableType = parent ?? new BindableType(7, typeof( global::LorneNo.Core.ViewModels.MeasurementLQTViewModel));
 
 			// Shared base members come first, so the registrations below are added on top of them.
-			MetadataBuilder_155.Build(bindableType);
 
 			bindableType.AddProperty("MeasurementToolTips", typeof(global::LorneNo.Core.ViewModels.MeasurementToolTips), GetMeasurementToolTips, null);
 			// Commands are exposed as getters only; the view invokes them and never replaces them.

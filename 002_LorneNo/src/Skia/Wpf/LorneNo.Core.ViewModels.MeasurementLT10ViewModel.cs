@@ -3,7 +3,6 @@ using Uno;
 using Uno.UI;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -22,7 +21,6 @@ namespace LorneNo.Skia.Wpf
 			// The count three matches the three properties added below.
 			var bindableType = parent ?? new BindableType(3, typeof( global::LorneNo.Core.ViewModels.MeasurementLT10ViewModel));
 
-			MetadataBuilder_155.Build(bindableType);
 
 			bindableType.AddProperty("MeasurementToolTips", typeof(global::LorneNo.Core.ViewModels.MeasurementToolTips), GetMeasurementToolTips, null);
 			bindableType.AddProperty("MeasurementLT10Input", typeof(global::System.Collections.ObjectModel.ObservableCollection<global::LorneNo.Core.Models.MeasurementLT10Input>), GetMeasurementLT10Input, null);

@@ -4,7 +4,6 @@ using Uno;
 using Uno.UI;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -21,7 +20,6 @@ namespace LorneNo.Skia.Wpf
 		{
 			var bindableType = parent ?? new BindableType(2, typeof( global::LorneNo.Core.ViewModels.Modbus26322ViewModel));
 
-			MetadataBuilder_155.Build(bindableType);
 
 			bindableType.AddProperty("Modbus", typeof(global::LorneNo.Core.Models.Modbus26322), GetModbus, null);
 			bindableType.AddProperty("ScaleToPrimary", typeof(global::System.Boolean), GetScaleToPrimary, SetScaleToPrimary);

@@ -3,7 +3,6 @@ using Uno;
 using Uno.UI;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -21,7 +20,6 @@ namespace LorneNo.Skia.Wpf
 		{
 			var bindableType = parent ?? new BindableType(1, typeof( global::LorneNo.Core.ViewModels.ModbusViewModel));
 
-			MetadataBuilder_155.Build(bindableType);
 
 			bindableType.AddProperty("Modbus", typeof(global::LorneNo.Core.Models.ModbusModel), GetModbus, null);
 			return bindableType;

@@ -5,7 +5,6 @@ using Uno;
 using Uno.UI;
 using Uno.Extensions;
 using Uno.UI.DataBinding;
-using Uno.Logging;
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -25,7 +24,6 @@ namespace LorneNo.Skia.Wpf
 			var bindableType = parent ?? new BindableType(13, typeof( global::LorneNo.Core.ViewModels.ModeViewModel));
 
 			// Base members are registered before the ModeViewModel members.
-			MetadataBuilder_155.Build(bindableType);
 
 			// This is read-only to bindings; the view can observe it but not set it.
 			bindableType.AddProperty("CanExecuteOnlineLoadSave", typeof(global::System.Boolean), GetCanExecuteOnlineLoadSave, null);

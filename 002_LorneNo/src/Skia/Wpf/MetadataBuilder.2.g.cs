@@ -14,7 +14,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var t = parent ?? new global::Uno.UI.DataBinding.BindableType(9, typeof(global::LorneNo.Core.Models.ProductionSettingsAOConfiguration));
-			MetadataBuilder_155.Build(t);
 
 			if (parent == null)
 			{

@@ -13,7 +13,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var t = parent ?? new global::Uno.UI.DataBinding.BindableType(18, typeof(global::LorneNo.Core.Models.ProductionSettingsACInputConfig));
-			MetadataBuilder_155.Build(t);
 
 			if (parent == null)
 			{

@@ -8,7 +8,6 @@ namespace LorneNo.Skia.Wpf
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(18, typeof(global::LorneNo.Core.Models.AnalogOutputCalibrationPoint));
-			global::LorneNo.Skia.Wpf.MetadataBuilder_157.Build(type);
 			type.AddProperty(@"PointIndex", typeof(string), (instance, _) => ((global::LorneNo.Core.Models.AnalogOutputCalibrationPoint)instance).PointIndex, (instance, value, _) => ((global::LorneNo.Core.Models.AnalogOutputCalibrationPoint)instance).PointIndex = (string)value);
 			type.AddProperty(@"InputValue", typeof(double), (instance, _) => ((global::LorneNo.Core.Models.AnalogOutputCalibrationPoint)instance).InputValue, (instance, value, _) => { if (value != null) ((global::LorneNo.Core.Models.AnalogOutputCalibrationPoint)instance).InputValue = (double)value; });
 			type.AddProperty(@"DcInputValue", typeof(double), (instance, _) => ((global::LorneNo.Core.Models.AnalogOutputCalibrationPoint)instance).DcInputValue, (instance, value, _) => { if (value != null) ((global::LorneNo.Core.Models.AnalogOutputCalibrationPoint)instance).DcInputValue = (double)value; });

@@ -22,7 +22,6 @@ namespace LorneNo.Skia.Wpf
 					parent: null
 				);
 
-			MetadataBuilder_157.Build(bindableType);
 
 			// Only register if not invoked as a parent
 			if (parent == null)

@@ -22,16 +22,11 @@ using LorneNo;
 using CommunityToolkit.Mvvm;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
-using LorneNo.Pages;
-using LorneNo.Core.Models.Serial20xx;
-using LorneNo.Navigation;
-using LorneNo.Services.JsonSaver;
 using System.Collections.Frozen;
 using System.Collections.Immutable;
 using Jalvovio.Devices.ObjectModel;
 using LiveChartsCore;
 using LiveChartsCore.SkiaSharpView.WinUI;
-using Uno.UI.Toolkit;
 using CSharpFunctionalExtensions;
 using LiveChartsCore.Kernel.Sketches;
 using Microsoft.UI.Xaml.Markup;
@@ -62,7 +57,6 @@ namespace LorneNo.Skia.Wpf
 
 			// Properties from the base builder are added first, and only then the ones for this
 			// level, so the derived type carries both sets.
-			MetadataBuilder_157.Build(parent: type);
 			// Properties registered with a getter only are read-only to binding; a two-way binding
 			// on them has no setter to call.
 			type.AddProperty("MeasurementModeInfoCollection", typeof(global::System.Collections.Generic.List<global::LorneNo.Core.Models.MeasurementModeInfo>), GetMeasurementModeInfoCollection);

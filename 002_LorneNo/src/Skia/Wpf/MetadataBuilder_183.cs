@@ -15,7 +15,6 @@ namespace LorneNo.Skia.Wpf {
             
             // The properties from MetadataBuilder_157 are put on this same entry before any of
             // this model's own properties are added.
-            MetadataBuilder_157.Build(type);
             
             // Only a standalone build gets a factory. When this builder adds members to a caller's
             // entry, the caller keeps its own activator.

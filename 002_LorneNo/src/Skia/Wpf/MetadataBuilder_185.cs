@@ -21,7 +21,6 @@ namespace LorneNo.Skia.Wpf
 				type: typeof(global::LorneNo.Core.Models.MeasureInputBase)
 			);
 
-			MetadataBuilder_155.Build(type);
 
 			if (parent is null)
 			{

@@ -37,7 +37,6 @@ namespace LorneNo.Skia.Wpf
 			// are appended after the base members on the same BindableType instance. When this
 			// builder is itself used as a base for a derived type, the derived builder passes its
 			// own instance in as parent.
-			global::LorneNo.Skia.Wpf.MetadataBuilder_155.Build(bindableType);
 
 
 			// The activator is attached only when this call created the BindableType. A derived

@@ -27,7 +27,6 @@ namespace LorneNo.Skia.Wpf
 
 			// Registers the base type's properties first, so everything inherited is bound before
 			// the DC-specific ones are added.
-			MetadataBuilder_155.Build(bindableType);
 
 			bindableType.AddProperty("EditedProperties", typeof(global::System.Collections.Immutable.ImmutableHashSet<string>), GetEditedProperties);
 			bindableType.AddProperty("Device", typeof(global::LorneNo.Core.Models.DeviceModel), GetDevice);

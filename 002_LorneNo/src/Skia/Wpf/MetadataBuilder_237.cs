@@ -18,7 +18,6 @@ namespace LorneNo.Skia.Wpf
 			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(4,
 				typeof(global::LorneNo.Core.ViewModels.MeasurementData));
 
-			MetadataBuilder_155.Build(bindableType);
 
 			bindableType.AddProperty("InputName", typeof(string), GetInputName, SetInputName);
 			bindableType.AddProperty("CurrentValue", typeof(double), GetCurrentValue, SetCurrentValue);

@@ -45,7 +45,6 @@ namespace LorneNo.Skia.Wpf
 
 			// Base type members are added first, so the entries of this type come after them on
 			// the same bindable type.
-			MetadataBuilder_155.Build(bindableType);
 
 			// Command properties get a getter only; the null setter makes them read-only for
 			// bindings.

@@ -43,7 +43,6 @@ namespace LorneNo.Skia.Wpf
 
 			// Shares the same base builder as the device view model, so both view models get the
 			// base members before their own.
-			MetadataBuilder_155.Build(bindableType);
 
 			// Commands and most flags are read-only for bindings, since they pass a null setter.
 			bindableType.AddProperty("ApplyConfiguration", typeof(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand), Handlers.GetApplyConfiguration ?? (Handlers.GetApplyConfiguration = (instance, precedence) => ((global::LorneNo.Core.ViewModels.SupportViewModel)instance).ApplyConfiguration), null);

@@ -23,7 +23,6 @@ namespace LorneNo.Skia.Wpf
 			);
 
 			// Adds the members of the next base class first.
-			MetadataBuilder_005.Build(bindableType);
 
 			// The activator only belongs to the user control's own type, not to types built on it.
 			if(parent == null)

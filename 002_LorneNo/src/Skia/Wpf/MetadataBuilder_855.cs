@@ -20,7 +20,6 @@ namespace LorneNo.Skia.Wpf
 
 			// CustomGridView takes its base metadata from MetadataBuilder_059 instead of the
 			// builder the other screens use, and adds no properties of its own.
-			MetadataBuilder_059.Build(__owner);
 
 			// No ImplicitContentPropertyAttribute was found for LorneNo.Views.CustomGridView
 
