@@ -1,0 +1,9 @@
+namespace LorneNo.Properties;
+
+/// <summary>
+/// Names the "Resources" string resource file (Strings/&lt;language&gt;/Resources.resw) that
+/// LocalizationService reads through ResourceLoader; a key missing there falls back to the key.
+/// </summary>
+internal static class Resources
+{
+}
