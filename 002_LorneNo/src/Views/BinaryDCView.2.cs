@@ -10,9 +10,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
 using Microsoft.UI.Xaml.Media.Animation;
-using LorneNo.ViewModels;
-using CommunityToolkit.WinUI.UI.Controls;
-using CommunityToolkit.WinUI.UI.Controls.DataGridInternals;
 using Windows.UI;
 
 
@@ -23,6 +20,21 @@ namespace LorneNo.Views
 	{
 		private sealed partial class akd
 		{
+			internal global::LorneNo.Views.BinaryDCView __that;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmj;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmk;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lml;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmm;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmn;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmo;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmp;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmq;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmr;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lms;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmt;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmu;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lmv;
+
 			/// <summary>
 			/// Builds the fixed-mode alarm ComboBox. The view keeps a reference to it in
 			/// _component_6, its Tag follows ViewModel.AlarmTitle, and its selection change is
@@ -34,13 +46,13 @@ namespace LorneNo.Views
 				// field can be filled in before the SelectionChanged subscription below.
 				var eventHandlers = new global::LorneNo.Views.BinaryDCView.akg();
 				this.__that._component_6 = c20;
-				((global::Microsoft.UI.Xaml.UIElement)c20).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c20).SetBinding(
 					global::Microsoft.UI.Xaml.FrameworkElement.TagProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmj ?? (lmj = lpl)));
-				((global::Microsoft.UI.Xaml.UIElement)c20).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c20).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, lmk ?? (lmk = lpm)));
-				((global::Microsoft.UI.Xaml.UIElement)c20).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c20).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}, lml ?? (lml = lpn)));
 				// The weak reference must be set before subscribing. If the order were reversed, a
@@ -92,9 +104,9 @@ namespace LorneNo.Views
 			internal void lpo(global::Microsoft.UI.Xaml.Controls.Border c21)
 			{
 				this.__that._component_7 = c21;
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c21, 1);
-				((global::Microsoft.UI.Xaml.UIElement)c21).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c21, 1);
+				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "AlarmFixedMode",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmm ?? (lmm = lpp)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c21, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
 				c21.CreationComplete();
@@ -116,9 +128,9 @@ namespace LorneNo.Views
 			internal void lpq(global::Microsoft.UI.Xaml.Controls.Grid c22)
 			{
 				this.__that._component_8 = c22;
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c22, 4);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)c22, 2);
-				((global::Microsoft.UI.Xaml.UIElement)c22).SetBinding(
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c22, 4);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(c22, 2);
+				((global::Microsoft.UI.Xaml.FrameworkElement)c22).SetBinding(
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "BinaryFixedModeActive",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmn ?? (lmn = lpr)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c22, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
@@ -142,9 +154,9 @@ namespace LorneNo.Views
 				// The x:Uid "MeasurementDC_MeasuredValue" keys localized resources. Changing it
 				// disconnects the control from its translations.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c36, "MeasurementDC_MeasuredValue");
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c36, 1);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c36, 0);
-				((global::Microsoft.UI.Xaml.UIElement)c36).SetBinding(
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c36, 1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c36, 0);
+				((global::Microsoft.UI.Xaml.FrameworkElement)c36).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){ Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmo ?? (lmo = lpt)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c36, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
@@ -164,7 +176,7 @@ namespace LorneNo.Views
 			internal void lpu(global::Microsoft.UI.Xaml.Controls.TextBlock c37)
 			{
 				this.__that._component_10 = c37;
-				((global::Microsoft.UI.Xaml.UIElement)c37).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c37).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){ Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmp ?? (lmp = lpv)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c37, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
@@ -187,13 +199,13 @@ namespace LorneNo.Views
 			{
 				var eventHandlers = new global::LorneNo.Views.BinaryDCView.akh();
 				this.__that._component_11 = c45;
-				((global::Microsoft.UI.Xaml.UIElement)c45).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(
 					global::Microsoft.UI.Xaml.FrameworkElement.TagProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmq ?? (lmq = lpx)));
-				((global::Microsoft.UI.Xaml.UIElement)c45).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, lmr ?? (lmr = lpy)));
-				((global::Microsoft.UI.Xaml.UIElement)c45).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}, lms ?? (lms = lpz)));
 				// As with the fixed-mode ComboBox, the weak reference is set before the
@@ -229,9 +241,9 @@ namespace LorneNo.Views
 			internal void lqa(global::Microsoft.UI.Xaml.Controls.Border c46)
 			{
 				this.__that._component_12 = c46;
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c46, 1);
-				((global::Microsoft.UI.Xaml.UIElement)c46).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c46, 1);
+				((global::Microsoft.UI.Xaml.FrameworkElement)c46).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "AlarmThresholdMode",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmt ?? (lmt = lqb)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c46, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
 				c46.CreationComplete();
@@ -250,12 +262,12 @@ namespace LorneNo.Views
 			{
 				this.__that._component_13 = c47;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c47, "Binary_ShowAlarmModeButton");
-				global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c47, 1);
-				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c47, 1);
-				((global::Microsoft.UI.Xaml.UIElement)c47).SetBinding(
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c47, 1);
+				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c47, 1);
+				((global::Microsoft.UI.Xaml.FrameworkElement)c47).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, lmu ?? (lmu = lqd)));
-				((global::Microsoft.UI.Xaml.UIElement)c47).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c47).SetBinding(
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),  ConverterParameter = (object)  "ToggleButtonShowAlarmMode",  Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, lmv ?? (lmv = lqe)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c47, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
@@ -274,5 +286,29 @@ namespace LorneNo.Views
 				return (global::Microsoft.UI.Xaml.Data.Binding)(global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView __instance && global::LorneNo.Views.BinaryDCView.TryGetInstance_xBind_22(__instance, out var __xBind_tmpvar_result) ? (true, (object)__xBind_tmpvar_result) : (false, default(object)), default(global::System.Action<global::System.Object, global::System.Object>), new global::System.String[]{"ViewModel.AlarmModeVisible"}));
 			}
 		}
-	}
+			/// <summary>
+		/// Forwards the event to the view's FixedModeAlarmMode through a weak reference, so the subscription does not keep the view alive.
+		/// </summary>
+		private sealed class akg
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_FixedModeAlarmMode_That;
+
+			public void ltj(object sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
+			{
+				(SelectionChanged_FixedModeAlarmMode_That?.Target as global::LorneNo.Views.BinaryDCView)?.FixedModeAlarmMode(sender, e);
+			}
+		}
+		/// <summary>
+		/// Forwards the event to the view's AlarmModeSelection through a weak reference, so the subscription does not keep the view alive.
+		/// </summary>
+		private sealed class akh
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AlarmModeSelection_That;
+
+			public void ltk(object sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
+			{
+				(SelectionChanged_AlarmModeSelection_That?.Target as global::LorneNo.Views.BinaryDCView)?.AlarmModeSelection(sender, e);
+			}
+		}
+}
 }

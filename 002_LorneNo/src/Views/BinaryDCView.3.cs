@@ -13,7 +13,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;
 using Microsoft.UI.Xaml.Markup;
-using LorneNo.ViewModels;
 using CustomControls;
 using LorneNo.Skia.Wpf;
 using LorneNo.Core;
@@ -56,9 +55,8 @@ namespace LorneNo.Views
         /// </summary>
         private void ConfigureBinaryMode(BinaryMode binaryMode)
         {
-            binaryMode.SetBinding(
-                "ActiveMode",
-                BindToView(new Binding { Mode = BindingMode.OneWay }, TryGetInstance_xBind_25, null, new[] { "ViewModel.AlarmThresholdMode" }));
+            // ActiveMode and Unit are plain properties of BinaryMode: Bindings.Update sets them from the view model.
+            BindProperty(() => { if (TryGetInstance_xBind_25(this, out var mode)) { binaryMode.ActiveMode = mode?.ToString(); } });
             binaryMode.SetBinding(
                 BinaryMode.ThresholdFourPropertyProperty,
                 BindToView(
@@ -87,9 +85,7 @@ namespace LorneNo.Views
                     TryGetInstance_xBind_29,
                     (view, value) => TrySetInstance_xBind_29(view, value),
                     new[] { "ViewModel.AlarmThresholdTwo" }));
-            binaryMode.SetBinding(
-                "Unit",
-                BindToView(new Binding { Mode = BindingMode.OneWay }, TryGetInstance_xBind_30, null, new[] { "ViewModel.UnitFromRange" }));
+            BindProperty(() => { if (TryGetInstance_xBind_30(this, out var unit)) { binaryMode.Unit = (string)unit; } });
         }
 
         private void ConfigureLineBox(Viewbox box)

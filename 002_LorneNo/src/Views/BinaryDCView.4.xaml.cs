@@ -7,7 +7,6 @@ using Uno.UI;
 using Uno.UI.Xaml;
 using Uno.UI.DataBinding;
 using LorneNo.Services;
-using LorneNo.ViewModels;
 
 namespace LorneNo.Views
 {
@@ -16,8 +15,6 @@ namespace LorneNo.Views
 	/// </summary>
 	public sealed partial class BinaryDCView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private delegate bool XBindGetter(BinaryDCView view, out object value);
-
 		private partial interface IBinaryDCView_Bindings
 		{
 			void Initialize();
@@ -145,7 +142,8 @@ namespace LorneNo.Views
 		{
 			_component_43 = connection;
 			Grid.SetRow(connection, 5);
-			((UIElement)connection).SetBinding("InstanceId", BindAlarmInstanceId(new Binding { Mode = BindingMode.OneWay }));
+			// InstanceId is a plain property of the plint connection: Bindings.Update sets it from the view model.
+			BindProperty(() => { if (TryGetInstance_xBind_68(this, out var instanceId)) { connection.InstanceId = (int)instanceId; } });
 		}
 
 		private void SetupHeaderPanel(Grid panel)

@@ -2,7 +2,6 @@ namespace LorneNo.Views;
 using CustomControls;
 using System;
 using LorneNo.BindingConverters;
-using LorneNo.ViewModels;
 using Microsoft.UI;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml;
@@ -95,7 +94,7 @@ public sealed partial class BinaryDCView : UserControl
         _component_2 = fixedModeBorder;
         Grid.SetRow(fixedModeBorder, 2);
         Grid.SetColumn(fixedModeBorder, 0);
-        fixedModeBorder.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_4, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "BinaryModeAlarmMode"));
+        fixedModeBorder.SetBinding(Border.BackgroundProperty, XBind(TryGetInstance_xBind_4, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "BinaryModeAlarmMode"));
         root.Children.Add(fixedModeBorder);
 
         // Alarm mode selector
@@ -120,7 +119,7 @@ public sealed partial class BinaryDCView : UserControl
         _component_4 = alarmModeBorder;
         Grid.SetRow(alarmModeBorder, 2);
         Grid.SetColumn(alarmModeBorder, 1);
-        alarmModeBorder.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_7, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "BinaryModeFixedMode"));
+        alarmModeBorder.SetBinding(Border.BackgroundProperty, XBind(TryGetInstance_xBind_7, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "BinaryModeFixedMode"));
         root.Children.Add(alarmModeBorder);
 
         // Invert LED
@@ -132,8 +131,8 @@ public sealed partial class BinaryDCView : UserControl
         _component_5 = invertLedCheckBox;
         Grid.SetRow(invertLedCheckBox, 3);
         Grid.SetColumn(invertLedCheckBox, 1);
-        invertLedCheckBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_8, BindingMode.OneWay, "ViewModel.EditedProperties", editedCheckBoxValidationConverter, "InvertLed"));
-        invertLedCheckBox.SetBinding(ToggleButton.IsCheckedProperty, XBind(TryGetInstance_xBind_9, BindingMode.TwoWay, "ViewModel.InvertLed", setter: TrySetInstance_xBind_9));
+        invertLedCheckBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_8, BindingMode.OneWay, "ViewModel.EditedProperties", editedCheckBoxValidationConverter, "InvertLed"));
+        invertLedCheckBox.SetBinding(ToggleButton.IsCheckedProperty, XBind(TryGetInstance_xBind_9, BindingMode.TwoWay, "ViewModel.InvertLed", setter: (view, value) => TrySetInstance_xBind_9(view, value)));
         root.Children.Add(invertLedCheckBox);
 
         // Fixed mode settings
@@ -162,7 +161,7 @@ public sealed partial class BinaryDCView : UserControl
         var fixedModeComboBorder = new Border { Child = fixedModeComboBox };
         _component_7 = fixedModeComboBorder;
         Grid.SetColumn(fixedModeComboBorder, 1);
-        fixedModeComboBorder.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_13, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmFixedMode"));
+        fixedModeComboBorder.SetBinding(Border.BackgroundProperty, XBind(TryGetInstance_xBind_13, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmFixedMode"));
         fixedModeGrid.Children.Add(fixedModeComboBorder);
         _component_8 = fixedModeGrid;
         Grid.SetRow(fixedModeGrid, 4);
@@ -247,7 +246,7 @@ public sealed partial class BinaryDCView : UserControl
         var alarmModeComboBorder = new Border { Child = alarmModeComboBox };
         _component_12 = alarmModeComboBorder;
         Grid.SetColumn(alarmModeComboBorder, 1);
-        alarmModeComboBorder.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_20, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdMode"));
+        alarmModeComboBorder.SetBinding(Border.BackgroundProperty, XBind(TryGetInstance_xBind_20, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdMode"));
         alarmModeSelectionGrid.Children.Add(alarmModeComboBorder);
         var showAlarmModeButton = new Button
         {
@@ -281,12 +280,13 @@ public sealed partial class BinaryDCView : UserControl
         // Threshold diagram
         var binaryMode = new BinaryMode();
         _component_15 = binaryMode;
-        binaryMode.SetBinding("ActiveMode", XBind(TryGetInstance_xBind_25, BindingMode.OneWay, "ViewModel.AlarmThresholdMode"));
-        binaryMode.SetBinding(BinaryMode.ThresholdFourPropertyProperty, XBind(TryGetInstance_xBind_26, BindingMode.TwoWay, "ViewModel.AlarmThresholdFour", setter: TrySetInstance_xBind_26));
-        binaryMode.SetBinding(BinaryMode.ThresholdOnePropertyProperty, XBind(TryGetInstance_xBind_27, BindingMode.TwoWay, "ViewModel.AlarmThresholdOne", setter: TrySetInstance_xBind_27));
-        binaryMode.SetBinding(BinaryMode.ThresholdThreePropertyProperty, XBind(TryGetInstance_xBind_28, BindingMode.TwoWay, "ViewModel.AlarmThresholdThree", setter: TrySetInstance_xBind_28));
-        binaryMode.SetBinding(BinaryMode.ThresholdTwoPropertyProperty, XBind(TryGetInstance_xBind_29, BindingMode.TwoWay, "ViewModel.AlarmThresholdTwo", setter: TrySetInstance_xBind_29));
-        binaryMode.SetBinding("Unit", XBind(TryGetInstance_xBind_30, BindingMode.OneWay, "ViewModel.UnitFromRange"));
+        // ActiveMode and Unit are plain properties of BinaryMode: Bindings.Update sets them from the view model.
+        BindProperty(() => { if (TryGetInstance_xBind_25(this, out var mode)) { binaryMode.ActiveMode = mode?.ToString(); } });
+        binaryMode.SetBinding(BinaryMode.ThresholdFourPropertyProperty, XBind(TryGetInstance_xBind_26, BindingMode.TwoWay, "ViewModel.AlarmThresholdFour", setter: (view, value) => TrySetInstance_xBind_26(view, value)));
+        binaryMode.SetBinding(BinaryMode.ThresholdOnePropertyProperty, XBind(TryGetInstance_xBind_27, BindingMode.TwoWay, "ViewModel.AlarmThresholdOne", setter: (view, value) => TrySetInstance_xBind_27(view, value)));
+        binaryMode.SetBinding(BinaryMode.ThresholdThreePropertyProperty, XBind(TryGetInstance_xBind_28, BindingMode.TwoWay, "ViewModel.AlarmThresholdThree", setter: (view, value) => TrySetInstance_xBind_28(view, value)));
+        binaryMode.SetBinding(BinaryMode.ThresholdTwoPropertyProperty, XBind(TryGetInstance_xBind_29, BindingMode.TwoWay, "ViewModel.AlarmThresholdTwo", setter: (view, value) => TrySetInstance_xBind_29(view, value)));
+        BindProperty(() => { if (TryGetInstance_xBind_30(this, out var unit)) { binaryMode.Unit = (string)unit; } });
         var lineViewbox = new Viewbox
         {
             Name = "linebox",
@@ -315,8 +315,8 @@ public sealed partial class BinaryDCView : UserControl
         thresholdGrid.Children.Add(thresholdOneLabel);
         var thresholdOneBox = new NumericTextBox { Width = 125 };
         _component_17 = thresholdOneBox;
-        thresholdOneBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_32, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdOne"));
-        thresholdOneBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_33, BindingMode.TwoWay, "ViewModel.AlarmThresholdOne", setter: TrySetInstance_xBind_33));
+        thresholdOneBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_32, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdOne"));
+        thresholdOneBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_33, BindingMode.TwoWay, "ViewModel.AlarmThresholdOne", setter: (view, value) => TrySetInstance_xBind_33(view, value)));
         var thresholdOneUnit = CreateUnitText();
         _component_18 = thresholdOneUnit;
         thresholdOneUnit.SetBinding(TextBlock.TextProperty, XBind(TryGetInstance_xBind_34, BindingMode.OneWay, "ViewModel.UnitFromRange"));
@@ -333,8 +333,8 @@ public sealed partial class BinaryDCView : UserControl
         thresholdGrid.Children.Add(thresholdTwoLabel);
         var thresholdTwoBox = new NumericTextBox { Width = 125 };
         _component_19 = thresholdTwoBox;
-        thresholdTwoBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_35, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdTwo"));
-        thresholdTwoBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_36, BindingMode.TwoWay, "ViewModel.AlarmThresholdTwo", setter: TrySetInstance_xBind_36));
+        thresholdTwoBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_35, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdTwo"));
+        thresholdTwoBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_36, BindingMode.TwoWay, "ViewModel.AlarmThresholdTwo", setter: (view, value) => TrySetInstance_xBind_36(view, value)));
         var thresholdTwoUnit = CreateUnitText();
         _component_20 = thresholdTwoUnit;
         thresholdTwoUnit.SetBinding(TextBlock.TextProperty, XBind(TryGetInstance_xBind_37, BindingMode.OneWay, "ViewModel.UnitFromRange"));
@@ -353,8 +353,8 @@ public sealed partial class BinaryDCView : UserControl
         thresholdGrid.Children.Add(thresholdThreeLabel);
         var thresholdThreeBox = new NumericTextBox { Width = 125 };
         _component_22 = thresholdThreeBox;
-        thresholdThreeBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_39, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdThree"));
-        thresholdThreeBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_40, BindingMode.TwoWay, "ViewModel.AlarmThresholdThree", setter: TrySetInstance_xBind_40));
+        thresholdThreeBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_39, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdThree"));
+        thresholdThreeBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_40, BindingMode.TwoWay, "ViewModel.AlarmThresholdThree", setter: (view, value) => TrySetInstance_xBind_40(view, value)));
         var thresholdThreeUnit = CreateUnitText();
         _component_23 = thresholdThreeUnit;
         thresholdThreeUnit.SetBinding(TextBlock.TextProperty, XBind(TryGetInstance_xBind_41, BindingMode.OneWay, "ViewModel.UnitFromRange"));
@@ -375,8 +375,8 @@ public sealed partial class BinaryDCView : UserControl
         thresholdGrid.Children.Add(thresholdFourLabel);
         var thresholdFourBox = new NumericTextBox { Width = 125 };
         _component_26 = thresholdFourBox;
-        thresholdFourBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_44, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdFour"));
-        thresholdFourBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_45, BindingMode.TwoWay, "ViewModel.AlarmThresholdFour", setter: TrySetInstance_xBind_45));
+        thresholdFourBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_44, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdFour"));
+        thresholdFourBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_45, BindingMode.TwoWay, "ViewModel.AlarmThresholdFour", setter: (view, value) => TrySetInstance_xBind_45(view, value)));
         var thresholdFourUnit = CreateUnitText();
         _component_27 = thresholdFourUnit;
         thresholdFourUnit.SetBinding(TextBlock.TextProperty, XBind(TryGetInstance_xBind_46, BindingMode.OneWay, "ViewModel.UnitFromRange"));
@@ -399,8 +399,8 @@ public sealed partial class BinaryDCView : UserControl
         _component_30 = delayOneBox;
         Grid.SetRow(delayOneBox, 5);
         Grid.SetColumn(delayOneBox, 1);
-        delayOneBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_49, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayOne"));
-        delayOneBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_50, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayOne", setter: TrySetInstance_xBind_50));
+        delayOneBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_49, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayOne"));
+        delayOneBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_50, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayOne", setter: (view, value) => TrySetInstance_xBind_50(view, value)));
         var delayOneToolTip = CreateRangeToolTip();
         _component_31 = delayOneToolTip;
         delayOneToolTip.SetBinding(ContentControl.ContentProperty, XBind(TryGetInstance_xBind_51, BindingMode.OneWay, "ViewModel.DelayThresholdInputRange"));
@@ -417,8 +417,8 @@ public sealed partial class BinaryDCView : UserControl
         _component_33 = delayTwoBox;
         Grid.SetRow(delayTwoBox, 6);
         Grid.SetColumn(delayTwoBox, 1);
-        delayTwoBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_53, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayTwo"));
-        delayTwoBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_54, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayTwo", setter: TrySetInstance_xBind_54));
+        delayTwoBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_53, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayTwo"));
+        delayTwoBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_54, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayTwo", setter: (view, value) => TrySetInstance_xBind_54(view, value)));
         var delayTwoToolTip = CreateRangeToolTip();
         _component_34 = delayTwoToolTip;
         delayTwoToolTip.SetBinding(ContentControl.ContentProperty, XBind(TryGetInstance_xBind_55, BindingMode.OneWay, "ViewModel.DelayThresholdInputRange"));
@@ -435,9 +435,9 @@ public sealed partial class BinaryDCView : UserControl
         _component_36 = delayThreeBox;
         Grid.SetRow(delayThreeBox, 7);
         Grid.SetColumn(delayThreeBox, 1);
-        delayThreeBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_57, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayThree"));
+        delayThreeBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_57, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayThree"));
         delayThreeBox.SetBinding(UIElement.VisibilityProperty, XBind(TryGetInstance_xBind_58, BindingMode.OneWay, "ViewModel.AlarmThresholdMode", visibilityConverter, "ThresholdModeBetweenOrOutside"));
-        delayThreeBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_59, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayThree", setter: TrySetInstance_xBind_59));
+        delayThreeBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_59, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayThree", setter: (view, value) => TrySetInstance_xBind_59(view, value)));
         var delayThreeToolTip = CreateRangeToolTip();
         _component_37 = delayThreeToolTip;
         delayThreeToolTip.SetBinding(ContentControl.ContentProperty, XBind(TryGetInstance_xBind_60, BindingMode.OneWay, "ViewModel.DelayThresholdInputRange"));
@@ -454,9 +454,9 @@ public sealed partial class BinaryDCView : UserControl
         _component_39 = delayFourBox;
         Grid.SetRow(delayFourBox, 8);
         Grid.SetColumn(delayFourBox, 1);
-        delayFourBox.SetBinding(FrameworkElement.BackgroundProperty, XBind(TryGetInstance_xBind_62, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayFour"));
+        delayFourBox.SetBinding(Control.BackgroundProperty, XBind(TryGetInstance_xBind_62, BindingMode.OneWay, "ViewModel.EditedProperties", editedValidationConverter, "AlarmThresholdDelayFour"));
         delayFourBox.SetBinding(UIElement.VisibilityProperty, XBind(TryGetInstance_xBind_63, BindingMode.OneWay, "ViewModel.AlarmThresholdMode", visibilityConverter, "ThresholdModeBetweenOrOutside"));
-        delayFourBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_64, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayFour", setter: TrySetInstance_xBind_64));
+        delayFourBox.SetBinding(NumericTextBox.ValueProperty, XBind(TryGetInstance_xBind_64, BindingMode.TwoWay, "ViewModel.AlarmThresholdDelayFour", setter: (view, value) => TrySetInstance_xBind_64(view, value)));
         var delayFourToolTip = CreateRangeToolTip();
         _component_40 = delayFourToolTip;
         delayFourToolTip.SetBinding(ContentControl.ContentProperty, XBind(TryGetInstance_xBind_65, BindingMode.OneWay, "ViewModel.DelayThresholdInputRange"));
@@ -490,7 +490,7 @@ public sealed partial class BinaryDCView : UserControl
         var plintConnection = new DCBinaryPlintConnection { HorizontalAlignment = HorizontalAlignment.Left };
         _component_43 = plintConnection;
         Grid.SetRow(plintConnection, 5);
-        plintConnection.SetBinding("InstanceId", XBind(TryGetInstance_xBind_68, BindingMode.OneWay, "ViewModel.Alarm.InstanceId"));
+        BindProperty(() => { if (TryGetInstance_xBind_68(this, out var instanceId)) { plintConnection.InstanceId = (int)instanceId; } });
         root.Children.Add(plintConnection);
 
         _component_44 = root;

@@ -117,5 +117,10 @@ namespace LorneNo.Views
 		{
 			toolTip.SetBinding(ContentControl.ContentProperty, ApplyAlarmThresholdDelayOneToolTipBinding(new Binding { Mode = BindingMode.OneWay }));
 		}
+
+		private Binding ApplyAlarmThresholdDelayOneToolTipBinding(Binding binding)
+		{
+			return SetXBind(binding, TryGetInstance_xBind_51, null, new[] { "ViewModel.DelayThresholdInputRange" });
+		}
 	}
 }

@@ -93,7 +93,7 @@ namespace LorneNo.Views
                 // The background depends on ViewModel.EditedProperties, and the converter
                 // parameter names which edited entry this border reacts to. Changing the parameter
                 // string without matching the converter's keys silently stops the highlight.
-                c12.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "BinaryModeAlarmMode", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, alarmModeHighlightHandler ??= BindAlarmModeHighlight));
+                c12.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "BinaryModeAlarmMode", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, alarmModeHighlightHandler ??= BindAlarmModeHighlight));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c12, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
 
                 c12.CreationComplete();
@@ -147,7 +147,7 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c14, 1);
                 // The same converter as the alarm-mode highlight with a different key. Both
                 // borders sit in row 2, in columns 0 and 1, behind their radio buttons.
-                c14.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "BinaryModeFixedMode", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, fixedModeHighlightHandler ??= BindFixedModeHighlight));
+                c14.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "BinaryModeFixedMode", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, fixedModeHighlightHandler ??= BindFixedModeHighlight));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c14, __baseUri_BinaryDCView_5e4d949d21b155ab9ff5829828d73f5e);
 
                 c14.CreationComplete();
@@ -165,7 +165,7 @@ namespace LorneNo.Views
                 // This uses a separate checkbox converter keyed by "InvertLed". The highlight
                 // refreshes when EditedProperties raises a change, not when InvertLed itself
                 // changes.
-                c16.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "InvertLed", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, invertLedHighlightHandler ??= BindInvertLedHighlight));
+                c16.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "InvertLed", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, invertLedHighlightHandler ??= BindInvertLedHighlight));
                 // TwoWay, unlike the radio buttons' OneWay IsChecked bindings, so the user's click
                 // flows back to InvertLed without a Checked handler.
                 c16.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, invertLedCheckedHandler ??= BindInvertLedChecked));
@@ -185,5 +185,29 @@ namespace LorneNo.Views
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, static ___ctx => ___ctx is global::LorneNo.Views.BinaryDCView _ctx && BinaryDCView.TryGetInstance_xBind_9(_ctx, out var result) ? (true, result) : (false, null), static (___ctx, __value) => { if(___ctx is global::LorneNo.Views.BinaryDCView _ctx) { BinaryDCView.TrySetInstance_xBind_9(_ctx, __value); } }, ["ViewModel.InvertLed"]);
             }
         }
-    }
+            /// <summary>
+        /// Forwards Checked to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
+        /// </summary>
+        private sealed class ake
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
+
+            public void lth(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+                (Checked_HandleCheck_That?.Target as global::LorneNo.Views.BinaryDCView)?.HandleCheck(sender, e);
+            }
+        }
+        /// <summary>
+        /// Forwards Checked to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
+        /// </summary>
+        private sealed class akf
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
+
+            public void lti(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+                (Checked_HandleCheck_That?.Target as global::LorneNo.Views.BinaryDCView)?.HandleCheck(sender, e);
+            }
+        }
+}
 }
