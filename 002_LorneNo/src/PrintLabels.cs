@@ -573,7 +573,7 @@ internal static class PrintLabels
 
 	/// <summary>
 	/// Small label for LT10 devices. Only one value family is shown, chosen by device type: voltage
-	/// rows for LT and current rows for LA. Any other type shows neither, and only the AO data line
+	/// rows for LT10U and current rows for LT10I. Any other type shows neither, and only the AO data line
 	/// follows the device info.
 	/// </summary>
 	public static FlowDocument LT10Label(LabelLT10ViewModel viewmodel,
@@ -634,7 +634,7 @@ internal static class PrintLabels
 		leftStackpanel.Children.Add(snStackpanel);
 
 
-		if (viewmodel.Device.DeviceType == DeviceEnum.LT)
+		if (viewmodel.Device.DeviceType == DeviceEnum.LT10U)
 		{
 			var U1Stackpanel = new StackPanel() { Margin = new System.Windows.Thickness(0, -10, 0, 0), Orientation = System.Windows.Controls.Orientation.Horizontal };
 			U1Stackpanel.Children.Add(new System.Windows.Controls.Label() { Content = $"U primary:", FontWeight = System.Windows.FontWeights.Bold, FontSize = 5, MinWidth = 45 });
@@ -647,7 +647,7 @@ internal static class PrintLabels
 			leftStackpanel.Children.Add(U2Stackpanel);
 		}
 
-		if (viewmodel.Device.DeviceType == DeviceEnum.LA)
+		if (viewmodel.Device.DeviceType == DeviceEnum.LT10I)
 		{
 			var I1Stackpanel = new StackPanel() { Margin = new System.Windows.Thickness(0, -10, 0, 0), Orientation = System.Windows.Controls.Orientation.Horizontal };
 			I1Stackpanel.Children.Add(new System.Windows.Controls.Label() { Content = $"I primary:", FontWeight = System.Windows.FontWeights.Bold, FontSize = 5, MinWidth = 45 });

@@ -1264,10 +1264,10 @@ namespace LorneNo
             generalInfo.Children.Add(CreateTextBlock(FontWeights.Normal, viewmodel.ProductionSettingsLT10.AuxSupplyTwo, 12));
             generalInfoStackCol1.Children.Add(generalInfo);
 
-            // Only OneVoltage and OneCurrent produce rows in this report. Any other
+            // Only SystemConnection22 (voltage) and SystemConnection21 (current) produce rows in this report. Any other
             // InputConnection value leaves out the nominal range, the maximum range and the input
             // scaling row.
-            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.OneVoltage)
+            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.SystemConnection22)
             {
                 generalInfo = new StackPanel()
                 {
@@ -1277,7 +1277,7 @@ namespace LorneNo
                 generalInfo.Children.Add(CreateTextBlock(FontWeights.Normal, viewmodel.ProductionSettingsLT10.AcInputConfig.NominalRangeVoltage.ToString(), 12));
                 generalInfoStackCol2.Children.Add(generalInfo);
             }
-            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.OneCurrent)
+            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.SystemConnection21)
             {
                 generalInfo = new StackPanel()
                 {
@@ -1304,7 +1304,7 @@ namespace LorneNo
             generalInfo.Children.Add(CreateTextBlock(FontWeights.Normal, viewmodel.ProductionSettingsLT10.AccuracyClass.ToString(), 12));
             generalInfoStackCol2.Children.Add(generalInfo);
 
-            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.OneVoltage)
+            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.SystemConnection22)
             {
                 generalInfo = new StackPanel()
                 {
@@ -1314,7 +1314,7 @@ namespace LorneNo
                 generalInfo.Children.Add(CreateTextBlock(FontWeights.Normal, viewmodel.ProductionSettingsLT10.AcInputConfig.MaxRangeVoltage.ToString(), 12));
                 generalInfoStackCol2.Children.Add(generalInfo);
             }
-            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.OneCurrent)
+            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.SystemConnection21)
             {
                 generalInfo = new StackPanel()
                 {
@@ -1356,10 +1356,10 @@ namespace LorneNo
             stackPanel.Children.Add(inputInfo);
 
             // This grid is added to the report only inside one of the two branches below, so the
-            // data row exists only for OneVoltage or OneCurrent.
+            // data row exists only for SystemConnection22 or SystemConnection21.
             inputInfo = CreateFourColumnGrid(1, 1, 1, 3);
 
-            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.OneVoltage)
+            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.SystemConnection22)
             {
                 TextBlock U = CreateTextBlock(FontWeights.Bold, "U", 12, 150);
                 inputInfo.Children.Add(U);
@@ -1378,7 +1378,7 @@ namespace LorneNo
                 CreateBorder(inputInfo, 4);
                 stackPanel.Children.Add(inputInfo);
             }
-            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.OneCurrent)
+            if (viewmodel.ProductionSettingsLT10.InputConnection == SystemConnectionEnum.SystemConnection21)
             {
                 TextBlock U = CreateTextBlock(FontWeights.Bold, "I", 12, 150);
                 inputInfo.Children.Add(U);

@@ -37,7 +37,7 @@ public class BinaryVisibilityConverter : IValueConverter
                 case "ThresholdModeBetweenOrOutside":
                     // Shown only for the two-threshold modes. Any other AlarmThresholdModeEnum
                     // value collapses.
-                    return ((AlarmThresholdModeEnum)value == AlarmThresholdModeEnum.BetweenInclusive || (AlarmThresholdModeEnum)value == AlarmThresholdModeEnum.OutsideExclusive) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((AlarmThresholdModeEnum)value == AlarmThresholdModeEnum.ClosedBetween || (AlarmThresholdModeEnum)value == AlarmThresholdModeEnum.ClosedOutside) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "ToggleButtonShowAlarmMode":
                     // Inverse of the hide button, so exactly one of the show/hide toggle buttons

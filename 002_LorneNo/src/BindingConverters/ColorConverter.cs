@@ -34,9 +34,9 @@ public class ColorConverter : IValueConverter
                     return ((bool)value) ? new SolidColorBrush(Colors.Black) : new SolidColorBrush(Colors.LightGray);
 
                 case "InfoPanelEditedValue":
-                    // EditedValid gives red and EditedInvalid gives yellow. Every other state gets
+                    // OutOfRangeError gives red and Edited gives yellow. Every other state gets
                     // a half-transparent blue-grey with alpha 128 of 255.
-                    return ((InputValidationEnum)value == InputValidationEnum.EditedValid) ? new SolidColorBrush(Colors.IndianRed) : ((InputValidationEnum)value == InputValidationEnum.EditedInvalid) ? new SolidColorBrush(Colors.Yellow) : new SolidColorBrush(Windows.UI.Color.FromArgb(128, 169, 194, 210));
+                    return ((InputValidationEnum)value == InputValidationEnum.OutOfRangeError) ? new SolidColorBrush(Colors.IndianRed) : ((InputValidationEnum)value == InputValidationEnum.Edited) ? new SolidColorBrush(Colors.Yellow) : new SolidColorBrush(Windows.UI.Color.FromArgb(128, 169, 194, 210));
 
                 case "DevicesDetected":
                     // The value must be a boxed int. Zero and negative counts both show red.

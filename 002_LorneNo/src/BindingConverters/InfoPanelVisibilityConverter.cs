@@ -5,7 +5,6 @@ using System;
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
 using LorneNo.Core.ViewModels;
-using LorneNo.Core.Models.Metadata;
 
 namespace LorneNo.BindingConverters;
 /// <summary>
@@ -38,29 +37,29 @@ public class InfoPanelVisibilityConverter : IValueConverter
             switch (parameter.ToString())
             {
                 case "PrimarySecondarySwitch":
-                    return ((DeviceEnum)value == DeviceEnum.LT10I || (DeviceEnum)value == DeviceEnum.ION) ? Visibility.Collapsed : Visibility.Visible;
+                    return ((DeviceEnum)value == DeviceEnum.LT10I) ? Visibility.Collapsed : Visibility.Visible;
 
                 case "Connected":
-                    // Visible in every state except Connected and Searching. This case has the
+                    // Visible in every state except Connected and Connecting. This case has the
                     // same rule as SaveOffline.
-                    return ((ConnectionStatusEnum)value != ConnectionStatusEnum.Connected && (ConnectionStatusEnum)value != ConnectionStatusEnum.Searching) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((ConnectionStatusEnum)value != ConnectionStatusEnum.Connected && (ConnectionStatusEnum)value != ConnectionStatusEnum.Connecting) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "Disconnected":
-                    // Visible in every state except Disconnected and Default, so Searching counts
+                    // Visible in every state except Disconnected and Offline, so Connecting counts
                     // as connected here.
-                    return ((ConnectionStatusEnum)value != ConnectionStatusEnum.Disconnected && (ConnectionStatusEnum)value != ConnectionStatusEnum.Default) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((ConnectionStatusEnum)value != ConnectionStatusEnum.Disconnected && (ConnectionStatusEnum)value != ConnectionStatusEnum.Offline) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "SaveOffline":
-                    return ((ConnectionStatusEnum)value != ConnectionStatusEnum.Connected && (ConnectionStatusEnum)value != ConnectionStatusEnum.Searching) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((ConnectionStatusEnum)value != ConnectionStatusEnum.Connected && (ConnectionStatusEnum)value != ConnectionStatusEnum.Connecting) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "PrimarySecondaryInputs":
                     // The exact inverse of PrimarySecondarySwitch; keep both in step when models
                     // change.
-                    return ((DeviceEnum)value != DeviceEnum.LT10I && (DeviceEnum)value != DeviceEnum.ION) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((DeviceEnum)value != DeviceEnum.LT10I) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "PrimarySecondaryInputsLT10I":
-                    // Despite the key name, this collapses only for DC01.
-                    return ((DeviceEnum)value != DeviceEnum.DC01) ? Visibility.Visible : Visibility.Collapsed;
+                    // Despite the key name, this collapses only for LTDC.
+                    return ((DeviceEnum)value != DeviceEnum.LTDC) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "PrimarySecondaryInputsLT10U":
                     return ((DeviceEnum)value != DeviceEnum.LT10U) ? Visibility.Visible : Visibility.Collapsed;
@@ -72,7 +71,7 @@ public class InfoPanelVisibilityConverter : IValueConverter
                     return ((UserConfLockStatusEnum)value == UserConfLockStatusEnum.Unlocked) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "ShowUnlockButton":
-                    return ((UserConfLockStatusEnum)value == UserConfLockStatusEnum.Temporarily) ? Visibility.Visible : Visibility.Collapsed;
+                    return ((UserConfLockStatusEnum)value == UserConfLockStatusEnum.Locked) ? Visibility.Visible : Visibility.Collapsed;
 
                 case "ShowPermanentLockButton":
                     // Same rule as ShowLockButton: both buttons appear together only while

@@ -22,10 +22,10 @@ public class MeasurementLT10VisibilityConverter : IValueConverter
             return parameter.ToString() switch
             {
                 // see which system connection mode we are in
-                ("InputScalePrimaryCurrent") => ((SystemConnectionEnum)value == SystemConnectionEnum.LT10U) ? Visibility.Collapsed : Visibility.Visible,
-                ("InputScalePrimaryVoltage") => ((SystemConnectionEnum)value == SystemConnectionEnum.LT10I) ? Visibility.Collapsed : Visibility.Visible,
-                ("InputScaleSecondaryCurrent") => ((SystemConnectionEnum)value == SystemConnectionEnum.LT10U) ? Visibility.Collapsed : Visibility.Visible,
-                ("InputScaleSecondaryVoltage") => ((SystemConnectionEnum)value == SystemConnectionEnum.LT10I) ? Visibility.Collapsed : Visibility.Visible,
+                ("InputScalePrimaryCurrent") => ((SystemConnectionEnum)value == SystemConnectionEnum.SystemConnection22) ? Visibility.Collapsed : Visibility.Visible,
+                ("InputScalePrimaryVoltage") => ((SystemConnectionEnum)value == SystemConnectionEnum.SystemConnection21) ? Visibility.Collapsed : Visibility.Visible,
+                ("InputScaleSecondaryCurrent") => ((SystemConnectionEnum)value == SystemConnectionEnum.SystemConnection22) ? Visibility.Collapsed : Visibility.Visible,
+                ("InputScaleSecondaryVoltage") => ((SystemConnectionEnum)value == SystemConnectionEnum.SystemConnection21) ? Visibility.Collapsed : Visibility.Visible,
                 _ => throw new NotSupportedException($"Could not find: {parameter}")
             };
         }

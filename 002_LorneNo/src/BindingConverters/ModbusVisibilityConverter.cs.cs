@@ -21,19 +21,19 @@ namespace LorneNo.BindingConverters
 				switch (parameter.ToString())
 				{
 					case ("ModbusMap001"):
-						if ((ModbusMapEnum)value == ModbusMapEnum.ModbusEquipNotor)
+						if ((ModbusMapEnum)value == ModbusMapEnum.ModbusMap001)
 						{
 							return Visibility.Visible;
 						}
 						break;
 					case ("ModbusMap002"):
-                        if ((ModbusMapEnum)value == ModbusMapEnum.ModbusHmsCoyote)
+                        if ((ModbusMapEnum)value == ModbusMapEnum.ModbusMap002)
                         {
                             return Visibility.Visible;
                         }
                         break;
                     case ("ModbusMap051"):
-                        if ((ModbusMapEnum)value == ModbusMapEnum.ModbusHmsStar)
+                        if ((ModbusMapEnum)value == ModbusMapEnum.ModbusMap051)
                         {
                             return Visibility.Visible;
                         }

@@ -60,10 +60,10 @@ public class NavigationViewVisibilityConverter : IValueConverter
             {
                 // The non-list value is cast to DeviceEnum, except for DeviceSelected, which
                 // compares its text with "-". An LQT entry is also shown when the device is
-                // Unspecified.
+                // Unknown.
                 bool v2 = parameter.ToString() switch
                 {
-                    ("LQTType") => (DeviceEnum)value == DeviceEnum.Lqt || (DeviceEnum)value == DeviceEnum.Unspecified,
+                    ("LQTType") => (DeviceEnum)value == DeviceEnum.LQT || (DeviceEnum)value == DeviceEnum.Unknown,
                     ("LT10Type") => (DeviceEnum)value == DeviceEnum.LT10I || (DeviceEnum)value == DeviceEnum.LT10U,
                     ("LTDCType") => (DeviceEnum)value == DeviceEnum.LTDC,
                     ("DeviceSelected") => value.ToString() != "-",

@@ -20,11 +20,11 @@ public class ProfiNetBusVisibilityConverter : IValueConverter
             // one set panel shows at a time.
             return parameter.ToString() switch
             {
-                ("ProcessDataSetA") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.ProcessDataSetA ? Visibility.Visible : Visibility.Collapsed,
-                ("ProcessDataSetB") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.ProcessDataSetB ? Visibility.Visible : Visibility.Collapsed,
-                ("ProcessDataSetC") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.ProcessDataSetC ? Visibility.Visible : Visibility.Collapsed,
-                ("ProcessDataSetD") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.ProcessDataSetD ? Visibility.Visible : Visibility.Collapsed,
-                ("ProcessDataSetE") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.ProcessDataSetE ? Visibility.Visible : Visibility.Collapsed,
+                ("ProcessDataSetA") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.Basic ? Visibility.Visible : Visibility.Collapsed,
+                ("ProcessDataSetB") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.BasicHiResF ? Visibility.Visible : Visibility.Collapsed,
+                ("ProcessDataSetC") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.Extended ? Visibility.Visible : Visibility.Collapsed,
+                ("ProcessDataSetD") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.D ? Visibility.Visible : Visibility.Collapsed,
+                ("ProcessDataSetE") => (AnyBusProcessDataEnum)value == AnyBusProcessDataEnum.E ? Visibility.Visible : Visibility.Collapsed,
                 ("LQT60F") => ((string)value).Contains("LQT60F") ? Visibility.Visible : Visibility.Collapsed,
                 ("NotLQT60F") => !((string)value).Contains("LQT60F") ? Visibility.Visible : Visibility.Collapsed,
                 _ => throw new NotSupportedException($"Could not find: {parameter}"),

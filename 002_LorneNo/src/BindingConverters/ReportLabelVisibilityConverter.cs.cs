@@ -21,16 +21,16 @@ namespace LorneNo.BindingConverters
                 return parameter.ToString() switch
                 {
                     // see which system connection mode we are in
-                    ("IsLT10I") => ((SystemConnectionEnum)value == SystemConnectionEnum.LT10I) ? Visibility.Visible : Visibility.Collapsed,
-					("IsLT10U") => ((SystemConnectionEnum)value == SystemConnectionEnum.LT10U) ? Visibility.Visible : Visibility.Collapsed,
+                    ("IsLT10I") => ((SystemConnectionEnum)value == SystemConnectionEnum.SystemConnection21) ? Visibility.Visible : Visibility.Collapsed,
+					("IsLT10U") => ((SystemConnectionEnum)value == SystemConnectionEnum.SystemConnection22) ? Visibility.Visible : Visibility.Collapsed,
 					("InputScalePrimaryCurrent") => ((string)value).Contains("U") ? Visibility.Collapsed : Visibility.Visible,
 					("InputScalePrimaryVoltage") => ((string)value).Contains("I") ? Visibility.Collapsed : Visibility.Visible,
 					("InputScaleSecondaryCurrent") => ((string)value).Contains("U") ? Visibility.Collapsed : Visibility.Visible,
 					("InputScaleSecondaryVoltage") => ((string)value).Contains("I") ? Visibility.Collapsed : Visibility.Visible,
-					("ReportAndLabelBinaryFixedModeActive") => ((string)value == BinaryModeDCEnum.Fixed.ToString()
-																|| (string)value == BinaryModeLQTEnum.Fixed.ToString()) ? Visibility.Visible : Visibility.Collapsed,
-					("ReportAndLabelBinaryPulseModeActive") => ((string)value == BinaryModeLQTEnum.Pulse.ToString()) ? Visibility.Visible : Visibility.Collapsed,
-					("ReportAndLabelBinaryAlarmModeActive") => ((string)value == BinaryModeDCEnum.Alarm.ToString()) ? Visibility.Visible : Visibility.Collapsed,
+					("ReportAndLabelBinaryFixedModeActive") => ((string)value == BinaryModeDCEnum.FixedMode.ToString()
+																|| (string)value == BinaryModeLQTEnum.FixedMode.ToString()) ? Visibility.Visible : Visibility.Collapsed,
+					("ReportAndLabelBinaryPulseModeActive") => ((string)value == BinaryModeLQTEnum.PulseMode.ToString()) ? Visibility.Visible : Visibility.Collapsed,
+					("ReportAndLabelBinaryAlarmModeActive") => ((string)value == BinaryModeDCEnum.AlarmMode.ToString()) ? Visibility.Visible : Visibility.Collapsed,
 					("HasModbus") => ((bool)value == true) ? Visibility.Visible : Visibility.Collapsed,
 					("HasModbusTcp") => ((bool)value == true) ? Visibility.Visible : Visibility.Collapsed,
 					("HasEthernetIp") => ((bool)value == true) ? Visibility.Visible : Visibility.Collapsed,

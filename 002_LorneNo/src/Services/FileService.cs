@@ -70,10 +70,10 @@ public class FileService : IFileService
     
     private static readonly Dictionary<FileType, FileTypeDescriptors> FileFormatLUT = new()
     {
-        { FileType.ConfigLQTSupport, new FileTypeDescriptors("ConfigLQT Support Package",".*") },
-        { FileType.ConfigLQTMeasurementLog, new FileTypeDescriptors("ConfigLQT Measurement Log", ".csv") },
-        { FileType.ConfigLQTConfiguration, new FileTypeDescriptors("ConfigLQT Configuration", ".lqt") },
-        { FileType.ConfigLQTSystemLog, new FileTypeDescriptors("ConfigLQT System Log", ".json") },
+        { FileType.SupportPackage, new FileTypeDescriptors("ConfigLQT Support Package",".*") },
+        { FileType.MeasurementLog, new FileTypeDescriptors("ConfigLQT Measurement Log", ".csv") },
+        { FileType.Configuration, new FileTypeDescriptors("ConfigLQT Configuration", ".lqt") },
+        { FileType.SystemLog, new FileTypeDescriptors("ConfigLQT System Log", ".json") },
 
     };
     
