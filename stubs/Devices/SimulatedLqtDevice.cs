@@ -39,7 +39,7 @@ namespace Devices.Stubs
             _groups = Groups(model).ToList();
             foreach (var field in _groups.SelectMany(g => g.ReadFields.Concat(g.WriteFields)))
             {
-                if (!_values.ContainsKey(field.Name)) _values[field.Name] = field.Kind is Kind.String ? string.Empty : 0L;
+                if (!_values.ContainsKey(field.Key)) _values[field.Key] = field.Kind switch { 'S' => string.Empty, 'B' => new byte[field.Size], 'F' or 'f' => 0f, _ => (object)0L };
             }
 
             (Firmware, Metadata, var deviceModel) = model switch
@@ -56,7 +56,8 @@ namespace Devices.Stubs
             this["SCOMInterface"] = 3L;
             this["BinaryInterface"] = 2L;
             this["F"] = 50_000L;
-            this["NumOfMeasurements"] = (long)_groups.Single(g => g.Read == ReadData).ReadFields.Count(f => f.Name.EndsWith("_Id"));
+            var measurements = _groups.Single(g => g.Read == ReadData).ReadFields;
+            this["NumOfMeasurements"] = (long)measurements.Count(f => f.Kind == 'M');
         }
 
         public LqtModel Model { get; }
@@ -77,14 +78,18 @@ namespace Devices.Stubs
         public List<ushort> ReceivedCommands { get; } = new();
 
         /// <summary>
-        /// A parameter by its name in the group layouts: strings as string, numbers as long (scaled
-        /// values as their raw count, e.g. F = 50000 for 50 Hz).
+        /// A parameter by its name, "Group/Name" or just "Name" when only one group has it:
+        /// strings as string, bytes as byte[], floats as float, other numbers as long (scaled values
+        /// as their raw count, e.g. F = 50000 for 50 Hz).
         /// </summary>
         public object this[string name]
         {
-            get { lock (_values) return _values[name]; }
-            set { lock (_values) _values[name] = value; }
+            get { lock (_values) return _values[Key(name)]; }
+            set { lock (_values) _values[Key(name)] = value; }
         }
+
+        private string Key(string name) =>
+            _values.ContainsKey(name) ? name : _values.Keys.Single(k => k.EndsWith("/" + name, StringComparison.Ordinal));
 
         protected override void Receive(byte[] data)
         {
@@ -178,22 +183,33 @@ namespace Devices.Stubs
             foreach (var field in fields)
             {
                 var buffer = new byte[field.Size];
+                var value = _values[field.Key];
                 switch (field.Kind)
                 {
-                    case Kind.Unsigned:
-                        var value = (ulong)Convert.ToInt64(_values[field.Name]);
-                        for (var i = 0; i < field.Size; i++) buffer[i] = (byte)(value >> (8 * i));
+                    case 'U':
+                    case 'u':
+                        var number = (ulong)Convert.ToInt64(value);
+                        for (var i = 0; i < field.Size; i++) buffer[i] = (byte)(number >> (8 * i));
                         break;
-                    case Kind.Scaled:
-                        BinaryPrimitives.WriteInt32LittleEndian(buffer, (int)Convert.ToInt64(_values[field.Name]));
+                    case 'I':
+                    case 'i':
+                        BinaryPrimitives.WriteInt32LittleEndian(buffer, (int)Convert.ToInt64(value));
                         break;
-                    case Kind.Measurement:
-                        BinaryPrimitives.WriteInt32BigEndian(buffer, (int)Convert.ToInt64(_values[field.Name]));
+                    case 'M':
+                        BinaryPrimitives.WriteInt32BigEndian(buffer, (int)Convert.ToInt64(value));
                         break;
-                    case Kind.String:
-                        var text = Encoding.UTF8.GetBytes((string)_values[field.Name]);
+                    case 'F':
+                    case 'f':
+                        BinaryPrimitives.WriteSingleLittleEndian(buffer, Convert.ToSingle(value));
+                        break;
+                    case 'S':
+                        var text = Encoding.UTF8.GetBytes((string)value);
                         Array.Fill(buffer, (byte)' ');
                         Array.Copy(text, buffer, Math.Min(text.Length, field.Size));
+                        break;
+                    case 'B':
+                        var raw = (byte[])value;
+                        Array.Copy(raw, buffer, Math.Min(raw.Length, field.Size));
                         break;
                 }
                 bytes.AddRange(buffer);
@@ -211,74 +227,50 @@ namespace Devices.Stubs
                 offset += field.Size;
                 switch (field.Kind)
                 {
-                    case Kind.Unsigned:
-                        long value = 0;
-                        foreach (var b in data) value = (value << 8) | b;
-                        _values[field.Name] = value;
+                    case 'U':
+                    case 'I':
+                        long number = 0;
+                        foreach (var b in data) number = (number << 8) | b;
+                        _values[field.Key] = field.Kind == 'I' ? (long)(int)number : number;
                         break;
-                    case Kind.Scaled:
-                    case Kind.Measurement:
-                        _values[field.Name] = (long)BinaryPrimitives.ReadInt32BigEndian(data);
+                    case 'u':
+                        _values[field.Key] = (long)data.ToArray().Reverse().Aggregate(0UL, (acc, b) => (acc << 8) | b);
                         break;
-                    case Kind.String:
-                        _values[field.Name] = Encoding.UTF8.GetString(data).TrimEnd(' ', '\0');
+                    case 'i':
+                        _values[field.Key] = (long)BinaryPrimitives.ReadInt32LittleEndian(data);
+                        break;
+                    case 'F':
+                        _values[field.Key] = BinaryPrimitives.ReadSingleBigEndian(data);
+                        break;
+                    case 'f':
+                        _values[field.Key] = BinaryPrimitives.ReadSingleLittleEndian(data);
+                        break;
+                    case 'S':
+                        _values[field.Key] = Encoding.UTF8.GetString(data).TrimEnd(' ', '\0');
+                        break;
+                    case 'B':
+                        _values[field.Key] = data.ToArray();
                         break;
                 }
             }
         }
 
-        private enum Kind
-        {
-            Unsigned,
-            Scaled,
-            Measurement,
-            String,
-            Reserved,
-        }
-
-        private sealed record Field(string Name, Kind Kind, int Size);
+        private sealed record Field(string Key, char Kind, int Size);
 
         private sealed record Group(ushort Read, ushort Write, ushort Save, IReadOnlyList<Field> ReadFields, IReadOnlyList<Field> WriteFields);
 
-        /// <summary>
-        /// A layout as "Name:KindSize" items: U = unsigned, I = scaled int32, M = big-endian
-        /// measurement int32, S = fixed string, X = reserved bytes.
-        /// </summary>
-        private static IReadOnlyList<Field> Layout(string layout) => layout
+        private static IReadOnlyList<Field> Layout(string group, string layout) => layout
             .Split(' ', StringSplitOptions.RemoveEmptyEntries)
             .Select(item =>
             {
                 var (name, spec) = (item.Split(':')[0], item.Split(':')[1]);
-                var kind = spec[0] switch { 'U' => Kind.Unsigned, 'I' => Kind.Scaled, 'M' => Kind.Measurement, 'S' => Kind.String, _ => Kind.Reserved };
-                return new Field(name, kind, int.Parse(spec.Substring(1)));
+                return new Field($"{group}/{name}", spec[0], int.Parse(spec.Substring(1)));
             })
             .ToList();
 
-        private static Group Same(ushort read, ushort write, ushort save, string layout) => new(read, write, save, Layout(layout), Layout(layout));
-
-        private static string Measurements(string names, bool withStatus) =>
-            "NumOfMeasurements:U1 " + string.Join(" ", names.Split(' ').Select(n => $"{n}_Id:U1 {n}:{(n.StartsWith("PI1") || n.StartsWith("QI1") ? "U4" : "M4")}"))
-            + (withStatus ? " MeasurementStatus:U1" : string.Empty);
-
-        private static IEnumerable<Group> Groups(LqtModel model)
-        {
-            yield return Same(0x0701, 0x0700, 0, "DeviceInfoName:S20 MeasurementMode:U1 SystemConnectionUser:U1 CurrentPrimaryUnit:U1 VoltagePrimaryUnit:U1 PrimaryCurrent:I4 PrimaryVoltage:I4 SecondaryCurrent:I4 SecondaryVoltage:I4 FrequencyFilterPeriodLength:U1 AnybusProcessData:U1");
-            yield return Same(0x0601, 0x0600, 0x0602, "SystemConnectionProduction:U1 CalibrationDate:S8 CalibratedBy:S16 SerialNo:S16 DeviceModel:S20 AuxSupplyDesc1:S16 AuxSupplyDesc2:S16 AccuracyClass:S16 NominalFrequency:S16 UserSettingsUnlocked:U1");
-            yield return Same(0x0150, 0x0152, 0x0151, "AdcSampleRate:U1 AdcSampleRateBitmask:U1 AcMeasureUpdateRate:U2 AcMeasureUpdateRateBitmask:U2 AOUpdateRate:U1 AOUpdateRateBitmask:U1 SCOMInterface:U1 SCOMInterfaceBitmask:U1 AnalogInterface:U1 AnalogInterfaceBitmask:U1 BinaryInterface:U1 BinaryInterfaceBitmask:U1 LEDInterface:U1 LEDInterfaceBitmask:U1 MinFrequency:X2 LowerLimit1:U2 LowerLimit2:U2 MiddleLimit1:U2 MiddleLimit2:U2 UpperLimit1:U2 UpperLimit2:U2 MaxFrequency:X2");
-            yield return Same(0x0034, 0, 0, "Fieldbus:U1");
-            var channels = Enumerable.Range(1, 6);
-            yield return new Group(0x0041, 0x0040, 0x0042,
-                Layout(string.Join(" ", channels.Select(c => $"AO{c}Accuracy:I4 AO{c}NominalRange:I4 AO{c}MaxLoad:I4 AO{c}Unit:S2 AO{c}Polarity:S2"))),
-                Layout(string.Join(" ", channels.Select(c => $"AO{c}Accuracy:I4 AO{c}MaxLoad:I4 AO{c}NominalRange:I4 AO{c}Unit:S2 AO{c}Polarity:S2"))));
-
-            const string phases = "I I1 I2 I3 U U1 U2 U3 P P1 P2 P3 Q Q1 Q2 Q3 S S1 S2 S3";
-            var measurements = model switch
-            {
-                LqtModel.Lqt40 => Measurements(phases + " U12 U23 U31 PF PF1 PF2 PF3 QF QF1 QF2 QF3 LF LF1 LF2 LF3 PA PA1 PA2 PA3 IS IS1 IS2 IS3 PI1U12 PI1U23 PI1U31 QI1U12 QI1U23 QI1U31 F", false),
-                LqtModel.Lqt60F => Measurements(phases + " PA PA1 PA2 PA3 PF PF1 PF2 PF3 F", false),
-                _ => Measurements("I U F", true),
-            };
-            yield return new Group(ReadData, 0, 0, Layout(measurements), Array.Empty<Field>());
-        }
+        private static IEnumerable<Group> Groups(LqtModel model) => LqtParameterGroups.Table
+            .Select(row => row.Split('|'))
+            .Where(row => row[1] == "*" || row[1].Split(' ').Contains(model.ToString()))
+            .Select(row => new Group(Convert.ToUInt16(row[2], 16), Convert.ToUInt16(row[3], 16), Convert.ToUInt16(row[4], 16), Layout(row[0], row[5]), Layout(row[0], row[6])));
     }
 }
