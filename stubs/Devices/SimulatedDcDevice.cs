@@ -68,6 +68,11 @@ namespace Devices.Stubs
         /// </summary>
         public List<string> Executed { get; } = new();
 
+        /// <summary>
+        /// Raised with the path of each executed resource, e.g. "26241/0/11" (enter the bootloader).
+        /// </summary>
+        public event EventHandler<string>? ResourceExecuted;
+
         public object? GetResource(int objectId, int instance, int resource)
         {
             lock (_lock) return _objects.TryGetValue((objectId, instance), out var o) && o.TryGetValue(resource, out var v) ? v : null;
@@ -169,6 +174,11 @@ namespace Devices.Stubs
             response.ID = request.Type == MessageType.CON ? request.ID : NextMessageId();
             response.Token = request.Token;
             SendBlock(response, response.Payload, request.Block2?.Num ?? 0);
+            if (request.Method == Method.POST && response.StatusCode == StatusCode.Changed)
+            {
+                // Told once the reply is on its way, so a handler may unplug the device.
+                ResourceExecuted?.Invoke(this, string.Join("/", request.UriPaths));
+            }
         }
 
         private Response Get(Request request, int[] path)

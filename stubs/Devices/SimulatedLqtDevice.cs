@@ -32,6 +32,7 @@ namespace Devices.Stubs
         private readonly List<byte> _messagePayload = new();
         private readonly Dictionary<string, object> _values = new();
         private readonly List<Group> _groups;
+        private ushort? _pendingCommand;
 
         public SimulatedLqtDevice(string port, LqtModel model) : base(port)
         {
@@ -76,6 +77,11 @@ namespace Devices.Stubs
         /// Functions of the commands and saves received, in order.
         /// </summary>
         public List<ushort> ReceivedCommands { get; } = new();
+
+        /// <summary>
+        /// Raised with the function of each command or save, e.g. 0x0712 (enter the bootloader).
+        /// </summary>
+        public event EventHandler<ushort>? CommandReceived;
 
         /// <summary>
         /// A parameter by its name, "Group/Name" or just "Name" when only one group has it:
@@ -123,6 +129,12 @@ namespace Devices.Stubs
                 _messagePayload.Clear();
                 var (replyFunction, reply) = Handle(function, payload);
                 Reply(id, replyFunction, reply);
+                if (_pendingCommand is ushort command)
+                {
+                    // Told once the reply is on its way, so a handler may unplug the device.
+                    _pendingCommand = null;
+                    CommandReceived?.Invoke(this, command);
+                }
             }
         }
 
@@ -153,7 +165,7 @@ namespace Devices.Stubs
                 case 0xDB01: // reboot
                 case 0x0712: // enter the bootloader
                 case 0x0035: // reset the fieldbus network settings
-                    lock (ReceivedCommands) ReceivedCommands.Add(function);
+                    Command(function);
                     return (function, Array.Empty<byte>());
             }
 
@@ -170,11 +182,17 @@ namespace Devices.Stubs
                 }
                 if (group.Save == function)
                 {
-                    lock (ReceivedCommands) ReceivedCommands.Add(function);
+                    Command(function);
                     return (function, Array.Empty<byte>());
                 }
             }
             return (InvalidFunction, Array.Empty<byte>());
+        }
+
+        private void Command(ushort function)
+        {
+            lock (ReceivedCommands) ReceivedCommands.Add(function);
+            _pendingCommand = function;
         }
 
         private byte[] Encode(IEnumerable<Field> fields)
