@@ -11,7 +11,6 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
-using Microsoft.Extensions.Logging;
 
 namespace LorneNo.Views.FieldBusViews;
 

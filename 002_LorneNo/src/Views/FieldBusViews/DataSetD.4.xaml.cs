@@ -13,7 +13,6 @@ using System.Text;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using LorneNo.Services;
-using Microsoft.Extensions.DependencyInjection;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
