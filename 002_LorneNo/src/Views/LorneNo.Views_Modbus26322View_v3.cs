@@ -4,12 +4,26 @@ namespace LorneNo.Views
 	{
 		private sealed partial class ahq
 		{
+			private readonly global::LorneNo.Views.Modbus26322View __that;
+			public ahq(global::LorneNo.Views.Modbus26322View that) { __that = that; }
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdw;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdx;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdy;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdz;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jea;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jeb;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jec;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jed;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jee;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jef;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jeg;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jeh;
 			internal global::Microsoft.UI.Xaml.Data.Binding jfe(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Binds to ViewModel.Mode through the static xBind accessor. If the context is not
 				// a Modbus26322View, or the accessor reports failure, the provider returns (false,
 				// null) so the binding gets no value instead of throwing.
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_11(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.Mode");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_11(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.Mode" });
 			}
 			internal void jff(global::Microsoft.UI.Xaml.Controls.ComboBox c19)
 			{
@@ -25,28 +39,28 @@ namespace LorneNo.Views
 				// and 6 of the same column, so the three lists are laid out in this order.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c19, (int)4);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c19, (int)1);
-				((global::Microsoft.UI.Xaml.UIElement)c19).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (object)"BaudRate", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
 						, jdw ?? (jdw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateEdited))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c19).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
 						, jdx ?? (jdx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateUnlocked))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c19).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}
 						, jdy ?? (jdy = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateItems))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c19).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}
@@ -74,7 +88,7 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindBaudRateEdited(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_12(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.EditedProperties");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_12(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.EditedProperties" });
 			}
 			/// <summary>
 			/// IsEnabled follows ViewModel.UserSettingsUnlocked one way, so the list can only be
@@ -82,7 +96,7 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindBaudRateUnlocked(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_13(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.UserSettingsUnlocked");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_13(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.UserSettingsUnlocked" });
 			}
 			/// <summary>
 			/// The path is null, so the source is the view itself as seen by
@@ -101,7 +115,7 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindBaudRateSelected(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_15(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.BaudRate");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_15(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.BaudRate" });
 			}
 			/// <summary>
 			/// Parity list setup, the same as jff apart from the row, the fields and the handler.
@@ -113,28 +127,28 @@ namespace LorneNo.Views
 				__that.Input1_ParityCombobox = c21;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c21, (int)5);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c21, (int)1);
-				((global::Microsoft.UI.Xaml.UIElement)c21).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (object)"Parity", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
 						, jea ?? (jea = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityEdited))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c21).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
 						, jeb ?? (jeb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityUnlocked))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c21).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}
 						, jec ?? (jec = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityItems))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c21).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}
@@ -152,11 +166,11 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindParityEdited(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_16(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.EditedProperties");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_16(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.EditedProperties" });
 			}
 			internal global::Microsoft.UI.Xaml.Data.Binding BindParityUnlocked(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_17(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.UserSettingsUnlocked");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_17(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.UserSettingsUnlocked" });
 			}
 			/// <summary>
 			/// OneTime source for the parity choices, so later changes to it do not refresh the
@@ -172,7 +186,7 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindParitySelected(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_19(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.Parity");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_19(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.Parity" });
 			}
 			/// <summary>
 			/// Stop bits list setup, the same as jff apart from the row, the fields and the
@@ -185,28 +199,28 @@ namespace LorneNo.Views
 				__that.Input1_StopbitsCombobox = c23;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c23, (int)6);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c23, (int)1);
-				((global::Microsoft.UI.Xaml.UIElement)c23).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
+					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (object)"StopBit", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
 						, jee ?? (jee = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitEdited))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c23).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
 						, jef ?? (jef = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitUnlocked))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c23).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}
 						, jeg ?? (jeg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitItems))
 					)
 				);
-				((global::Microsoft.UI.Xaml.UIElement)c23).SetBinding(
+				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}
@@ -224,11 +238,11 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindStopBitEdited(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_20(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.EditedProperties");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_20(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.EditedProperties" });
 			}
 			internal global::Microsoft.UI.Xaml.Data.Binding BindStopBitUnlocked(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_21(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.UserSettingsUnlocked");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_21(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.UserSettingsUnlocked" });
 			}
 			/// <summary>
 			/// OneTime source for the stop bit choices, so later changes to it do not refresh the
@@ -244,8 +258,136 @@ namespace LorneNo.Views
 			/// </summary>
 			internal global::Microsoft.UI.Xaml.Data.Binding BindStopBitSelected(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
-				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_23(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, "ViewModel.StopBit");
+				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_23(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.StopBit" });
 			}
+		}
+			private sealed class aht
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That;
+			internal void jgk(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
+			{
+				(SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e);
+			}
+		}
+		private sealed class ahu
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That;
+			internal void jgl(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
+			{
+				(SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e);
+			}
+		}
+		private sealed class ahv
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That;
+			internal void jgm(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
+			{
+				(SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e);
+			}
+		}
+		private static bool TryGetInstance_xBind_11(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.Mode;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_12(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.EditedProperties;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_13(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.UserSettingsUnlocked;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_14(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.ModbusBaudRateEnums;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_15(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.BaudRate;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_16(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.EditedProperties;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_17(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.UserSettingsUnlocked;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_18(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.ModbusParityEnums;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_19(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.Parity;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_20(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.EditedProperties;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_21(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.UserSettingsUnlocked;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_22(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.ModbusStopBitEnums;
+			return true;
+		}
+		private static bool TryGetInstance_xBind_23(global::LorneNo.Views.Modbus26322View ___tctx, out object o)
+		{
+			o = null;
+			var sub1 = ___tctx.ViewModel;
+			if ((object)sub1 == null) return false;
+			o = sub1.StopBit;
+			return true;
 		}
 	}
 }

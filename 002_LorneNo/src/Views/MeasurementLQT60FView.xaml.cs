@@ -9,10 +9,15 @@ namespace LorneNo.Views
 {
 	public sealed partial class MeasurementsLQT60FView : UserControl
 	{
+		private class _MeasurementLQT60FView_46718e8573e90830db89888ba9406776_LorneNoViewsMeasurementsLQT60FViewSC0
+		{
+			public UIElement Build(object __owner) => BuildLineVoltagesRow();
+		}
+
 		/// <summary>
 		/// Builds the content of one line-voltage row, bound to a <see cref="MeasurementLineVoltages"/> item.
 		/// </summary>
-		private UIElement BuildLineVoltagesRow()
+		private static UIElement BuildLineVoltagesRow()
 		{
 			var grid = new Grid();
 			// Fixed pixel widths add up to 755 and do not stretch with the window.

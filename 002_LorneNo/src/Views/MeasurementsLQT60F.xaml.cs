@@ -18,7 +18,7 @@ public sealed partial class MeasurementsLQT60FView : UserControl
     {
         Grid.SetRow(comboBox, 4);
         Grid.SetColumn(comboBox, 2);
-        comboBox.SetBinding(FrameworkElement.BackgroundProperty, CreateEditedValidationBinding("InputScaleCurrentUnitPrimary"));
+        comboBox.SetBinding(Control.BackgroundProperty, CreateEditedValidationBinding("InputScaleCurrentUnitPrimary"));
         // The field can be edited only while user settings are unlocked; OneWay because the
         // control never sets this flag.
         comboBox.SetBinding(Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", BindingMode.OneWay));
@@ -32,7 +32,7 @@ public sealed partial class MeasurementsLQT60FView : UserControl
     {
         Grid.SetRow(textBox, 6);
         Grid.SetColumn(textBox, 1);
-        textBox.SetBinding(FrameworkElement.BackgroundProperty, CreateEditedValidationBinding("InputScaleSecondaryVoltage"));
+        textBox.SetBinding(Control.BackgroundProperty, CreateEditedValidationBinding("InputScaleSecondaryVoltage"));
         textBox.SetBinding(Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", BindingMode.OneWay));
         textBox.SetBinding(NumericTextBox.ValueProperty, CreateViewModelBinding("ViewModel.InputScaleSecondaryVoltage", BindingMode.TwoWay));
         ToolTipService.SetToolTip(textBox, CreateRangeToolTip("ViewModel.MeasurementToolTips.SecondaryVoltageRange"));
@@ -42,7 +42,7 @@ public sealed partial class MeasurementsLQT60FView : UserControl
     {
         Grid.SetRow(textBox, 7);
         Grid.SetColumn(textBox, 1);
-        textBox.SetBinding(FrameworkElement.BackgroundProperty, CreateEditedValidationBinding("InputScaleSecondaryCurrent"));
+        textBox.SetBinding(Control.BackgroundProperty, CreateEditedValidationBinding("InputScaleSecondaryCurrent"));
         textBox.SetBinding(Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", BindingMode.OneWay));
         textBox.SetBinding(NumericTextBox.ValueProperty, CreateViewModelBinding("ViewModel.InputScaleSecondaryCurrent", BindingMode.TwoWay));
         ToolTipService.SetToolTip(textBox, CreateRangeToolTip("ViewModel.MeasurementToolTips.SecondaryCurrentRange"));

@@ -26,12 +26,14 @@ namespace LorneNo.Views
 		}
 		private sealed partial class ViewBuilder
 		{
+			private readonly MeasurementsLQT60FView __that;
+			public ViewBuilder(MeasurementsLQT60FView that) { __that = that; }
 			internal void BuildRoot(MeasurementsLQT60FView view)
 			{
 				__that._component_21 = view;
 				// The page background comes from the theme resource, so it follows the active
 				// theme instead of a fixed brush.
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(view, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isDictionaryResourcesReferenceExtension: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(view, Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				Uno.UI.FrameworkElementHelper.SetBaseUri(view, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 				// Called last, after the background and base URI are set on the view.
 				view.CreationComplete();

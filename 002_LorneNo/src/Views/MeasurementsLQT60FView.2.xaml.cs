@@ -391,7 +391,7 @@ namespace LorneNo.Views
                 // The binding goes through BindingApply so that BindBackground_17 can attach its
                 // value provider before the binding is set on the control.
                 c17.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+                    global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, bindingHandler1));
 
                 // Enabled-state binding. It is one-way, so the view model decides when the field
@@ -426,6 +426,26 @@ namespace LorneNo.Views
                 // Called last, after placement and all three bindings are in place. The control
                 // therefore completes with its full set of bindings.
                 c17.CreationComplete();
+            }
+
+            internal global::Microsoft.UI.Xaml.Data.Binding BindIsEnabled_17(global::Microsoft.UI.Xaml.Data.Binding binding)
+            {
+                return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+                    binding,
+                    __that,
+                    context => context is global::LorneNo.Views.MeasurementsLQT60FView owner && TryGetInstance_xBind_2(owner, out object value) ? (true, value) : (false, null),
+                    null,
+                    new[] { "ViewModel.UserSettingsUnlocked" });
+            }
+
+            internal global::Microsoft.UI.Xaml.Data.Binding BindText_17(global::Microsoft.UI.Xaml.Data.Binding binding)
+            {
+                return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+                    binding,
+                    __that,
+                    context => context is global::LorneNo.Views.MeasurementsLQT60FView owner && TryGetInstance_xBind_3(owner, out object value) ? (true, value) : (false, null),
+                    (context, value) => { if (context is global::LorneNo.Views.MeasurementsLQT60FView owner) { TrySetInstance_xBind_3(owner, value); } },
+                    new[] { "ViewModel.Device.DeviceInfoName" });
             }
 
             /// <summary>

@@ -8,6 +8,24 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 {
 	private sealed partial class ale
 	{
+		private readonly MeasurementsLQT60FView __that;
+		private MeasurementsLQT60FView olp => __that;
+		public ale(MeasurementsLQT60FView that) { __that = that; }
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omw;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omx;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omy;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omz;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ona;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onb;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onc;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ond;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler one;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onf;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ong;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onh;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oni;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onj;
+
 		/// <summary>
 		/// Caches the button in a component field, places it in grid column 0, and binds its
 		/// background and content to the view model one way.
@@ -37,14 +55,14 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			// Each provider returns (false, null) when the context is not this view or the
 			// instance lookup fails, so the binding gets no value instead of throwing while the
 			// view model path is incomplete.
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_29(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.EditedProperties");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_29(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.EditedProperties" });
 		}
 
 		internal Binding BindSystemConnectionButtonContent(Binding ___b)
 		{
 			// Shows ViewModel.CurrentSystemConnection.Name as the button content; when the lookup
 			// fails, the provider returns (false, null) and no content value is passed on.
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_30(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.CurrentSystemConnection.Name");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_30(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.CurrentSystemConnection.Name" });
 		}
 
 		internal void BuildShowSystemConnectionButton(Button button)
@@ -71,12 +89,12 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindShowSystemConnectionCommand(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_31(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.ToggleSystemConnectionImageVisibilityCommand");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_31(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.ToggleSystemConnectionImageVisibilityCommand" });
 		}
 
 		internal Binding BindShowSystemConnectionVisibility(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_32(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.SystemConnectionImageVisible");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_32(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.SystemConnectionImageVisible" });
 		}
 
 		internal void BuildHideSystemConnectionButton(Button button)
@@ -97,12 +115,12 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindHideSystemConnectionCommand(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_33(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.ToggleSystemConnectionImageVisibilityCommand");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_33(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.ToggleSystemConnectionImageVisibilityCommand" });
 		}
 
 		internal Binding BindHideSystemConnectionVisibility(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_34(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.SystemConnectionImageVisible");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_34(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.SystemConnectionImageVisible" });
 		}
 
 		internal void BuildSystemConnectionImage(Image image)
@@ -117,7 +135,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindSystemConnectionImageSource(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_35(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.CurrentSystemConnection.ImagePath");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_35(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.CurrentSystemConnection.ImagePath" });
 		}
 
 		internal void BuildSystemConnectionDescription(TextBlock textBlock)
@@ -131,7 +149,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindSystemConnectionDescriptionText(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_36(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.CurrentSystemConnection.Description");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_36(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.CurrentSystemConnection.Description" });
 		}
 
 		internal void BuildSystemConnectionPanel(StackPanel panel)
@@ -153,7 +171,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindSystemConnectionPanelVisibility(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_37(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.SystemConnectionImageVisible");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_37(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.SystemConnectionImageVisible" });
 		}
 
 		internal void BuildLineVoltageInput(ItemsRepeater repeater)
@@ -175,7 +193,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindLineVoltageInputItems(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_38(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.MeasurementLineVoltage");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_38(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.MeasurementLineVoltage" });
 		}
 
 		/// <summary>
@@ -191,7 +209,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			// The background comes from EditedValidationConverter applied to
 			// ViewModel.EditedProperties with parameter "FrequencyFilterPeriodLength", so the same
 			// edited-properties collection marks each control by its own parameter.
-			comboBox.SetBinding(FrameworkElement.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding
+			comboBox.SetBinding(Control.BackgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding
 			{
 				Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(IValueConverter), GlobalStaticResources.__ParseContext_),
 				ConverterParameter = "FrequencyFilterPeriodLength",
@@ -214,17 +232,17 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindFrequencyLengthBackground(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_39(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.EditedProperties");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_39(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.EditedProperties" });
 		}
 
 		internal Binding BindFrequencyLengthEnabled(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_40(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.UserSettingsUnlocked");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_40(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.UserSettingsUnlocked" });
 		}
 
 		internal Binding BindFrequencyLengthSelectedIndex(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_41(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.FrequencyFilterPeriodLength");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_41(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.FrequencyFilterPeriodLength" });
 		}
 
 		internal void BuildL1Column(TextBlock textBlock)
@@ -253,7 +271,16 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 
 		internal Binding BindMeasurementInputsItems(Binding ___b)
 		{
-			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_42(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, "ViewModel.MeasurementInput");
+			return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ((object ___ctx) => (!(___ctx is MeasurementsLQT60FView measurementsLQT60FView)) ? (false, (object)null) : TryGetInstance_xBind_42(measurementsLQT60FView, out var o) ? (true, o) : (false, (object)null)), null, new[] { "ViewModel.MeasurementInput" });
+		}
+	}
+
+	private sealed class alf
+	{
+		public Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_FrequencyLengthSelection_That;
+		internal void opy(object FrequencyLengthSelection_sender, SelectionChangedEventArgs FrequencyLengthSelection_e)
+		{
+			(SelectionChanged_FrequencyLengthSelection_That.Target as global::LorneNo.Views.MeasurementsLQT60FView)?.FrequencyLengthSelection(FrequencyLengthSelection_sender, FrequencyLengthSelection_e);
 		}
 	}
 }

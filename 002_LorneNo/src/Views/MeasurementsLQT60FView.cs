@@ -35,28 +35,558 @@ namespace LorneNo.Views
         /// <summary>
         /// Holders for the unloadable components the markup creates, one per slot from 0 to 21.
         /// </summary>
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isUnloadable: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Controls.TextBox _component_0
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.TextBox)_component_0_Holder.Instance;
+        	set => _component_0_Holder.Instance = value;
+        }
+        private global::CustomControls.NumericTextBox _component_1
+        {
+        	get => (global::CustomControls.NumericTextBox)_component_1_Holder.Instance;
+        	set => _component_1_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ToolTip _component_2
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ToolTip)_component_2_Holder.Instance;
+        	set => _component_2_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ComboBox _component_3
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ComboBox)_component_3_Holder.Instance;
+        	set => _component_3_Holder.Instance = value;
+        }
+        private global::CustomControls.NumericTextBox _component_4
+        {
+        	get => (global::CustomControls.NumericTextBox)_component_4_Holder.Instance;
+        	set => _component_4_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ToolTip _component_5
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ToolTip)_component_5_Holder.Instance;
+        	set => _component_5_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ComboBox _component_6
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ComboBox)_component_6_Holder.Instance;
+        	set => _component_6_Holder.Instance = value;
+        }
+        private global::CustomControls.NumericTextBox _component_7
+        {
+        	get => (global::CustomControls.NumericTextBox)_component_7_Holder.Instance;
+        	set => _component_7_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ToolTip _component_8
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ToolTip)_component_8_Holder.Instance;
+        	set => _component_8_Holder.Instance = value;
+        }
+        private global::CustomControls.NumericTextBox _component_9
+        {
+        	get => (global::CustomControls.NumericTextBox)_component_9_Holder.Instance;
+        	set => _component_9_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ToolTip _component_10
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ToolTip)_component_10_Holder.Instance;
+        	set => _component_10_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.TextBlock _component_11
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_11_Holder.Instance;
+        	set => _component_11_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.Button _component_12
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_12_Holder.Instance;
+        	set => _component_12_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.Button _component_13
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_13_Holder.Instance;
+        	set => _component_13_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.Button _component_14
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_14_Holder.Instance;
+        	set => _component_14_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.Image _component_15
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.Image)_component_15_Holder.Instance;
+        	set => _component_15_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.TextBlock _component_16
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_16_Holder.Instance;
+        	set => _component_16_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.StackPanel _component_17
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_17_Holder.Instance;
+        	set => _component_17_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ItemsRepeater _component_18
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ItemsRepeater)_component_18_Holder.Instance;
+        	set => _component_18_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ComboBox _component_19
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ComboBox)_component_19_Holder.Instance;
+        	set => _component_19_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ItemsRepeater _component_20
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ItemsRepeater)_component_20_Holder.Instance;
+        	set => _component_20_Holder.Instance = value;
+        }
+        private global::LorneNo.Views.MeasurementsLQT60FView _component_21
+        {
+        	get => (global::LorneNo.Views.MeasurementsLQT60FView)_component_21_Holder.Instance;
+        	set => _component_21_Holder.Instance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ItemsRepeater LineVoltageInput
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ItemsRepeater)_LineVoltageInputSubject.ElementInstance;
+        	set => _LineVoltageInputSubject.ElementInstance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.TextBlock L1column
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_L1columnSubject.ElementInstance;
+        	set => _L1columnSubject.ElementInstance = value;
+        }
+        private global::Microsoft.UI.Xaml.Controls.ItemsRepeater MeasurementInputs
+        {
+        	get => (global::Microsoft.UI.Xaml.Controls.ItemsRepeater)_MeasurementInputsSubject.ElementInstance;
+        	set => _MeasurementInputsSubject.ElementInstance = value;
+        }
+        private static bool TryGetInstance_xBind_1(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.Device;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_2(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_3(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.Device;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.DeviceInfoName;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_3(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.Device;
+        	if ((object)sub2 == null) return false;
+        	sub2.DeviceInfoName = (string)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_4(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_5(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_6(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScalePrimaryVoltage;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_6(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	sub1.InputScalePrimaryVoltage = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_7(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.MeasurementToolTips;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.PrimaryVoltageRange;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_8(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_9(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_10(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScaleVoltageUnitEnums;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_11(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScaleVoltageUnit;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_11(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	sub1.InputScaleVoltageUnit = (string)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_12(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_13(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_14(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScalePrimaryCurrent;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_14(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	sub1.InputScalePrimaryCurrent = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_15(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.MeasurementToolTips;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.PrimaryCurrentRange;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_16(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_17(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_18(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScaleCurrentUnitEnums;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_19(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScaleCurrentUnit;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_19(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	sub1.InputScaleCurrentUnit = (string)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(string), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_20(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_21(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_22(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScaleSecondaryVoltage;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_22(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	sub1.InputScaleSecondaryVoltage = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_23(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.MeasurementToolTips;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.SecondaryVoltageRange;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_24(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_25(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_26(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.InputScaleSecondaryCurrent;
+        	return true;
+        }
+        private static bool TrySetInstance_xBind_26(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, object __value)
+        {
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	sub1.InputScaleSecondaryCurrent = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), __value);
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_27(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.MeasurementToolTips;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.SecondaryCurrentRange;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_28(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.MeasurementTitle;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_29(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_30(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.CurrentSystemConnection;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.Name;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_31(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.ToggleSystemConnectionImageVisibilityCommand;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_32(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.SystemConnectionImageVisible;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_33(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.ToggleSystemConnectionImageVisibilityCommand;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_34(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.SystemConnectionImageVisible;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_35(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.CurrentSystemConnection;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.ImagePath;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_36(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	var sub2 = sub1.CurrentSystemConnection;
+        	if ((object)sub2 == null) return false;
+        	o = sub2.Description;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_37(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.SystemConnectionImageVisible;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_38(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.MeasurementLineVoltage;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_39(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.EditedProperties;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_40(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.UserSettingsUnlocked;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_41(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.FrequencyFilterPeriodLength;
+        	return true;
+        }
+        private static bool TryGetInstance_xBind_42(global::LorneNo.Views.MeasurementsLQT60FView ___tctx, out object o)
+        {
+        	o = null;
+        	var sub1 = ___tctx.ViewModel;
+        	if ((object)sub1 == null) return false;
+        	o = sub1.MeasurementInput;
+        	return true;
+        }
 
         
         /// <summary>

@@ -16,35 +16,12 @@ namespace LorneNo.Views
 		private global::CustomControls.NumericTextBox _primaryCurrentBox;
 		private global::Microsoft.UI.Xaml.Controls.ToolTip _primaryCurrentToolTip;
 
-		private global::Microsoft.UI.Xaml.Data.Binding CreateViewModelBinding(string path, global::Microsoft.UI.Xaml.Data.BindingMode mode)
-		{
-			return new global::Microsoft.UI.Xaml.Data.Binding()
-			{
-				Source = this,
-				Path = new global::Microsoft.UI.Xaml.PropertyPath("ViewModel." + path),
-				Mode = mode,
-			};
-		}
-
 		private global::Microsoft.UI.Xaml.Data.Binding CreateEditedBinding(string propertyName)
 		{
-			global::Microsoft.UI.Xaml.Data.Binding binding = CreateViewModelBinding("EditedProperties", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay);
+			global::Microsoft.UI.Xaml.Data.Binding binding = CreateViewModelBinding("ViewModel.EditedProperties", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay);
 			binding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Microsoft.UI.Xaml.Application.Current.Resources["EditedValidationConverter"];
 			binding.ConverterParameter = propertyName;
 			return binding;
-		}
-
-		private global::Microsoft.UI.Xaml.Controls.ToolTip CreateRangeToolTip(string rangePath)
-		{
-			global::Microsoft.UI.Xaml.Controls.ToolTip toolTip = new global::Microsoft.UI.Xaml.Controls.ToolTip()
-			{
-				Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb(255, 230, 243, 252)),
-				CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(5D),
-			};
-			toolTip.SetBinding(
-				global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty,
-				CreateViewModelBinding("MeasurementToolTips." + rangePath, global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
-			return toolTip;
 		}
 
 		private void SetupPrimaryVoltageBox(global::CustomControls.NumericTextBox box)
@@ -52,11 +29,11 @@ namespace LorneNo.Views
 			_primaryVoltageBox = box;
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow(box, 3);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(box, 1);
-			box.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateEditedBinding("InputScalePrimaryVoltage"));
-			box.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, CreateViewModelBinding("UserSettingsUnlocked", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
-			box.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, CreateViewModelBinding("InputScalePrimaryVoltage", global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay));
+			box.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, CreateEditedBinding("InputScalePrimaryVoltage"));
+			box.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
+			box.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, CreateViewModelBinding("ViewModel.InputScalePrimaryVoltage", global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay));
 
-			_primaryVoltageToolTip = CreateRangeToolTip("PrimaryVoltageRange");
+			_primaryVoltageToolTip = CreateRangeToolTip("ViewModel.MeasurementToolTips.PrimaryVoltageRange");
 			global::Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(box, _primaryVoltageToolTip);
 		}
 
@@ -65,10 +42,10 @@ namespace LorneNo.Views
 			_voltageUnitComboBox = comboBox;
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow(comboBox, 3);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(comboBox, 2);
-			comboBox.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateEditedBinding("InputScaleVoltageUnitPrimary"));
-			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, CreateViewModelBinding("UserSettingsUnlocked", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
-			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, CreateViewModelBinding("InputScaleVoltageUnitEnums", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
-			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, CreateViewModelBinding("InputScaleVoltageUnit", global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay));
+			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, CreateEditedBinding("InputScaleVoltageUnitPrimary"));
+			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
+			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, CreateViewModelBinding("ViewModel.InputScaleVoltageUnitEnums", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
+			comboBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, CreateViewModelBinding("ViewModel.InputScaleVoltageUnit", global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay));
 		}
 
 		private void SetupPrimaryCurrentBox(global::CustomControls.NumericTextBox box)
@@ -76,11 +53,11 @@ namespace LorneNo.Views
 			_primaryCurrentBox = box;
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow(box, 4);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(box, 1);
-			box.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateEditedBinding("InputScalePrimaryCurrent"));
-			box.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, CreateViewModelBinding("UserSettingsUnlocked", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
-			box.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, CreateViewModelBinding("InputScalePrimaryCurrent", global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay));
+			box.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, CreateEditedBinding("InputScalePrimaryCurrent"));
+			box.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, CreateViewModelBinding("ViewModel.UserSettingsUnlocked", global::Microsoft.UI.Xaml.Data.BindingMode.OneWay));
+			box.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, CreateViewModelBinding("ViewModel.InputScalePrimaryCurrent", global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay));
 
-			_primaryCurrentToolTip = CreateRangeToolTip("PrimaryCurrentRange");
+			_primaryCurrentToolTip = CreateRangeToolTip("ViewModel.MeasurementToolTips.PrimaryCurrentRange");
 			_primaryCurrentToolTip.Opacity = 1D;
 			global::Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(box, _primaryCurrentToolTip);
 		}

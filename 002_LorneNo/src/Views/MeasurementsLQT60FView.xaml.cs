@@ -80,7 +80,7 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c17,1);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c17,0);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(c17,3);
-				c17.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"DeviceInfoName",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c17.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"DeviceInfoName",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -209,7 +209,7 @@ namespace LorneNo.Views
 				__that._component_1 = c22;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c22,3);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c22,1);
-				c22.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScalePrimaryVoltage",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c22.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScalePrimaryVoltage",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -329,7 +329,7 @@ namespace LorneNo.Views
 				__that._component_3 = c24;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c24,3);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c24,2);
-				c24.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleVoltageUnitPrimary",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c24.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleVoltageUnitPrimary",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -443,7 +443,7 @@ namespace LorneNo.Views
 				__that._component_4 = c26;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c26,4);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c26,1);
-				c26.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScalePrimaryCurrent",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c26.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScalePrimaryCurrent",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -564,7 +564,7 @@ namespace LorneNo.Views
 				__that._component_6 = c28;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c28,4);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c28,2);
-				c28.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleCurrentUnitPrimary",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c28.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleCurrentUnitPrimary",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -715,7 +715,7 @@ namespace LorneNo.Views
 				__that._component_7 = c33;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c33,6);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c33,1);
-				c33.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleSecondaryVoltage",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c33.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleSecondaryVoltage",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -852,7 +852,7 @@ namespace LorneNo.Views
 				__that._component_9 = c37;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c37,7);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c37,1);
-				c37.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleSecondaryCurrent",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c37.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"InputScaleSecondaryCurrent",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -1079,7 +1079,7 @@ namespace LorneNo.Views
 			{
 				__that._component_12 = c54;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c54,0);
-				c54.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"SystemConnection",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c54.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"SystemConnection",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -1408,7 +1408,7 @@ namespace LorneNo.Views
 			lineVoltageRepeater.Name = @"LineVoltageInput";
 			lineVoltageRepeater.Height = double.NaN;
 			lineVoltageRepeater.HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch;
-			lineVoltageRepeater.ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(this, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::LorneNo.Views.MeasurementsLQT60FView._MeasurementLQT60FView_46718e8573e90830db89888ba9406776_LorneNoViewsMeasurementsLQT60FViewSC0().Build(__owner)));
+			lineVoltageRepeater.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new global::LorneNo.Views.MeasurementsLQT60FView._MeasurementLQT60FView_46718e8573e90830db89888ba9406776_LorneNoViewsMeasurementsLQT60FViewSC0().Build(__owner)));
 			lineVoltageRepeaterParent.Add((global::Microsoft.UI.Xaml.UIElement)global::LorneNo.Skia.Wpf.MeasurementLQT60FView_46718e8573e90830db89888ba9406776XamlApplyExtensions.MeasurementLQT60FView_46718e8573e90830db89888ba9406776_XamlApply(lineVoltageRepeater, delegate(global::Microsoft.UI.Xaml.Controls.ItemsRepeater c76)
 			{
 				__that._component_18 = c76;
@@ -1580,7 +1580,7 @@ namespace LorneNo.Views
 				__that._component_19 = c90;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c90,3);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c90,2);
-				c90.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"FrequencyFilterPeriodLength",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
+				c90.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),ConverterParameter=@"FrequencyFilterPeriodLength",Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, b => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					b,
 					this,
 					___ctx =>
@@ -1765,7 +1765,7 @@ namespace LorneNo.Views
 			measurementInputsRepeater.IsParsing = true;
 			measurementInputsRepeater.Name = @"MeasurementInputs";
 			measurementInputsRepeater.Height = double.NaN;
-			measurementInputsRepeater.ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(this, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::LorneNo.Views.MeasurementsLQT60FView._MeasurementLQT60FView_46718e8573e90830db89888ba9406776_LorneNoViewsMeasurementsLQT60FViewSC1().Build(__owner)));
+			measurementInputsRepeater.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new global::LorneNo.Views.MeasurementsLQT60FView._MeasurementLQT60FView_46718e8573e90830db89888ba9406776_LorneNoViewsMeasurementsLQT60FViewSC1().Build(__owner)));
 			measurementInputsRepeaterParent.Add((global::Microsoft.UI.Xaml.UIElement)global::LorneNo.Skia.Wpf.MeasurementLQT60FView_46718e8573e90830db89888ba9406776XamlApplyExtensions.MeasurementLQT60FView_46718e8573e90830db89888ba9406776_XamlApply(measurementInputsRepeater, delegate(global::Microsoft.UI.Xaml.Controls.ItemsRepeater c106)
 			{
 				__that._component_20 = c106;
@@ -1829,7 +1829,7 @@ namespace LorneNo.Views
 			}), c112 =>
 			{
 				__that._component_21 = c112;
-				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c112, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object)"ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c112, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, (object)"ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c112, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 				c112.CreationComplete();
 			});

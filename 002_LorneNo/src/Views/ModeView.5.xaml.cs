@@ -222,6 +222,120 @@ __that.Bindings.UpdateResources();
     private const string __baseUri_prefix_ModeView_6c454da67ad4b4de28cd5f092edde0d7 = "ms-appx:///";
     private const string __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7 = "ms-appx:///Views/ModeView.xaml";
     private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.ComboBox _component_0
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.ComboBox)_component_0_Holder.Instance;
+    	set => _component_0_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Button _component_1
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_1_Holder.Instance;
+    	set => _component_1_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Button _component_2
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_2_Holder.Instance;
+    	set => _component_2_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Button _component_3
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_3_Holder.Instance;
+    	set => _component_3_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Button _component_4
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_4_Holder.Instance;
+    	set => _component_4_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.Button _component_20
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.Button)_component_20_Holder.Instance;
+    	set => _component_20_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_21
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_21_Holder.Instance;
+    	set => _component_21_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_22_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_22
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_22_Holder.Instance;
+    	set => _component_22_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_23_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_23
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_23_Holder.Instance;
+    	set => _component_23_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_24_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_24
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_24_Holder.Instance;
+    	set => _component_24_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_25_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_25
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_25_Holder.Instance;
+    	set => _component_25_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_26_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_26
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_26_Holder.Instance;
+    	set => _component_26_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_27_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_27
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_27_Holder.Instance;
+    	set => _component_27_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_28_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_28
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_28_Holder.Instance;
+    	set => _component_28_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_29_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_29
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_29_Holder.Instance;
+    	set => _component_29_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_30_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_30
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_30_Holder.Instance;
+    	set => _component_30_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_31_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_31
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_31_Holder.Instance;
+    	set => _component_31_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_32_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.TextBlock _component_32
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_32_Holder.Instance;
+    	set => _component_32_Holder.Instance = value;
+    }
+    private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_33_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+    private global::Microsoft.UI.Xaml.Controls.StackPanel _component_33
+    {
+    	get => (global::Microsoft.UI.Xaml.Controls.StackPanel)_component_33_Holder.Instance;
+    	set => _component_33_Holder.Instance = value;
+    }
     private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
     private global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem _component_5
     {
@@ -474,90 +588,9 @@ __that.Bindings.UpdateResources();
         o = sub1.LoadOfflineConfigurationCommand;
         return true;
     }
-    private static bool TryGetInstance_xBind_39(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
-        if (sub1 == null) return false;
-        o = sub1.Modbus;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_40(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
-        if (sub1 == null) return false;
-        o = sub1.Modbus;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_41(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
-        if (sub1 == null) return false;
-        o = sub1.ModbusTCP;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_42(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
-        if (sub1 == null) return false;
-        o = sub1.ModbusTCP;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_43(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
-        if (sub1 == null) return false;
-        o = sub1.EthernetIp;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_44(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel?.SelectedConfiguration.ModelParameters;
-        if (sub1 == null) return false;
-        o = sub1.EthernetIp;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_45(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel;
-        if (sub1 == null) return false;
-        o = sub1.SelectedConfiguration.DeviceImagePath;
-        return true;
-    }
-    private static bool TryGetInstance_xBind_46(global::LorneNo.Views.ModeView ___tctx, out object o)
-    {
-        o = null;
-        var sub1 = ___tctx.ViewModel;
-        if (sub1 == null) return false;
-        o = sub1.SelectedConfiguration.DeviceModel;
-        return true;
-    }
-    private global::System.Collections.Generic.IEnumerable<global::Microsoft.UI.Xaml.DependencyObject> Components
-        => new global::Microsoft.UI.Xaml.DependencyObject[] { _component_5, _component_6, _component_7, _component_8, _component_9, _component_10, _component_11, _component_12, _component_13, _component_14, _component_15, _component_16, _component_17, _component_18, _component_19, _component_34, _component_35, _component_36, _component_37, _component_38, _component_39, _component_40, _component_41, _component_42 }.Where(c => c != null);
     #pragma warning disable 0169
     private IModeView_Bindings Bindings;
     #pragma warning restore 0169
-    private class ModeView_Bindings : IModeView_Bindings
-    {
-        private global::LorneNo.Views.ModeView Owner { get; }
-        public ModeView_Bindings(global::LorneNo.Views.ModeView owner) => Owner = owner;
-        void IModeView_Bindings.Initialize() { }
-        void IModeView_Bindings.Update()
-        {
-            foreach (var component in Owner.Components) global::Uno.UI.Xaml.BindingHelper.ApplyXBind(component);
-        }
-        void IModeView_Bindings.UpdateResources()
-        {
-            foreach (var component in Owner.Components) global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(component);
-        }
-        void IModeView_Bindings.StopTracking() { }
-    }
 
     /// <summary>
     /// Lifecycle contract for the compiled bindings. StopTracking is meant to pair with Initialize
