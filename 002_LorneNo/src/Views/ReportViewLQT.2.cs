@@ -7,9 +7,6 @@ namespace LorneNo.Views
 {
 	public sealed partial class ReportViewLQT : UserControl
 	{
-		internal Grid columnGrid;
-		internal Grid PrintCanvas;
-
 		/// <summary>
 		/// Paths are resolved against this control, so each starts with "ViewModel.".
 		/// </summary>
@@ -29,11 +26,6 @@ namespace LorneNo.Views
 			object value = null;
 			Application.Current?.Resources?.TryGetValue(key, out value);
 			return value;
-		}
-
-		private void BindText(TextBlock textBlock, string path)
-		{
-			textBlock.SetBinding(TextBlock.TextProperty, CreateViewModelBinding(path));
 		}
 
 		private void BindSectionVisibility(Grid section, string flag)

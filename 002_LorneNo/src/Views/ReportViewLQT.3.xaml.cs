@@ -16,14 +16,14 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 			// fields as each element is created.
 			var __that = this;
 			var __rootInstance =
-@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 new global::Microsoft.UI.Xaml.Controls.Grid() {
 // IsParsing stays true while properties and children are set during construction. CreationComplete
 // in each apply callback ends that phase for the element.
 IsParsing = true
 , Children =
 {
-	@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+	global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 	new global::Microsoft.UI.Xaml.Controls.Grid() {
 	IsParsing = true
 	, Margin = new global::Microsoft.UI.Xaml.Thickness(-1.0, -1.0, 0.0, 0.0)
@@ -52,7 +52,7 @@ IsParsing = true
 	}
 	, Children =
 	{
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -99,7 +99,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -113,7 +113,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -153,13 +153,13 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.StackPanel() {
 		IsParsing = true
 		, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal
 		, Children =
 		{
-			@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+			global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 			new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 				IsParsing = true
 				, Margin = new global::Microsoft.UI.Xaml.Thickness(0.0, 0.0, 5.0, 0.0)
@@ -199,7 +199,7 @@ IsParsing = true
 				___that.CreationComplete();
 			})
 			,
-			@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+			global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 			new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 				IsParsing = true
 				, FontSize = (double)12.0
@@ -266,7 +266,7 @@ IsParsing = true
 		___that.CreationComplete();
 	})
 	,
-	@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+	global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 	new global::Microsoft.UI.Xaml.Controls.Grid() {
 	IsParsing = true
 	, Name = @"Fixed"
@@ -303,7 +303,7 @@ IsParsing = true
 	}
 	, Children =
 	{
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -343,7 +343,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -357,7 +357,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -397,7 +397,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -486,7 +486,7 @@ IsParsing = true
 		___that.CreationComplete();
 	})
 	,
-	@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+	global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 	new global::Microsoft.UI.Xaml.Controls.Grid() {
 	IsParsing = true
 	, Margin = new global::Microsoft.UI.Xaml.Thickness(-1.0, -1.0, 0.0, 0.0)
@@ -513,7 +513,7 @@ IsParsing = true
 	}
 	, Children =
 	{
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -553,7 +553,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0
@@ -567,7 +567,7 @@ IsParsing = true
 			___that.CreationComplete();
 		})
 		,
-		@global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
+		global::LorneNo.Skia.Wpf.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7XamlApplyExtensions.ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7_XamlApply(
 		new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 		IsParsing = true
 		, FontSize = (double)12.0

@@ -17,8 +17,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_SerialNumber");
 			// Grid rows and columns are zero-based, so this label sits in the top-left cell of its
 			// parent grid.
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(0));
 			// Every element in this view gets the same base URI, so relative resource paths
 			// resolve against this view's markup location. An element added without it would
 			// resolve relative URIs differently.
@@ -31,8 +31,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyInfoTextRow1Column0(global::Microsoft.UI.Xaml.Controls.TextBlock text)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(text), (int)(1));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(text), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(text), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(text), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(text, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)text).CreationComplete();
 		}
@@ -41,8 +41,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 			// The key is used exactly as spelled in the resource files. Correcting the spelling
 			// here without also changing the resource entry would break the lookup.
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_AuxillarySupply");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -53,8 +53,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyNominalVoltageLabel(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_NominalVoltage");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -73,8 +73,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyNominalVoltagePanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -83,8 +83,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 			// This key is also used exactly as it appears in the resources, and the same matching
 			// rule applies.
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_NuminalCurrent");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(1));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -99,8 +99,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		}
 		internal void ApplyNominalCurrentPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(1));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -111,16 +111,16 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyNominalFrequencyLabel(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_NominalFrequency");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
 		internal void ApplyAccuracyClassLabel(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_AccuracyClass");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(3));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -130,8 +130,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyMaxVoltageLabel(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_MaxVoltage");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(4));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(4));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -142,23 +142,23 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyMaxVoltageText(global::Microsoft.UI.Xaml.Controls.TextBlock text)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(text), (int)(4));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(text), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(text), (int)(4));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(text), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(text, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)text).CreationComplete();
 		}
 		internal void ApplyMaxVoltagePanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(4));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(4));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
 		internal void ApplyMaxCurrentLabel(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "Report_MaxCurrent");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(5));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(label), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(5));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -173,8 +173,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		}
 		internal void ApplyMaxCurrentPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(5));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(5));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -184,8 +184,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyInfoGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(2));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)grid).CreationComplete();
 		}
@@ -195,7 +195,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyDeviceInfoNameLabel(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "ReportAndLabel_DeviceInfoName");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -205,8 +205,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyInputWiringPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(4));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(4));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -217,7 +217,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyInputTitle(global::Microsoft.UI.Xaml.Controls.TextBlock label)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(label, "ReportAndLabel_Input");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(label), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(label), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(label, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)label).CreationComplete();
 		}
@@ -227,8 +227,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyInputColumnHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Input");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(header), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
@@ -239,24 +239,24 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyInputPrimaryHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Primary");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(header), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(1));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
 		internal void ApplyInputSecondaryHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Secondary");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(header), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
 		internal void ApplySystemConnectionHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_SystemConnection");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(header), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
@@ -266,13 +266,13 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyFirstInputRowText(global::Microsoft.UI.Xaml.Controls.TextBlock text)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(text), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(text), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(text, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)text).CreationComplete();
 		}
 		internal void ApplyFirstInputRowPrimaryPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(1));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -283,7 +283,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		}
 		internal void ApplyFirstInputRowSecondaryPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -293,9 +293,9 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyFirstInputRowGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(1));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)grid).CreationComplete();
 		}
@@ -304,20 +304,20 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplySystemConnectionBorder(global::Microsoft.UI.Xaml.Controls.Border border)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(border), (int)(1));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(border), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(border), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(border), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)border).CreationComplete();
 		}
 		internal void ApplySecondInputRowText(global::Microsoft.UI.Xaml.Controls.TextBlock text)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(text), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(text), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(text, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)text).CreationComplete();
 		}
 		internal void ApplySecondInputRowPrimaryPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(1));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -328,7 +328,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		}
 		internal void ApplySecondInputRowSecondaryPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -338,9 +338,9 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplySecondInputRowGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(2));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(0));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)grid).CreationComplete();
 		}
@@ -350,8 +350,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplySecondSystemConnectionPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(2));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -361,8 +361,8 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyOutputWiringGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(1));
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)grid).CreationComplete();
 		}
@@ -372,7 +372,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyAnalogOutputsGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(5));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(5));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)grid).CreationComplete();
 		}
@@ -391,7 +391,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyAnalogOutputsHeaderPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(panel), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(panel), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)panel).CreationComplete();
 		}
@@ -402,14 +402,14 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyAnalogOutputHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Output");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(0));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(0));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
 		internal void ApplyAnalogMeasuredValueHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_AnalogOutputMeasuredValue");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(1));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
@@ -420,28 +420,28 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		internal void ApplyAnalogPointIndexHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_PointIndex");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(2));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(2));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
 		internal void ApplyAnalogPrimaryHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Primary");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(3));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(3));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
 		internal void ApplyAnalogSecondaryHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Secondary");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(4));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(4));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
 		internal void ApplyAnalogOutputValueHeader(global::Microsoft.UI.Xaml.Controls.TextBlock header)
 		{
 			global::Uno.UI.Helpers.MarkupHelper.SetXUid(header, "ReportAndLabel_Output");
-			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)(header), (int)(5));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)(header), (int)(5));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(header, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)header).CreationComplete();
 		}
@@ -451,7 +451,7 @@ public sealed partial class ReportViewLQT : global::Microsoft.UI.Xaml.Controls.U
 		/// </summary>
 		internal void ApplyBinaryOutputsGrid(global::Microsoft.UI.Xaml.Controls.Grid grid)
 		{
-			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)(grid), (int)(1));
+			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)(grid), (int)(1));
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7);
 			((global::Microsoft.UI.Xaml.FrameworkElement)(object)grid).CreationComplete();
 		}

@@ -94,7 +94,7 @@ namespace LorneNo.Views
         /// Grid's Children. Defaults put it in column 0 spanning one column.
         /// </summary>
         private static T PlaceInGrid<T>(T element, int row, int column = 0, int columnSpan = 1)
-            where T : UIElement
+            where T : FrameworkElement
         {
             Grid.SetRow(element, row);
             Grid.SetColumn(element, column);

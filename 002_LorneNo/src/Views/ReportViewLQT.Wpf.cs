@@ -12,7 +12,7 @@ namespace LorneNo.Views
 			internal void InitStackPanel131(global::Microsoft.UI.Xaml.Controls.StackPanel c131)
 			{
 
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c131, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c131, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c131,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -27,7 +27,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c136, "ReportAndLabel_Output");
 								// The column is set, but no row is set. The Grid row defaults to
 								// 0, so this label lands in the first row.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c136, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c136, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c136,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -40,7 +40,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c137, "ReportAndLabel_Mode");
 								// Column 1 places this label to the right of the column 0 label in
 								// the same header row.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c137, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c137, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c137,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -52,7 +52,7 @@ namespace LorneNo.Views
 
 				// This key labels the binary configuration header in column 2.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c138, "ReportAndLabel_BinaryConfig");
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c138, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c138, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c138,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -65,7 +65,7 @@ namespace LorneNo.Views
 				// This key is the same one used in column 0. Both cells resolve to the same
 				// localised resource, so changing that resource changes both.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c139, "ReportAndLabel_Output");
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c139, 3);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c139, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c139,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -77,7 +77,7 @@ namespace LorneNo.Views
 
 								// Row 1 puts this Grid below the row-0 StackPanel in their shared
 								// parent.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c140, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c140, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c140,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -104,7 +104,7 @@ namespace LorneNo.Views
 				// The serial port label takes row 0. The content below it depends on occupying the
 				// rows after it.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c145, "ReportAndLabel_SerialComPort");
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c145, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c145, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c145,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -117,8 +117,8 @@ namespace LorneNo.Views
 								// Both the row and the column are set explicitly to 0. That
 								// matches the defaults, so moving this element only needs these
 								// two values changed.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c152, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c152, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c152, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c152, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c152,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -154,8 +154,8 @@ namespace LorneNo.Views
 
 								// Row 0, column 1. The panels in this row fill columns 1 to 3 in
 								// order, beside the text in column 0.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c156, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c156, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c156, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c156, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c156,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -185,10 +185,10 @@ namespace LorneNo.Views
 			internal void InitStackPanel160(global::Microsoft.UI.Xaml.Controls.StackPanel c160)
 			{
 
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c160, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c160, 0);
 								// Column 2 of row 0 is the parity panel's slot, following the stop
 								// bits panel in column 1.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c160, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c160, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c160,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -218,10 +218,10 @@ namespace LorneNo.Views
 			internal void InitStackPanel164(global::Microsoft.UI.Xaml.Controls.StackPanel c164)
 			{
 
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c164, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c164, 0);
 								// Column 3 is the last cell of row 0. Adding a fifth field to this
 								// row needs another column definition in the parent Grid.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c164, 3);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c164, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c164,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -233,8 +233,8 @@ namespace LorneNo.Views
 
 								// The second row starts again at column 0, so the layout is a
 								// four-column grid filled left to right over two rows.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c165, 1);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c165, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c165, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c165, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c165,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -266,8 +266,8 @@ namespace LorneNo.Views
 
 								// Row 1, column 1 holds the mapping panel, directly under the
 								// row-0 column-1 panel.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c169, 1);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c169, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c169, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c169, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c169,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -297,9 +297,9 @@ namespace LorneNo.Views
 			internal void InitStackPanel173(global::Microsoft.UI.Xaml.Controls.StackPanel c173)
 			{
 
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c173, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c173, 1);
 								// Row 1, column 2 holds the slave ID panel.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c173, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c173, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c173,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -329,9 +329,9 @@ namespace LorneNo.Views
 			internal void InitStackPanel177(global::Microsoft.UI.Xaml.Controls.StackPanel c177)
 			{
 
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c177, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c177, 1);
 								// Row 1, column 3 closes the second row.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c177, 3);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c177, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c177,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -343,8 +343,8 @@ namespace LorneNo.Views
 
 								// This nested Grid goes in row 1, column 0 of its parent, under
 								// the serial port label in row 0.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c178, 1);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c178, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c178, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c178, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c178,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -357,7 +357,7 @@ namespace LorneNo.Views
 				// This is the same localisation key as the other serial port labels. Each
 				// interface block shows the same heading text.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c182, "ReportAndLabel_SerialComPort");
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c182, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c182, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c182,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -368,7 +368,7 @@ namespace LorneNo.Views
 			{
 
 								// Only the column is set here, so the row defaults to 0.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c186, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c186, 0);
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c186,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -398,7 +398,7 @@ namespace LorneNo.Views
 
 								// With no row given, this panel shares row 0 with the column-0
 								// text.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c190, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c190, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c190,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -431,11 +431,11 @@ namespace LorneNo.Views
 
 								// Column 2 with a span of 2 lets this panel take the rest of a
 								// four-column row.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c194, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c194, 2);
 								// Starting at column 2 with a span of 2, this panel covers columns
 								// 2 and 3. The parent Grid needs at least four column definitions
 								// for that, or the span is clipped to the columns that exist.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)c194, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)c194, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c194,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -447,8 +447,8 @@ namespace LorneNo.Views
 
 								// This Grid is placed in row 1, column 0 of the enclosing Grid.
 								// The same pattern holds for each interface block.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c195, 1);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c195, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c195, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c195, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c195,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -460,7 +460,7 @@ namespace LorneNo.Views
 
 				// Row 0 of this block carries its serial port heading.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c199, "ReportAndLabel_SerialComPort");
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c199, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c199, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c199,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -470,8 +470,8 @@ namespace LorneNo.Views
 			internal void InitTextBlock206(global::Microsoft.UI.Xaml.Controls.TextBlock c206)
 			{
 
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c206, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c206, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c206, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c206, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c206,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -500,8 +500,8 @@ namespace LorneNo.Views
 			{
 
 								// Row 0, column 1 in this block holds the process data panel.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c210, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c210, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c210, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c210, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c210,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -534,12 +534,12 @@ namespace LorneNo.Views
 
 								// Row 1 here spans columns 1 and 2, unlike the row-0 panels, which
 								// take one column each.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c214, 1);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c214, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c214, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c214, 1);
 								// Starting at column 1 with a span of 2, this panel covers columns
 								// 1 and 2. Anything placed in column 2 of row 1 of the same Grid
 								// would overlap it.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.UIElement)c214, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)c214, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c214,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -570,8 +570,8 @@ namespace LorneNo.Views
 								// Column 3 of row 0 is set while column 2 is filled by the panel
 								// set up further below. The order of these calls has no effect on
 								// placement, because only the attached values count.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c218, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c218, 3);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c218, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c218, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c218,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -601,8 +601,8 @@ namespace LorneNo.Views
 
 								// Column 2 of row 0 fills the gap between the column 1 and column
 								// 3 panels of this block.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c222, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c222, 2);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c222, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c222, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c222,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -614,8 +614,8 @@ namespace LorneNo.Views
 
 								// Another interface block follows the same rule: row 1, column 0
 								// of the parent, under its heading.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c223, 1);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c223, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c223, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c223, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c223,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -627,7 +627,7 @@ namespace LorneNo.Views
 
 				// This serial port heading goes in row 0 of the block.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid((object) c227, "ReportAndLabel_SerialComPort");
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c227, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c227, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c227,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -638,8 +638,8 @@ namespace LorneNo.Views
 			{
 
 								// Row 0, column 0 of the inner Grid holds the first value text.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c234, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c234, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c234, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c234, 0);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c234,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7
@@ -669,8 +669,8 @@ namespace LorneNo.Views
 
 								// Row 0, column 1 holds the next panel. Further fields continue to
 								// the right in the same row.
-								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c238, 0);
-								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.UIElement)c238, 1);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c238, 0);
+								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c238, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					(global::Microsoft.UI.Xaml.FrameworkElement)c238,
 					__baseUri_ReportViewLQT_bb439c0a98f108e24127e5ee8b850fb7

@@ -1,7 +1,6 @@
 using Windows.System;
 using Windows.UI.Core;
 using LorneNo.Core.ViewModels;
-using LorneNo.Models;
 using LorneNo.Views;
 using Microsoft.UI;
 using Microsoft.UI.Input;
