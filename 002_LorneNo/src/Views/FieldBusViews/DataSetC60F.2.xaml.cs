@@ -10,6 +10,14 @@ namespace LorneNo.Views.FieldBusViews
 		public void InitializeComponent()
 		{
 			var Grid1 = new global::Microsoft.UI.Xaml.Controls.Grid();
+			for (var row = 0; row <= 21; row++)
+			{
+				Grid1.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition());
+			}
+			for (var column = 0; column <= 5; column++)
+			{
+				Grid1.ColumnDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition());
+			}
 
 			var Grid2 = new global::Microsoft.UI.Xaml.Controls.Grid();
 			Grid2.Children.Add(CreateTextBlock("ProfiNetBus_MappingTitleC"));
@@ -39,7 +47,10 @@ namespace LorneNo.Views.FieldBusViews
 				Grid1.Children.Add(CreateCell(null, row, 1));
 			}
 
-			Content = Grid1;
+			AddValueCells(Grid1);
+			AddDataSetCells(Grid1);
+			AddRightColumnCells(Grid1);
+			CompleteLayout(Grid1);
 		}
 
 		private static global::Microsoft.UI.Xaml.Controls.TextBlock CreateTextBlock(string uid)

@@ -4,17 +4,7 @@ namespace LorneNo.Views.FieldBusViews;
 
 public sealed partial class DataSetC60F : UserControl
 {
-    private static Border CreateValueCell(int row, int column)
-    {
-        // Each cell is a bordered, empty TextBlock; Grid.SetRow and Grid.SetColumn place it once
-        // it joins a Grid.
-        var cell = new Border { Child = new TextBlock() };
-        Grid.SetRow(cell, row);
-        Grid.SetColumn(cell, column);
-        return cell;
-    }
-
-    private static void AddValueCells(Grid table)
+    private static void AddRightColumnCells(Grid table)
     {
         // Column 4 gets 18 cells (rows 4 to 21 inclusive) and column 5 gets 12 (rows 1 to 12), so
         // 30 cells are added per call.

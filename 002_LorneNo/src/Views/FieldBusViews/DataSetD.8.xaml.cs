@@ -11,6 +11,7 @@ public sealed partial class DataSetD : global::Microsoft.UI.Xaml.Controls.UserCo
     private void InitializeComponent()
     {
         global::Microsoft.UI.Xaml.Controls.Grid grid = new global::Microsoft.UI.Xaml.Controls.Grid();
+        AddTableParts(grid);
 
         global::Microsoft.UI.Xaml.Controls.Border border43 = new global::Microsoft.UI.Xaml.Controls.Border();
         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border43, 43);
@@ -47,6 +48,7 @@ public sealed partial class DataSetD : global::Microsoft.UI.Xaml.Controls.UserCo
 
         this.ProcessDataSetD = new global::Microsoft.UI.Xaml.Controls.StackPanel();
         this.ProcessDataSetD.Name = "ProcessDataSetD";
+        this.ProcessDataSetD.Children.Add(CreateInfoPanel());
         this.ProcessDataSetD.Children.Add(grid);
 
         this.Content = this.ProcessDataSetD;
