@@ -99,7 +99,7 @@ namespace LorneNo.Views
 				this.__that._component_3 = c12;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c12, 2);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c12, 1);
-				c12.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+				c12.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "BinaryModeFixedMode",
@@ -339,7 +339,7 @@ namespace LorneNo.Views
 				this.__that._component_8 = c33;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c33, 2);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c33, 1);
-				c33.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+				c33.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "AlarmThresholdMode",

@@ -1,9 +1,7 @@
+using CustomControls;
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
-using CommunityToolkit.WinUI.UI.Controls;
-using LorneNo.Converters;
-using LorneNo.CustomControls;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -38,11 +36,8 @@ namespace LorneNo.Views
 
         private void SetupBinaryMode(BinaryMode binaryMode)
         {
-            // ActiveMode and Unit are bound one-way by name, while the four thresholds use the
-            // control's registered properties two-way so edits inside BinaryMode reach the view
-            // model.
-            binaryMode.SetBinding("ActiveMode",
-                BindToViewModel(new Binding { Mode = BindingMode.OneWay }, "ViewModel.AlarmThresholdMode"));
+            // ActiveMode and Unit are plain properties of BinaryMode: Bindings.Update sets them from the view model.
+            BindProperty(() => { if (TryGetInstance_xBind_18(this, out var mode)) { binaryMode.ActiveMode = mode?.ToString(); } });
             binaryMode.SetBinding(BinaryMode.ThresholdFourPropertyProperty,
                 BindToViewModel(new Binding { Mode = BindingMode.TwoWay }, "ViewModel.AlarmThresholdFour"));
             binaryMode.SetBinding(BinaryMode.ThresholdOnePropertyProperty,
@@ -51,8 +46,7 @@ namespace LorneNo.Views
                 BindToViewModel(new Binding { Mode = BindingMode.TwoWay }, "ViewModel.AlarmThresholdThree"));
             binaryMode.SetBinding(BinaryMode.ThresholdTwoPropertyProperty,
                 BindToViewModel(new Binding { Mode = BindingMode.TwoWay }, "ViewModel.AlarmThresholdTwo"));
-            binaryMode.SetBinding("Unit",
-                BindToViewModel(new Binding { Mode = BindingMode.OneWay }, "ViewModel.UnitFromRange"));
+            BindProperty(() => { if (TryGetInstance_xBind_23(this, out var unit)) { binaryMode.Unit = (string)unit; } });
         }
 
         private void SetupLinebox(Viewbox viewbox)
@@ -77,7 +71,7 @@ namespace LorneNo.Views
         {
             // The background depends on the whole EditedProperties value; the converter parameter
             // names which threshold to look for, so it must match the value path bound below.
-            textBox.SetBinding(FrameworkElement.BackgroundProperty,
+            textBox.SetBinding(Control.BackgroundProperty,
                 BindToViewModel(new Binding
                 {
                     Converter = GetConverter("EditedValidationConverter"),

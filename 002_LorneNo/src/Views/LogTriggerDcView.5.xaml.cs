@@ -35,13 +35,6 @@ public sealed partial class LogTriggerDcView : UserControl
         };
     }
 
-    private static IValueConverter GetConverter(string key)
-    {
-        // Returns null when there is no current application, the key is absent or the resource is
-        // not a converter; the binding then passes the raw value through.
-        return Application.Current?.Resources[key] as IValueConverter;
-    }
-
     private void BindEditedBackground(CustomControls.NumericTextBox box, string propertyName)
     {
         // Binds the whole EditedProperties collection and lets the converter pick this field by

@@ -50,7 +50,7 @@ namespace LorneNo.Views
                             return (false, default);
                         }
                     }, null
-                    , "ViewModel.DelayThresholdInputRange"
+                    , new[] { "ViewModel.DelayThresholdInputRange" }
                     );
             }
             /// <summary>
@@ -143,7 +143,7 @@ namespace LorneNo.Views
                             return (false, default);
                         }
                     }, null
-                    , "ViewModel.BinaryAlarmModeActive"
+                    , new[] { "ViewModel.BinaryAlarmModeActive" }
                     );
             }
             /// <summary>
@@ -197,7 +197,7 @@ namespace LorneNo.Views
             internal void ill(global::LorneNo.Views.LogTriggerDcView c84)
             {
                 this.__that._component_38 = c84;
-                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c84, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+                global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c84, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri((c84), __baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)(c84)).CreationComplete();
             }
@@ -263,5 +263,80 @@ namespace LorneNo.Views
         void UpdateResources();
         void StopTracking();
     }
+    }
+
+    partial class LogTriggerDcView
+    {
+        private sealed partial class agz
+        {
+            internal global::LorneNo.Views.LogTriggerDcView __that;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifk;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifl;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifm;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifn;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifo;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifp;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifq;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifr;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifs;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ift;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifu;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifv;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifw;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ifx;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihn;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihp;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihq;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihr;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler igz;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler iha;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihb;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihd;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihe;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihf;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihg;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihh;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihj;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihk;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihl;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ihm;
+            private global::LorneNo.Skia.Wpf.LogTriggerDcView_ee517977ca120850f8a89ccab56def28XamlApplyExtensions.XamlApplyHandler12 ihc;
+            private global::LorneNo.Skia.Wpf.LogTriggerDcView_ee517977ca120850f8a89ccab56def28XamlApplyExtensions.XamlApplyHandler12 ihi;
+            private global::LorneNo.Skia.Wpf.LogTriggerDcView_ee517977ca120850f8a89ccab56def28XamlApplyExtensions.XamlApplyHandler12 iho;
+
+            /// <summary>
+            /// The hide-alarm-mode button shows while ViewModel.AlarmModeVisible says so (binding 17).
+            /// </summary>
+            internal global::Microsoft.UI.Xaml.Data.Binding iit(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            {
+                return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.LogTriggerDcView ___owner && global::LorneNo.Views.LogTriggerDcView.TryGetInstance_xBind_17(___owner, out var value) ? (true, value) : (false, null), null, new[] { "ViewModel.AlarmModeVisible" });
+            }
+        }
+
+        /// <summary>
+        /// Forwards Checked to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
+        /// </summary>
+        private sealed class FixedModeCheckedHandler
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
+
+            public void OnChecked(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+                (Checked_HandleCheck_That?.Target as global::LorneNo.Views.LogTriggerDcView)?.HandleCheck(sender, e);
+            }
+        }
+    }
+}
+namespace LorneNo.Skia.Wpf
+{
+    static class LogTriggerDcView_ee517977ca120850f8a89ccab56def28XamlApplyExtensions
+    {
+        public delegate void XamlApplyHandler12(global::Microsoft.UI.Xaml.Controls.ToolTip instance);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        public static global::Microsoft.UI.Xaml.Controls.ToolTip LogTriggerDcView_ee517977ca120850f8a89ccab56def28_XamlApply(this global::Microsoft.UI.Xaml.Controls.ToolTip instance, XamlApplyHandler12 handler)
+        {
+            handler(instance);
+            return instance;
+        }
     }
 }

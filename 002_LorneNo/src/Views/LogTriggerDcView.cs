@@ -84,7 +84,7 @@ public sealed partial class LogTriggerDcView
 		_component_1 = fixedModeBorder;
 		Grid.SetRow(fixedModeBorder, 2);
 		Grid.SetColumn(fixedModeBorder, 0);
-		fixedModeBorder.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_3, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "BinaryModeAlarmMode"));
+		fixedModeBorder.SetBinding(Border.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_3, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "BinaryModeAlarmMode"));
 		rootGrid.Children.Add(fixedModeBorder);
 
 		// Alarm mode
@@ -110,7 +110,7 @@ public sealed partial class LogTriggerDcView
 		_component_3 = alarmModeBorder;
 		Grid.SetRow(alarmModeBorder, 2);
 		Grid.SetColumn(alarmModeBorder, 1);
-		alarmModeBorder.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_6, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "BinaryModeFixedMode"));
+		alarmModeBorder.SetBinding(Border.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_6, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "BinaryModeFixedMode"));
 		rootGrid.Children.Add(alarmModeBorder);
 
 		var fixedModePanel = new Grid();
@@ -209,7 +209,7 @@ public sealed partial class LogTriggerDcView
 		_component_8 = thresholdModeBorder;
 		Grid.SetRow(thresholdModeBorder, 2);
 		Grid.SetColumn(thresholdModeBorder, 1);
-		thresholdModeBorder.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_13, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdMode"));
+		thresholdModeBorder.SetBinding(Border.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_13, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdMode"));
 		alarmModePanel.Children.Add(thresholdModeBorder);
 
 		var showAlarmModeButton = new Button
@@ -241,12 +241,13 @@ public sealed partial class LogTriggerDcView
 		// Threshold diagram
 		var binaryMode = new BinaryMode();
 		_component_11 = binaryMode;
-		binaryMode.SetBinding("ActiveMode", CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_18, propertyPath: "ViewModel.AlarmThresholdMode"));
+		// ActiveMode and Unit are plain properties of BinaryMode: Bindings.Update sets them from the view model.
+		BindProperty(() => { if (TryGetInstance_xBind_18(this, out var mode)) { binaryMode.ActiveMode = mode?.ToString(); } });
 		binaryMode.SetBinding(BinaryMode.ThresholdFourPropertyProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_19, (view, value) => TrySetInstance_xBind_19(view, value), "ViewModel.AlarmThresholdFour"));
 		binaryMode.SetBinding(BinaryMode.ThresholdOnePropertyProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_20, (view, value) => TrySetInstance_xBind_20(view, value), "ViewModel.AlarmThresholdOne"));
 		binaryMode.SetBinding(BinaryMode.ThresholdThreePropertyProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_21, (view, value) => TrySetInstance_xBind_21(view, value), "ViewModel.AlarmThresholdThree"));
 		binaryMode.SetBinding(BinaryMode.ThresholdTwoPropertyProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_22, (view, value) => TrySetInstance_xBind_22(view, value), "ViewModel.AlarmThresholdTwo"));
-		binaryMode.SetBinding("Unit", CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_23, propertyPath: "ViewModel.UnitFromRange"));
+		BindProperty(() => { if (TryGetInstance_xBind_23(this, out var unit)) { binaryMode.Unit = (string)unit; } });
 
 		var lineBox = new Viewbox
 		{
@@ -309,7 +310,7 @@ public sealed partial class LogTriggerDcView
 
 		var thresholdOneBox = new NumericTextBox { Width = 125 };
 		_component_13 = thresholdOneBox;
-		thresholdOneBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_25, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdOne"));
+		thresholdOneBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_25, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdOne"));
 		thresholdOneBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_26, (view, value) => TrySetInstance_xBind_26(view, value), "ViewModel.AlarmThresholdOne"));
 		var thresholdOneUnit = CreateUnitText(TryGetInstance_xBind_27);
 		_component_14 = thresholdOneUnit;
@@ -335,7 +336,7 @@ public sealed partial class LogTriggerDcView
 
 		var thresholdTwoBox = new NumericTextBox { Width = 125 };
 		_component_15 = thresholdTwoBox;
-		thresholdTwoBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_28, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdTwo"));
+		thresholdTwoBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_28, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdTwo"));
 		thresholdTwoBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_29, (view, value) => TrySetInstance_xBind_29(view, value), "ViewModel.AlarmThresholdTwo"));
 		var thresholdTwoUnit = CreateUnitText(TryGetInstance_xBind_30);
 		_component_16 = thresholdTwoUnit;
@@ -363,7 +364,7 @@ public sealed partial class LogTriggerDcView
 
 		var thresholdThreeBox = new NumericTextBox { Width = 125 };
 		_component_18 = thresholdThreeBox;
-		thresholdThreeBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_32, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdThree"));
+		thresholdThreeBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_32, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdThree"));
 		thresholdThreeBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_33, (view, value) => TrySetInstance_xBind_33(view, value), "ViewModel.AlarmThresholdThree"));
 		var thresholdThreeUnit = CreateUnitText(TryGetInstance_xBind_34);
 		_component_19 = thresholdThreeUnit;
@@ -393,7 +394,7 @@ public sealed partial class LogTriggerDcView
 
 		var thresholdFourBox = new NumericTextBox { Width = 125 };
 		_component_22 = thresholdFourBox;
-		thresholdFourBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_37, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdFour"));
+		thresholdFourBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_37, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdFour"));
 		thresholdFourBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_38, (view, value) => TrySetInstance_xBind_38(view, value), "ViewModel.AlarmThresholdFour"));
 		var thresholdFourUnit = CreateUnitText(TryGetInstance_xBind_39);
 		_component_23 = thresholdFourUnit;
@@ -423,7 +424,7 @@ public sealed partial class LogTriggerDcView
 		_component_25 = delayOneBox;
 		Grid.SetRow(delayOneBox, 5);
 		Grid.SetColumn(delayOneBox, 1);
-		delayOneBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_41, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayOne"));
+		delayOneBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_41, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayOne"));
 		delayOneBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_42, (view, value) => TrySetInstance_xBind_42(view, value), "ViewModel.AlarmThresholdDelayOne"));
 		var delayOneToolTip = CreateDelayToolTip(TryGetInstance_xBind_43);
 		_component_26 = delayOneToolTip;
@@ -446,7 +447,7 @@ public sealed partial class LogTriggerDcView
 		_component_27 = delayTwoBox;
 		Grid.SetRow(delayTwoBox, 6);
 		Grid.SetColumn(delayTwoBox, 1);
-		delayTwoBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_44, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayTwo"));
+		delayTwoBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_44, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayTwo"));
 		delayTwoBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_45, (view, value) => TrySetInstance_xBind_45(view, value), "ViewModel.AlarmThresholdDelayTwo"));
 		var delayTwoToolTip = CreateDelayToolTip(TryGetInstance_xBind_46);
 		_component_28 = delayTwoToolTip;
@@ -471,7 +472,7 @@ public sealed partial class LogTriggerDcView
 		_component_30 = delayThreeBox;
 		Grid.SetRow(delayThreeBox, 7);
 		Grid.SetColumn(delayThreeBox, 1);
-		delayThreeBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_48, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayThree"));
+		delayThreeBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_48, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayThree"));
 		delayThreeBox.SetBinding(UIElement.VisibilityProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_49, propertyPath: "ViewModel.AlarmThresholdMode", converterKey: "VisibilityConverter", converterParameter: "ThresholdModeBetweenOrOutside"));
 		delayThreeBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_50, (view, value) => TrySetInstance_xBind_50(view, value), "ViewModel.AlarmThresholdDelayThree"));
 		var delayThreeToolTip = CreateDelayToolTip(TryGetInstance_xBind_51);
@@ -497,7 +498,7 @@ public sealed partial class LogTriggerDcView
 		_component_33 = delayFourBox;
 		Grid.SetRow(delayFourBox, 8);
 		Grid.SetColumn(delayFourBox, 1);
-		delayFourBox.SetBinding(FrameworkElement.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_53, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayFour"));
+		delayFourBox.SetBinding(Control.BackgroundProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_53, propertyPath: "ViewModel.EditedProperties", converterKey: "EditedValidationConverter", converterParameter: "AlarmThresholdDelayFour"));
 		delayFourBox.SetBinding(UIElement.VisibilityProperty, CreateXBinding(BindingMode.OneWay, TryGetInstance_xBind_54, propertyPath: "ViewModel.AlarmThresholdMode", converterKey: "VisibilityConverter", converterParameter: "ThresholdModeBetweenOrOutside"));
 		delayFourBox.SetBinding(NumericTextBox.ValueProperty, CreateXBinding(BindingMode.TwoWay, TryGetInstance_xBind_55, (view, value) => TrySetInstance_xBind_55(view, value), "ViewModel.AlarmThresholdDelayFour"));
 		var delayFourToolTip = CreateDelayToolTip(TryGetInstance_xBind_56);
@@ -535,7 +536,7 @@ public sealed partial class LogTriggerDcView
 		Content = rootGrid;
 
 		_component_38 = this;
-		global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+		global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 
 		Bindings = new LogTriggerDcView_Bindings(this);
 		Loading += (s, e) =>

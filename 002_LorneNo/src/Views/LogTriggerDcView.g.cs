@@ -144,8 +144,8 @@ return
 				__that.FixedMode = radioButton;
 				checkedHandler.Checked_HandleCheck_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 				radioButton.Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(checkedHandler.OnChecked);
-				((global::Microsoft.UI.Xaml.UIElement)radioButton).SetBinding(global::Microsoft.UI.Xaml.Controls.RadioButton.GroupNameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode =  global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, groupNameBindingHandler ?? (groupNameBindingHandler = BindFixedModeGroupName)));
-				((global::Microsoft.UI.Xaml.UIElement)radioButton).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode =  global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, fixedModeCheckedBindingHandler ?? (fixedModeCheckedBindingHandler = BindFixedModeChecked)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)radioButton).SetBinding(global::Microsoft.UI.Xaml.Controls.RadioButton.GroupNameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode =  global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}, groupNameBindingHandler ?? (groupNameBindingHandler = BindFixedModeGroupName)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)radioButton).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode =  global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, fixedModeCheckedBindingHandler ?? (fixedModeCheckedBindingHandler = BindFixedModeChecked)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(radioButton, __baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				radioButton.CreationComplete();
 			}
@@ -178,7 +178,7 @@ return
 				__that._component_1 = border;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 2);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 0);
-				((global::Microsoft.UI.Xaml.UIElement)border).SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "BinaryModeAlarmMode", Mode =  global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, alarmModeBackgroundBindingHandler ?? (alarmModeBackgroundBindingHandler = BindAlarmModeBackground)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)border).SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "BinaryModeAlarmMode", Mode =  global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, alarmModeBackgroundBindingHandler ?? (alarmModeBackgroundBindingHandler = BindAlarmModeBackground)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				border.CreationComplete();
 			}

@@ -667,4 +667,518 @@ namespace LorneNo.Views{
             return true;
         }
     }
+
+    partial class LogTriggerDcView
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private const string __baseUri_prefix_LogTriggerDcView_ee517977ca120850f8a89ccab56def28 = "ms-appx:///";
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private const string __baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28 = "ms-appx:///Views/LogTriggerDcView.xaml";
+        private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+        private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FixedModeSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "FixedMode");
+        private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlarmModeSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "AlarmMode");
+        private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _lineboxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "linebox");
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_22_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_23_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_24_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_25_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_26_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_27_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_28_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_29_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_30_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_31_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_32_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_33_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_34_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_35_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_36_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_37_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_38_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+
+        private ILogTriggerDcView_Bindings Bindings;
+
+        /// <summary>
+        /// One-way bindings to plain (non-dependency) properties of child controls; Bindings.Update sets
+        /// them, and so does every property change of the view model.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<global::System.Action> _propertyBindings = new();
+
+        private void BindProperty(global::System.Action apply)
+        {
+            _propertyBindings.Add(apply);
+        }
+
+        private static bool TryGetInstance_xBind_37(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.EditedProperties;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_38(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdFour;
+            return true;
+        }
+        private static bool TrySetInstance_xBind_38(global::LorneNo.Views.LogTriggerDcView ___tctx, object __value)
+        {
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            __inst.AlarmThresholdFour = (global::System.Double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.Double), __value);
+            return true;
+        }
+        private static bool TryGetInstance_xBind_39(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.UnitFromRange;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_40(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdMode;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_41(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.EditedProperties;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_42(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdDelayOne;
+            return true;
+        }
+        private static bool TrySetInstance_xBind_42(global::LorneNo.Views.LogTriggerDcView ___tctx, object __value)
+        {
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            __inst.AlarmThresholdDelayOne = (global::System.UInt32)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.UInt32), __value);
+            return true;
+        }
+        private static bool TryGetInstance_xBind_43(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.DelayThresholdInputRange;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_44(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.EditedProperties;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_45(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdDelayTwo;
+            return true;
+        }
+        private static bool TrySetInstance_xBind_45(global::LorneNo.Views.LogTriggerDcView ___tctx, object __value)
+        {
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            __inst.AlarmThresholdDelayTwo = (global::System.UInt32)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.UInt32), __value);
+            return true;
+        }
+        private static bool TryGetInstance_xBind_46(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.DelayThresholdInputRange;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_47(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdMode;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_48(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.EditedProperties;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_49(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdMode;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_50(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdDelayThree;
+            return true;
+        }
+        private static bool TrySetInstance_xBind_50(global::LorneNo.Views.LogTriggerDcView ___tctx, object __value)
+        {
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            __inst.AlarmThresholdDelayThree = (global::System.UInt32)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.UInt32), __value);
+            return true;
+        }
+        private static bool TryGetInstance_xBind_51(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.DelayThresholdInputRange;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_52(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdMode;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_53(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.EditedProperties;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_54(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdMode;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_55(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmThresholdDelayFour;
+            return true;
+        }
+        private static bool TrySetInstance_xBind_55(global::LorneNo.Views.LogTriggerDcView ___tctx, object __value)
+        {
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            __inst.AlarmThresholdDelayFour = (global::System.UInt32)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::System.UInt32), __value);
+            return true;
+        }
+        private static bool TryGetInstance_xBind_56(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.DelayThresholdInputRange;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_57(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.ResetToDefaultCommand;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_58(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.BinaryAlarmModeActive;
+            return true;
+        }
+        private static bool TryGetInstance_xBind_59(global::LorneNo.Views.LogTriggerDcView ___tctx, out object o)
+        {
+            o = default;
+            if(___tctx.ViewModel is not {} __inst)
+            {
+                return false;
+            }
+            o = __inst.AlarmTitle;
+            return true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode]
+        private class LogTriggerDcView_Bindings : ILogTriggerDcView_Bindings
+        {
+            private LogTriggerDcView Owner { get; set; }
+            private global::System.ComponentModel.INotifyPropertyChanged _tracked;
+
+            public LogTriggerDcView_Bindings(LogTriggerDcView owner)
+            {
+                Owner = owner;
+            }
+
+            void ILogTriggerDcView_Bindings.Initialize()
+            {
+            }
+
+            void ILogTriggerDcView_Bindings.Update()
+            {
+                var owner = Owner;
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_0);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_1);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_2);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_3);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_4);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_5);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_6);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_7);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_8);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_9);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_10);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_11);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_12);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_13);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_14);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_15);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_16);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_17);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_18);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_19);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_20);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_21);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_22);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_23);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_24);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_25);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_26);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_27);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_28);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_29);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_30);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_31);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_32);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_33);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_34);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_35);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_36);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_37);
+                global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_38);
+                Track(owner.ViewModel);
+                ApplyPropertyBindings();
+            }
+
+            void ILogTriggerDcView_Bindings.UpdateResources()
+            {
+                var owner = Owner;
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_0);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_1);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_2);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_3);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_4);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_5);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_6);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_7);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_8);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_9);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_10);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_11);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_12);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_13);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_14);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_15);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_16);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_17);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_18);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_19);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_20);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_21);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_22);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_23);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_24);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_25);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_26);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_27);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_28);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_29);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_30);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_31);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_32);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_33);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_34);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_35);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_36);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_37);
+                global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(owner._component_38);
+            }
+
+            void ILogTriggerDcView_Bindings.StopTracking()
+            {
+                var owner = Owner;
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_0);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_1);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_2);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_3);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_4);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_5);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_6);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_7);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_8);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_9);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_10);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_11);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_12);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_13);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_14);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_15);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_16);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_17);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_18);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_19);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_20);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_21);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_22);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_23);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_24);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_25);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_26);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_27);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_28);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_29);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_30);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_31);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_32);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_33);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_34);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_35);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_36);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_37);
+                global::Uno.UI.Xaml.BindingHelper.SuspendXBind(owner._component_38);
+                Track(null);
+            }
+
+            private void Track(global::System.ComponentModel.INotifyPropertyChanged source)
+            {
+                if (_tracked != null)
+                {
+                    _tracked.PropertyChanged -= OnSourcePropertyChanged;
+                }
+                _tracked = source;
+                if (_tracked != null)
+                {
+                    _tracked.PropertyChanged += OnSourcePropertyChanged;
+                }
+            }
+
+            private void OnSourcePropertyChanged(object sender, global::System.ComponentModel.PropertyChangedEventArgs e) => ApplyPropertyBindings();
+
+            private void ApplyPropertyBindings()
+            {
+                foreach (var apply in Owner._propertyBindings)
+                {
+                    apply();
+                }
+            }
+        }
+    }
 }

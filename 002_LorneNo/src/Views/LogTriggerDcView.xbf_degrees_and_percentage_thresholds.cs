@@ -23,7 +23,7 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c71, 6);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c71, 1);
 				global::CustomControls.NumericTextBox backgroundTarget = c71;
-				global::Microsoft.UI.Xaml.DependencyProperty backgroundProperty = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+				global::Microsoft.UI.Xaml.DependencyProperty backgroundProperty = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
 				global::Microsoft.UI.Xaml.Data.Binding backgroundBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				backgroundBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					 @"EditedValidationConverter"
@@ -49,7 +49,7 @@ namespace LorneNo.Views
 					igz = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ikl);
 					backgroundHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(backgroundTarget)).SetBinding(backgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(backgroundTarget)).SetBinding(backgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
 				global::CustomControls.NumericTextBox valueTarget = c71;
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -62,14 +62,14 @@ namespace LorneNo.Views
 					iha = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ikm);
 					valueHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(valueTarget)).SetBinding(valueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(valueTarget)).SetBinding(valueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
 				global::CustomControls.NumericTextBox toolTipTarget = c71;
 				// The tooltip is styled and its content bound through ikn before it is attached.
 				// IsParsing is set first, and CreationComplete is only called inside ikn, after
 				// the binding.
 				global::Microsoft.UI.Xaml.Controls.ToolTip toolTip = new global::Microsoft.UI.Xaml.Controls.ToolTip();
 				((global::Microsoft.UI.Xaml.FrameworkElement)(toolTip)).IsParsing = true;
-				((global::Microsoft.UI.Xaml.FrameworkElement)(toolTip)).Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)(0xFF), (byte)(0xE6), (byte)(0xF3), (byte)(0xFC)));
+				((global::Microsoft.UI.Xaml.Controls.Control)(toolTip)).Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)(0xFF), (byte)(0xE6), (byte)(0xF3), (byte)(0xFC)));
 				((global::Microsoft.UI.Xaml.Controls.Control)(toolTip)).CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(5.0);
 				// The `??` builds the apply handler once and keeps it in ihc, so it is reused on
 				// later calls.
@@ -151,7 +151,7 @@ namespace LorneNo.Views
 			internal void ikn(global::Microsoft.UI.Xaml.Controls.ToolTip c72)
 			{
 				__that._component_28 = c72;
-				((global::Microsoft.UI.Xaml.UIElement)(c72)).SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, ihb ?? (ihb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(iko))));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(c72)).SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, ihb ?? (ihb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(iko))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					c72,
 					__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28
@@ -190,7 +190,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c73, @"Binary_AlarmDelayT3");
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c73, 7);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c73, 0);
-				((global::Microsoft.UI.Xaml.UIElement)(c73)).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
+				((global::Microsoft.UI.Xaml.FrameworkElement)(c73)).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					 @"VisibilityConverter"
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter)
 					, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_
@@ -236,7 +236,7 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c74, 7);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c74, 1);
 				global::CustomControls.NumericTextBox backgroundTarget = c74;
-				global::Microsoft.UI.Xaml.DependencyProperty backgroundProperty = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+				global::Microsoft.UI.Xaml.DependencyProperty backgroundProperty = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
 				global::Microsoft.UI.Xaml.Data.Binding backgroundBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				backgroundBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					 @"EditedValidationConverter"
@@ -254,7 +254,7 @@ namespace LorneNo.Views
 					ihe = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(iks);
 					backgroundHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(backgroundTarget)).SetBinding(backgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(backgroundTarget)).SetBinding(backgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
 				global::CustomControls.NumericTextBox visibilityTarget = c74;
 				global::Microsoft.UI.Xaml.DependencyProperty visibilityProperty = global::Microsoft.UI.Xaml.UIElement.VisibilityProperty;
 				global::Microsoft.UI.Xaml.Data.Binding visibilityBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -273,7 +273,7 @@ namespace LorneNo.Views
 					ihf = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ikt);
 					visibilityHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(visibilityTarget)).SetBinding(visibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(visibilityBinding, visibilityHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(visibilityTarget)).SetBinding(visibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(visibilityBinding, visibilityHandler));
 				global::CustomControls.NumericTextBox valueTarget = c74;
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -285,11 +285,11 @@ namespace LorneNo.Views
 					ihg = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(iku);
 					valueHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(valueTarget)).SetBinding(valueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(valueTarget)).SetBinding(valueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
 				global::CustomControls.NumericTextBox toolTipTarget = c74;
 				global::Microsoft.UI.Xaml.Controls.ToolTip toolTip = new global::Microsoft.UI.Xaml.Controls.ToolTip();
 				((global::Microsoft.UI.Xaml.FrameworkElement)(toolTip)).IsParsing = true;
-				((global::Microsoft.UI.Xaml.FrameworkElement)(toolTip)).Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)(0xFF), (byte)(0xE6), (byte)(0xF3), (byte)(0xFC)));
+				((global::Microsoft.UI.Xaml.Controls.Control)(toolTip)).Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)(0xFF), (byte)(0xE6), (byte)(0xF3), (byte)(0xFC)));
 				((global::Microsoft.UI.Xaml.Controls.Control)(toolTip)).CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(5.0);
 				global::Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, global::LorneNo.Skia.Wpf.LogTriggerDcView_ee517977ca120850f8a89ccab56def28XamlApplyExtensions.LogTriggerDcView_ee517977ca120850f8a89ccab56def28_XamlApply(
 					toolTip, ihi ?? (ihi = new global::LorneNo.Skia.Wpf.LogTriggerDcView_ee517977ca120850f8a89ccab56def28XamlApplyExtensions.XamlApplyHandler12(ikv))
@@ -380,7 +380,7 @@ namespace LorneNo.Views
 			internal void ikv(global::Microsoft.UI.Xaml.Controls.ToolTip c75)
 			{
 				__that._component_31 = c75;
-				((global::Microsoft.UI.Xaml.UIElement)(c75)).SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, ihh ?? (ihh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ikw))));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(c75)).SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, ihh ?? (ihh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ikw))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					c75,
 					__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28
@@ -418,7 +418,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c76, @"Binary_AlarmDelayT4");
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c76, 8);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c76, 0);
-				((global::Microsoft.UI.Xaml.UIElement)(c76)).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
+				((global::Microsoft.UI.Xaml.FrameworkElement)(c76)).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					 @"VisibilityConverter"
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter)
 					, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_
@@ -459,7 +459,7 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c77, 8);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c77, 1);
 				global::CustomControls.NumericTextBox backgroundTarget = c77;
-				global::Microsoft.UI.Xaml.DependencyProperty backgroundProperty = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+				global::Microsoft.UI.Xaml.DependencyProperty backgroundProperty = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
 				global::Microsoft.UI.Xaml.Data.Binding backgroundBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				backgroundBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 					 @"EditedValidationConverter"
@@ -477,7 +477,7 @@ namespace LorneNo.Views
 					ihk = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ila);
 					backgroundHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(backgroundTarget)).SetBinding(backgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(backgroundTarget)).SetBinding(backgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
 				global::CustomControls.NumericTextBox visibilityTarget = c77;
 				global::Microsoft.UI.Xaml.DependencyProperty visibilityProperty = global::Microsoft.UI.Xaml.UIElement.VisibilityProperty;
 				global::Microsoft.UI.Xaml.Data.Binding visibilityBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -496,7 +496,7 @@ namespace LorneNo.Views
 					ihl = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ilb);
 					visibilityHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(visibilityTarget)).SetBinding(visibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(visibilityBinding, visibilityHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(visibilityTarget)).SetBinding(visibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(visibilityBinding, visibilityHandler));
 				global::CustomControls.NumericTextBox valueTarget = c77;
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -508,11 +508,11 @@ namespace LorneNo.Views
 					ihm = createdHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ilc);
 					valueHandler = createdHandler;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)(valueTarget)).SetBinding(valueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
+				((global::Microsoft.UI.Xaml.FrameworkElement)(valueTarget)).SetBinding(valueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
 				global::CustomControls.NumericTextBox toolTipTarget = c77;
 				global::Microsoft.UI.Xaml.Controls.ToolTip toolTip = new global::Microsoft.UI.Xaml.Controls.ToolTip();
 				((global::Microsoft.UI.Xaml.FrameworkElement)(toolTip)).IsParsing = true;
-				((global::Microsoft.UI.Xaml.FrameworkElement)(toolTip)).Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)(0xFF), (byte)(0xE6), (byte)(0xF3), (byte)(0xFC)));
+				((global::Microsoft.UI.Xaml.Controls.Control)(toolTip)).Background = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)(0xFF), (byte)(0xE6), (byte)(0xF3), (byte)(0xFC)));
 				((global::Microsoft.UI.Xaml.Controls.Control)(toolTip)).CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(5.0);
 				// The apply handler is built once into iho. Its ild call binds the tooltip content
 				// before the tooltip finishes creation.
