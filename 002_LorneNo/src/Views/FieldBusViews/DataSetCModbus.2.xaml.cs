@@ -50,6 +50,8 @@ public sealed partial class DataSetCModbus : UserControl
             AddCell(mappingTable, row, 1, CreateText(null));
         }
 
+        AddTableParts(mappingTable);
+
         Content = new StackPanel { Children = { mappingTitle, mappingTable } };
     }
 
