@@ -19,6 +19,7 @@ public sealed partial class ModbusMapping002 : UserControl
             grid.RowDefinitions.Add(new RowDefinition());
         for (int column = 0; column < 7; column++)
             grid.ColumnDefinitions.Add(new ColumnDefinition());
+        AddTableParts(grid);
 
         // This is the only cell outside column 6, and it never gets a TextBlock.
         AddCell(grid, 15, 5, false);
