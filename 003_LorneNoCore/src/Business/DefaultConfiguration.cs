@@ -20,8 +20,9 @@ public class ConfigurationParser
         Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) ?? 
         string.Empty;
     
-    private static readonly Assembly DefaultConfigurationAssembly = Assembly.Load("Jalvovio.Devices.DefaultConfigurations");
-    private static readonly Assembly ModelParametersAssembly = Assembly.Load("LorneNo.ModelParameters");
+    // The default configurations and their model settings are embedded in this assembly.
+    private static readonly Assembly DefaultConfigurationAssembly = typeof(ConfigurationParser).Assembly;
+    private static readonly Assembly ModelParametersAssembly = typeof(ConfigurationParser).Assembly;
     private readonly string selectedConfiguration;
     private static readonly string productionsettingPostfix = "_prod";
     private static readonly string usersettingsPostfix = "_user";

@@ -18,14 +18,14 @@ namespace LorneNo.Core.Models
         /// </summary>
         private const double DELAY_MAX_TIME_MS = 3e+07;
 
-        private List<double> _alarmThresholds;
-        private List<uint> _alarmThresholdDelays;
+        private List<double> _alarmThresholds = [0, 0, 0, 0];
+        private List<uint> _alarmThresholdDelays = [0, 0, 0, 0];
         private string _measuredValue;
         private int _instanceId;
         protected AlarmModeFixedEnum _alarmFixedMode;
         protected AlarmThresholdModeEnum _alarmThresholdMode;
         protected BinaryModeDCEnum _binaryMode;
-        protected ObjectLink _inputSource;
+        protected ObjectLink _inputSource = new ObjectLink.NullLink();
 
         public string ModelName { get; set; }
 

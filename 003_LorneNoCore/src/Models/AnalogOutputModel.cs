@@ -20,7 +20,7 @@ public class AnalogOutputModel : AnalogOutputBaseModel, IAnalogOutputCommon
     private AnalogOutputTypeEnum outputType;
     private HighEndEnum highEndSetting;
     private LowEndEnum lowEndSetting;
-    private ObjectLink inputSource;
+    private ObjectLink inputSource = new ObjectLink.NullLink();
     private bool outputActive;
 
 

@@ -95,12 +95,10 @@ namespace LorneNo.Core.Models
         public MeasurementLineVoltages Frequency {get;set;} = new MeasurementLineVoltages();
 
         /// <summary>
-        /// These public fields are never assigned in this class and start null.
-        /// InitMeasurementInput and InitMeasurementLineVoltage call Add on them, so they must be
-        /// set to a collection before either method runs.
+        /// InitMeasurementInput and InitMeasurementLineVoltage fill these collections.
         /// </summary>
-        public ObservableCollection<MeasurementInput> measurementInput;
-        public ObservableCollection<MeasurementLineVoltages> measurementLineVoltage;
+        public ObservableCollection<MeasurementInput> measurementInput = new();
+        public ObservableCollection<MeasurementLineVoltages> measurementLineVoltage = new();
 
         public ObservableCollection<InputSlot> InputSlotCollection { get; } = new ();
         public object MeasurementLQTBase { get; set; }
