@@ -1,4 +1,4 @@
-namespace Jalvovio.Devices
+namespace Jalvovio.Devices.LQT
 {
     internal static class EnumerableExtensions
     {
