@@ -14,6 +14,8 @@ namespace CoAP
         private readonly IChannel _channel;
         private readonly object _lock = new();
         private readonly Dictionary<string, Exchange> _exchanges = new();
+        private readonly Dictionary<string, byte[]> _recentResponses = new();
+        private readonly Queue<string> _recentOrder = new();
         private int _messageId = Random.Shared.Next(0x10000);
         private uint _token = (uint)Random.Shared.Next();
 
@@ -118,6 +120,17 @@ namespace CoAP
 
         private void HandleRequest(Request request)
         {
+            // A retransmitted confirmable request (same message id and token) gets the same
+            // response again and is not handled twice.
+            var duplicateKey = $"{request.ID}:{Key(request.Token)}";
+            byte[]? earlier;
+            lock (_lock) _recentResponses.TryGetValue(duplicateKey, out earlier);
+            if (request.Type == MessageType.CON && earlier is not null)
+            {
+                _channel.Send(earlier, request.Source!);
+                return;
+            }
+
             var response = RequestHandler?.Invoke(request) ?? new Response(StatusCode.NotFound);
             response.Token = request.Token;
             if (request.Type == MessageType.CON)
@@ -130,7 +143,17 @@ namespace CoAP
                 response.Type = MessageType.NON;
                 lock (_lock) response.ID = NextMessageId();
             }
-            _channel.Send(response.Encode(), request.Source!);
+            var encoded = response.Encode();
+            if (request.Type == MessageType.CON)
+            {
+                lock (_lock)
+                {
+                    _recentResponses[duplicateKey] = encoded;
+                    _recentOrder.Enqueue(duplicateKey);
+                    if (_recentOrder.Count > 64) _recentResponses.Remove(_recentOrder.Dequeue());
+                }
+            }
+            _channel.Send(encoded, request.Source!);
             ResponseSent?.Invoke(request, response);
         }
 

@@ -26,13 +26,15 @@ namespace Devices.Stubs
         private readonly List<(byte[] Token, string Path)> _observers = new();
         private readonly Dictionary<int, byte[]> _notificationTokens = new();
         private Timer? _registration;
+        private Request? _registrationRequest;
         private int _registrationId;
-        private int _messageId = 0x4000;
+        private int _messageId;
         private int _observeSequence = 1;
 
-        public SimulatedDcDevice(string port, string endpointName = "DC-simulated") : base(port)
+        public SimulatedDcDevice(string port, string? endpointName = null) : base(port)
         {
-            EndpointName = endpointName;
+            EndpointName = endpointName ?? $"DC-{port}";
+            _messageId = Random.Shared.Next(0x10000);
             SetResource(26241, 0, 1, "DC simulated");
             SetResource(26241, 0, 2, "DCH");
             SetResource(26241, 0, 3, $"SIM-{port}");
@@ -118,17 +120,25 @@ namespace Devices.Stubs
             base.Unplug();
         }
 
+        /// <summary>
+        /// Sends the registration, and the same message again (same id and token) until it is answered.
+        /// </summary>
         private void Register()
         {
             if (Registered) return;
-            var links = string.Join(",", _objects.Keys.Select(k => $"</{k.Object}/{k.Instance}>"));
-            var request = new Request(Method.POST) { ID = NextMessageId(), Token = new byte[] { 0x52, 0x45, 0x47 }, ContentType = MediaType.ApplicationLinkFormat, Payload = Encoding.UTF8.GetBytes(links) };
-            request.UriPath = "rd";
-            request.UriQueries.Add($"ep={EndpointName}");
-            request.UriQueries.Add("lt=300");
-            request.UriQueries.Add("b=U");
-            _registrationId = request.ID;
-            Transmit(request);
+            if (_registrationRequest is null)
+            {
+                string links;
+                lock (_lock) links = string.Join(",", _objects.Keys.Select(k => $"</{k.Object}/{k.Instance}>"));
+                var request = new Request(Method.POST) { ID = NextMessageId(), Token = BitConverter.GetBytes(Random.Shared.Next()), ContentType = MediaType.ApplicationLinkFormat, Payload = Encoding.UTF8.GetBytes(links) };
+                request.UriPath = "rd";
+                request.UriQueries.Add($"ep={EndpointName}");
+                request.UriQueries.Add("lt=300");
+                request.UriQueries.Add("b=U");
+                _registrationId = request.ID;
+                _registrationRequest = request;
+            }
+            Transmit(_registrationRequest);
         }
 
         protected override void Receive(byte[] data)

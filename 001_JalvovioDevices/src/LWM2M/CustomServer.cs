@@ -62,8 +62,9 @@ namespace Jalvovio.Devices.LWM2M
                 var query = request.UriQueries.Select(q => q.Split('=', 2)).ToDictionary(q => q[0], q => q.Length > 1 ? q[1] : string.Empty);
                 if (!query.TryGetValue("ep", out var name)) return new Response(StatusCode.BadRequest);
 
-                // A client registering again (e.g. after a restart) replaces its earlier registration.
-                foreach (var earlier in _clients.Values.Where(c => c.Name == name && Equals(c.Address, request.Source)).ToList())
+                // A client registering again under its endpoint name (e.g. after a restart) replaces
+                // its earlier registration.
+                foreach (var earlier in _clients.Values.Where(c => c.Name == name).ToList())
                 {
                     DeleteClient(earlier.ClientID);
                 }
