@@ -8,8 +8,8 @@ namespace LorneNo.Core.Business;
 
 /// <summary>
 /// Links one model property carrying an <see cref="LWM2MAttribute"/> to the device resource it
-/// stands for. The resource instance of the path is the model's InstanceId (or its position in a
-/// collection), else 0.
+/// stands for. The resource instance of the path is the model's InstanceId, else 0; an item of a
+/// collection takes its position in the collection, as the device numbers its instances from 0.
 /// </summary>
 public sealed class LWM2MWrapper
 {
@@ -123,7 +123,7 @@ public sealed class LWM2MWrapper
                     foreach (var item in items.Cast<object?>().ToList())
                     {
                         if (item is not null)
-                            foreach (var w in FromObject(root, item, InstanceOf(item, index), definitions, visited))
+                            foreach (var w in FromObject(root, item, index, definitions, visited))
                                 yield return w;
                         index++;
                     }

@@ -4,7 +4,7 @@ namespace LorneNo.Core.Models;
 
 /// <summary>
 /// Binds one DC analog output's calibration blocks to the screen, each stored as a fixed 24-byte
-/// buffer addressed by the output's instance id.
+/// buffer addressed by the output's position in the calibration list.
 /// </summary>
 [System.ComponentModel.Bindable(true)]
 public sealed class ProductionSettingsDCAOCalibration : CommunityToolkit.Mvvm.ComponentModel.ObservableObject
@@ -34,8 +34,8 @@ public sealed class ProductionSettingsDCAOCalibration : CommunityToolkit.Mvvm.Co
     private byte[] calibration10V = [];
 
     /// <summary>
-    /// The {0} in the resource path is filled with InstanceId, so each output reads and writes its
-    /// own instance.
+    /// The {0} in the resource path is filled with the output's position in the list, so each
+    /// output reads and writes its own instance.
     /// </summary>
     [LWM2M("27151/{0}/1")]
     public byte[] Calibration10V

@@ -4,7 +4,7 @@ namespace LorneNo.Core.Models;
 
 /// <summary>
 /// Binds one DC input's primary and secondary calibration, each stored as a 24-byte buffer
-/// addressed by InstanceId.
+/// addressed by its position in the calibration list.
 /// </summary>
 [System.ComponentModel.Bindable(true)]
 public sealed class ProductionSettingsDCInputCalibration : CommunityToolkit.Mvvm.ComponentModel.ObservableObject
