@@ -632,6 +632,20 @@ namespace LorneNo
 		{
 			internal global::LorneNo.MainPage __that;
 			internal global::LorneNo.MainPage bvv;
+			// The binding-apply handlers, created on first use and reused by each later apply.
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwi;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwj;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwk;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwl;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwm;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwn;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwo;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwp;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwq;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwr;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bws;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwt;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwu;
 		}
 	}
 }
@@ -677,6 +691,13 @@ namespace LorneNo.Skia.Wpf
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Controls.NavigationViewItemSeparator instance);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 		public static global::Microsoft.UI.Xaml.Controls.NavigationViewItemSeparator MainPage_0c68f0c04181dfdc22486c3152a1c484_XamlApply(this global::Microsoft.UI.Xaml.Controls.NavigationViewItemSeparator instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.BitmapIcon instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static global::Microsoft.UI.Xaml.Controls.BitmapIcon MainPage_0c68f0c04181dfdc22486c3152a1c484_XamlApply(this global::Microsoft.UI.Xaml.Controls.BitmapIcon instance, XamlApplyHandler6 handler)
 		{
 			handler(instance);
 			return instance;

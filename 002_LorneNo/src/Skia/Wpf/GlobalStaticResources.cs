@@ -1,3 +1,5 @@
+extern alias lottie;
+
 namespace LorneNo.Skia.Wpf
 {
 	/// <summary>
@@ -118,13 +120,13 @@ namespace LorneNo.Skia.Wpf
 				// then their dictionaries are registered by source. Keep that three-phase order
 				// when adding a library, and add the library to all three lists.
 				global::Uno.UI.GlobalStaticResources.Initialize();
-				global::Uno.UI.Lottie.GlobalStaticResources.Initialize();
+				lottie::Uno.UI.Lottie.GlobalStaticResources.Initialize();
 				
 				// Register the dependent assemblies' default styles and resources by source
 				global::Uno.UI.GlobalStaticResources.RegisterDefaultStyles();
-				global::Uno.UI.Lottie.GlobalStaticResources.RegisterDefaultStyles();
+				lottie::Uno.UI.Lottie.GlobalStaticResources.RegisterDefaultStyles();
 				global::Uno.UI.GlobalStaticResources.RegisterResourceDictionariesBySource();
-				global::Uno.UI.Lottie.GlobalStaticResources.RegisterResourceDictionariesBySource();
+				lottie::Uno.UI.Lottie.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			}
 		}
 
@@ -281,7 +283,7 @@ namespace LorneNo.Skia.Wpf
 				};
 				// The background alpha is 255, fully opaque. The border colour matches
 				// InfoPanelButtonStyle, so changing it here leaves the two buttons different.
-				Style_3_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				Style_3_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)230, (byte)243, (byte)252))));
 				Style_3_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)38, (byte)102, (byte)148))));
@@ -306,7 +308,7 @@ namespace LorneNo.Skia.Wpf
 				};
 				// Alpha 128 out of 255 makes this background about half transparent, so whatever
 				// is behind the button shows through.
-				InfoPanelButtonStyle_4_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				InfoPanelButtonStyle_4_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)128, (byte)169, (byte)194, (byte)210))));
 				InfoPanelButtonStyle_4_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)38, (byte)102, (byte)148))));
@@ -400,7 +402,7 @@ namespace LorneNo.Skia.Wpf
 				};
 				Style_1_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty,
 							12D));
-				Style_1_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				Style_1_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White)));
 				return Style_1_style;
 			}
@@ -500,7 +502,7 @@ namespace LorneNo.Skia.Wpf
 				// Each resource-backed setter looks up its key (here RadioButtonBackground)
 				// through the parse context and re-applies it when the theme changes. A null
 				// fallback leaves the property unset if the key is missing.
-				CompactRadioButtonStyle_12_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object)"RadioButtonBackground", __ParseContext_, null), "RadioButtonBackground", __ParseContext_, true, false));
+				CompactRadioButtonStyle_12_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, (object)"RadioButtonBackground", __ParseContext_, null), "RadioButtonBackground", __ParseContext_, true, false));
 				CompactRadioButtonStyle_12_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, (object)"RadioButtonForeground", __ParseContext_, null), "RadioButtonForeground", __ParseContext_, true, false));
 				CompactRadioButtonStyle_12_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, (object)"RadioButtonBorderBrush", __ParseContext_, null), "RadioButtonBorderBrush", __ParseContext_, true, false));
 				CompactRadioButtonStyle_12_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty,
@@ -529,8 +531,7 @@ namespace LorneNo.Skia.Wpf
 				CompactRadioButtonStyle_12_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.FocusVisualMarginProperty,
 							new global::Microsoft.UI.Xaml.Thickness(-2D, 1D, -7D, -3D)));
 				CompactRadioButtonStyle_12_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, (object)"ControlCornerRadius", __ParseContext_, default(global::Microsoft.UI.Xaml.CornerRadius)));
-				CompactRadioButtonStyle_12_style.Setters.Add
-					(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_1, __ResourceOwner_2 => new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_2, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::LorneNo.Skia.Wpf.__Resources.@_CompactRadioButtonStyle_c8af3da51a084c2108026da22ab7639e_CompactRadioButtonStyleRDSC0().Build(__owner)))));
+				// The control template (_CompactRadioButtonStyle_c8af3da51a084c2108026da22ab7639e_CompactRadioButtonStyleRDSC0) is not in the sources, so the control keeps its default template.
 				return CompactRadioButtonStyle_12_style;
 			}
 			internal global::Microsoft.UI.Xaml.ResourceDictionary  CompactRadioButtonStyle_c8af3da51a084c2108026da22ab7639e_ResourceDictionary
@@ -601,7 +602,7 @@ namespace LorneNo.Skia.Wpf
 				{
 					
 				};
-				CustomCheckBoxStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object)"CheckBoxBackgroundUnchecked", __ParseContext_, null), "CheckBoxBackgroundUnchecked", __ParseContext_, true, false));
+				CustomCheckBoxStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, (object)"CheckBoxBackgroundUnchecked", __ParseContext_, null), "CheckBoxBackgroundUnchecked", __ParseContext_, true, false));
 				CustomCheckBoxStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, (object)"CheckBoxForegroundUnchecked", __ParseContext_, null), "CheckBoxForegroundUnchecked", __ParseContext_, true, false));
 				CustomCheckBoxStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, (object)"CheckBoxBorderBrushUnchecked", __ParseContext_, null), "CheckBoxBorderBrushUnchecked", __ParseContext_, true, false));
 				// Padding is 8 on the left and 5 on the top, which places the label beside the
@@ -628,8 +629,7 @@ namespace LorneNo.Skia.Wpf
 				CustomCheckBoxStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty, (object)"UseSystemFocusVisuals", __ParseContext_, false));
 				CustomCheckBoxStyle_2_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.FocusVisualMarginProperty,
 							new global::Microsoft.UI.Xaml.Thickness((-7D), (-1D), (-7D), (-1D))));
-				CustomCheckBoxStyle_2_style.Setters.Add
-					(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_1, __ResourceOwner_2 => new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_2, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::LorneNo.Skia.Wpf.__Resources.@_CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc_CustomCheckBoxStyleRDSC0().Build(__owner)))));
+				// The control template (_CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc_CustomCheckBoxStyleRDSC0) has only its visual states in the sources, not its visual tree, so the control keeps its default template.
 				return CustomCheckBoxStyle_2_style;
 			}
 			private object Get_2(object __ResourceOwner_1)
@@ -714,7 +714,7 @@ namespace LorneNo.Skia.Wpf
 				};
 				GridViewItemStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.FontFamilyProperty, (object)"ContentControlThemeFontFamily", __ParseContext_, null), "ContentControlThemeFontFamily", __ParseContext_, true, false));
 				GridViewItemStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, (object)"ControlContentThemeFontSize", __ParseContext_, 0D), "ControlContentThemeFontSize", __ParseContext_, true, false));
-				GridViewItemStyle_2_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				GridViewItemStyle_2_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent)));
 				GridViewItemStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, (object)"SystemControlForegroundBaseHighBrush", __ParseContext_, null), "SystemControlForegroundBaseHighBrush", __ParseContext_, true, false));
 				// A Local tab navigation mode keeps Tab cycling through the item's inner controls
@@ -733,8 +733,7 @@ namespace LorneNo.Skia.Wpf
 				// minimum size.
 				GridViewItemStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, (object)"GridViewItemMinWidth", __ParseContext_, 0D), "GridViewItemMinWidth", __ParseContext_, true, false));
 				GridViewItemStyle_2_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, (object)"GridViewItemMinHeight", __ParseContext_, 0D), "GridViewItemMinHeight", __ParseContext_, true, false));
-				GridViewItemStyle_2_style.Setters.Add
-					(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_1, __ResourceOwner_2 => new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_2, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::LorneNo.Skia.Wpf.__Resources.@_GridViewItemStyle_1c84155aca30d4c9644cdd40b3ec0ae9_GridViewItemStyleRDSC0().Build(__owner)))));
+				// The control template (_GridViewItemStyle_1c84155aca30d4c9644cdd40b3ec0ae9_GridViewItemStyleRDSC0) is not in the sources, so the control keeps its default template.
 				return GridViewItemStyle_2_style;
 			}
 			internal global::Microsoft.UI.Xaml.ResourceDictionary  GridViewItemStyle_1c84155aca30d4c9644cdd40b3ec0ae9_ResourceDictionary
@@ -1041,7 +1040,7 @@ namespace LorneNo.Skia.Wpf
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, (object)"TextControlThemeMinWidth", __ParseContext_, 0D), "TextControlThemeMinWidth", __ParseContext_, true, false));
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, (object)"TextControlThemeMinHeight", __ParseContext_, 0D), "TextControlThemeMinHeight", __ParseContext_, true, false));
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, (object)"TextControlForeground", __ParseContext_, null), "TextControlForeground", __ParseContext_, true, false));
-				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, (object)"TextControlBackground", __ParseContext_, null), "TextControlBackground", __ParseContext_, true, false));
+				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, (object)"TextControlBackground", __ParseContext_, null), "TextControlBackground", __ParseContext_, true, false));
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, (object)"TextControlBorderBrush", __ParseContext_, null), "TextControlBorderBrush", __ParseContext_, true, false));
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.TextBox.SelectionHighlightColorProperty, (object)"TextControlSelectionHighlightColor", __ParseContext_, null), "TextControlSelectionHighlightColor", __ParseContext_, true, false));
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, (object)"TextControlBorderThemeThickness", __ParseContext_, default(global::Microsoft.UI.Xaml.Thickness)), "TextControlBorderThemeThickness", __ParseContext_, true, false));
@@ -1059,8 +1058,7 @@ namespace LorneNo.Skia.Wpf
 							global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Hidden));
 				// If TextControlThemePadding cannot be resolved, the fallback is a zero Thickness.
 				TextBoxConsistentBackgroundStyle_3_style.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, (object)"TextControlThemePadding", __ParseContext_, default(global::Microsoft.UI.Xaml.Thickness)), "TextControlThemePadding", __ParseContext_, true, false));
-				TextBoxConsistentBackgroundStyle_3_style.Setters.Add
-					(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_1, __ResourceOwner_2 => new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_2, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::LorneNo.Skia.Wpf.__Resources.@_TextBoxConsistentBackgroundStyle_8b22e46be691597b8ba543ff501a1ed3_TextBoxConsistentBackgroundStyleRDSC0().Build(__owner)))));
+				// The control template (_TextBoxConsistentBackgroundStyle_8b22e46be691597b8ba543ff501a1ed3_TextBoxConsistentBackgroundStyleRDSC0) is not in the sources, so the control keeps its default template.
 				return TextBoxConsistentBackgroundStyle_3_style;
 			}
 			internal global::Microsoft.UI.Xaml.ResourceDictionary  TextBoxConsistentBackgroundStyle_8b22e46be691597b8ba543ff501a1ed3_ResourceDictionary
@@ -1145,7 +1143,7 @@ namespace LorneNo.Skia.Wpf
 			{
 				// NumericTextBox needs its own implicit style because an implicit style applies
 				// only to its exact type key. The TextBox style does not reach a subclass.
-				var TextBoxStyle_5_implicit_style = new global::Microsoft.UI.Xaml.Style(typeof(global::LorneNo.Skia.Wpf.CustomControls.NumericTextBox))
+				var TextBoxStyle_5_implicit_style = new global::Microsoft.UI.Xaml.Style(typeof(global::CustomControls.NumericTextBox))
 				{
 					BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"CustomTextBoxStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)
 				};
@@ -1159,7 +1157,7 @@ namespace LorneNo.Skia.Wpf
 				{
 					
 				};
-				CustomTextBoxStyle_6_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				CustomTextBoxStyle_6_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.White)));
 				CustomTextBoxStyle_6_style.Setters.Add(new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty,
 							12D));
@@ -1181,7 +1179,7 @@ namespace LorneNo.Skia.Wpf
 							IsParsing = true,
 							["TextControlBackgroundDisabled"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_1),
 							[typeof(global::Microsoft.UI.Xaml.Controls.TextBox)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_2),
-							[typeof(global::LorneNo.Skia.Wpf.CustomControls.NumericTextBox)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_3),
+							[typeof(global::CustomControls.NumericTextBox)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_3),
 							["CustomTextBoxStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_4),
 						};
 						rd.Source = new global::System.Uri("ms-resource:///Files/Views/Styles/ControlStyles/TextBoxStyle.xaml");
@@ -1205,7 +1203,7 @@ namespace LorneNo.Skia.Wpf
 					// NumericTextBox is the only type registered as a default style here, with
 					// this provider as the source of its dictionary. The other per-file register
 					// methods have empty bodies.
-					global::Microsoft.UI.Xaml.Style.RegisterDefaultStyleForType(typeof(global::LorneNo.Skia.Wpf.CustomControls.NumericTextBox), this, false);
+					global::Microsoft.UI.Xaml.Style.RegisterDefaultStyleForType(typeof(global::CustomControls.NumericTextBox), this, false);
 			}
 
 			global::Microsoft.UI.Xaml.ResourceDictionary global::Uno.UI.IXamlResourceDictionaryProvider.GetResourceDictionary()

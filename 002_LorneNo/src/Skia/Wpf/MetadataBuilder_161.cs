@@ -16,11 +16,7 @@ namespace LorneNo.Skia.Wpf
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-					sourceType: typeof(LorneNo.Core.Models.AnalogOutputModel),
-					propertyCount: 30,
-					parent: null
-				);
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(30, typeof(LorneNo.Core.Models.AnalogOutputModel));
 
 
 			// Only register if not invoked as a parent

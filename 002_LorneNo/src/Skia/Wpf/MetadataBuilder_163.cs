@@ -16,11 +16,7 @@ namespace LorneNo.Skia.Wpf
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(
-					sourceType: typeof(LorneNo.Core.Models.BinaryOutputBaseModel),
-					propertyCount: 8,
-					parent: null
-				);
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(8, typeof(LorneNo.Core.Models.BinaryOutputBaseModel));
 
 
 			// Only register if not invoked as a parent

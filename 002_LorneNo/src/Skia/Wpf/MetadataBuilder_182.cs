@@ -14,10 +14,7 @@ namespace LorneNo.Skia.Wpf
 		{
 			// When a derived type's builder passes its own BindableType as parent, members are
 			// added to that one instead of creating a new entry for this type.
-			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 51,
-				type: typeof(global::LorneNo.Core.Models.MeasurementLQT60FModel)
-			);
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(8, typeof(global::LorneNo.Core.Models.MeasurementLQT60FModel));
 
 			// Members from MetadataBuilder_183 are added first, before this type's own properties.
 			MetadataBuilder_183.Build(type);

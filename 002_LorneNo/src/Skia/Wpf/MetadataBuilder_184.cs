@@ -12,10 +12,7 @@ namespace LorneNo.Skia.Wpf
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 23,
-				type: typeof(global::LorneNo.Core.Models.MeasurementInput)
-			);
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(23, typeof(global::LorneNo.Core.Models.MeasurementInput));
 
 			// Base members are added to this same instance before the properties below.
 			MetadataBuilder_185.Build(type);

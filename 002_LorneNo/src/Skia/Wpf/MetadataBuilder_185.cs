@@ -16,10 +16,7 @@ namespace LorneNo.Skia.Wpf
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 0,
-				type: typeof(global::LorneNo.Core.Models.MeasureInputBase)
-			);
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(0, typeof(global::LorneNo.Core.Models.MeasureInputBase));
 
 
 			if (parent is null)

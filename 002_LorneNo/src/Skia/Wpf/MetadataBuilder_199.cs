@@ -26,12 +26,7 @@ namespace LorneNo.Skia.Wpf
 			// Passing a non-null parent reuses it unchanged, so the code and type given here apply
 			// only when this type is built on its own. With parent null, a fresh BindableType is
 			// created with code 28 for ProductionSettingsCore.
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				code:28,
-				type:typeof(global::LorneNo.Core.Models.ProductionSettingsCore)
-
-
-			);
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(28, typeof(global::LorneNo.Core.Models.ProductionSettingsCore));
 
 			// Registration of the base type's members comes first. That way this type's members
 			// are appended after the base members on the same BindableType instance. When this
@@ -52,172 +47,171 @@ namespace LorneNo.Skia.Wpf
 			// setter pair. The name string must match the property on ProductionSettingsCore,
 			// because a renamed member left unchanged here no longer binds. The declared type must
 			// match the casts in the accessors below.
-			bindableType
-			.AddProperty(
+			bindableType.AddProperty(
 				name:"AdcSampleRate",
-				type:typeof(global::LorneNo.Core.Models.ADCSampleRatesEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.ADCSampleRatesEnum),
 				getter:__Get_ProductionSettingsCore_AdcSampleRate,
 				setter:__Set_ProductionSettingsCore_AdcSampleRate
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"AdcSampleRateBitmask",
-				type:typeof(byte),
+				propertyType:typeof(byte),
 				getter:__Get_ProductionSettingsCore_AdcSampleRateBitmask,
 				setter:__Set_ProductionSettingsCore_AdcSampleRateBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"AcMeasureUpdateRate",
-				type:typeof(global::LorneNo.Core.Models.ACMeasureUpdateRatesEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.ACMeasureUpdateRatesEnum),
 				getter:__Get_ProductionSettingsCore_AcMeasureUpdateRate,
 				setter:__Set_ProductionSettingsCore_AcMeasureUpdateRate
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"AcMeasureUpdateRateBitmask",
-				type:typeof(ushort),
+				propertyType:typeof(ushort),
 				getter:__Get_ProductionSettingsCore_AcMeasureUpdateRateBitmask,
 				setter:__Set_ProductionSettingsCore_AcMeasureUpdateRateBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"AnalogOutputUpdateRate",
-				type:typeof(global::LorneNo.Core.Models.AnalogOutputUpdateRatesEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.AnalogOutputUpdateRatesEnum),
 				getter:__Get_ProductionSettingsCore_AnalogOutputUpdateRate,
 				setter:__Set_ProductionSettingsCore_AnalogOutputUpdateRate
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"AnalogOutputUpdateRateBitmask",
-				type:typeof(byte),
+				propertyType:typeof(byte),
 				getter:__Get_ProductionSettingsCore_AnalogOutputUpdateRateBitmask,
 				setter:__Set_ProductionSettingsCore_AnalogOutputUpdateRateBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"OutputInterfaceSCOM",
-				type:typeof(global::LorneNo.Core.Models.OutputInterfacesSCOMEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.OutputInterfacesSCOMEnum),
 				getter:__Get_ProductionSettingsCore_OutputInterfaceSCOM,
 				setter:__Set_ProductionSettingsCore_OutputInterfaceSCOM
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"OutputInterfaceSCOMBitmask",
-				type:typeof(byte),
+				propertyType:typeof(byte),
 				getter:__Get_ProductionSettingsCore_OutputInterfaceSCOMBitmask,
 				setter:__Set_ProductionSettingsCore_OutputInterfaceSCOMBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"OutputInterfaceAnalog",
-				type:typeof(global::LorneNo.Core.Models.OutputInterfacesAnalogEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.OutputInterfacesAnalogEnum),
 				getter:__Get_ProductionSettingsCore_OutputInterfaceAnalog,
 				setter:__Set_ProductionSettingsCore_OutputInterfaceAnalog
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"OutputInterfaceAnalogBitmask",
-				type:typeof(byte),
+				propertyType:typeof(byte),
 				getter:__Get_ProductionSettingsCore_OutputInterfaceAnalogBitmask,
 				setter:__Set_ProductionSettingsCore_OutputInterfaceAnalogBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"OutputInterfaceBinary",
-				type:typeof(global::LorneNo.Core.Models.OutputInterfacesBinaryEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.OutputInterfacesBinaryEnum),
 				getter:__Get_ProductionSettingsCore_OutputInterfaceBinary,
 				setter:__Set_ProductionSettingsCore_OutputInterfaceBinary
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"OutputInterfaceBinaryBitmask",
-				type:typeof(byte),
+				propertyType:typeof(byte),
 				getter:__Get_ProductionSettingsCore_OutputInterfaceBinaryBitmask,
 				setter:__Set_ProductionSettingsCore_OutputInterfaceBinaryBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"LedProfile",
-				type:typeof(global::LorneNo.Core.Models.LedProfilesEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.LedProfilesEnum),
 				getter:__Get_ProductionSettingsCore_LedProfile,
 				setter:__Set_ProductionSettingsCore_LedProfile
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"LedProfileBitmask",
-				type:typeof(byte),
+				propertyType:typeof(byte),
 				getter:__Get_ProductionSettingsCore_LedProfileBitmask,
 				setter:__Set_ProductionSettingsCore_LedProfileBitmask
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"LowerLimitOne",
-				type:typeof(int),
+				propertyType:typeof(int),
 				getter:__Get_ProductionSettingsCore_LowerLimitOne,
 				setter:__Set_ProductionSettingsCore_LowerLimitOne
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"LowerLimitTwo",
-				type:typeof(int),
+				propertyType:typeof(int),
 				getter:__Get_ProductionSettingsCore_LowerLimitTwo,
 				setter:__Set_ProductionSettingsCore_LowerLimitTwo
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"MiddleLimitOne",
-				type:typeof(int),
+				propertyType:typeof(int),
 				getter:__Get_ProductionSettingsCore_MiddleLimitOne,
 				setter:__Set_ProductionSettingsCore_MiddleLimitOne
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"MiddleLimitTwo",
-				type:typeof(int),
+				propertyType:typeof(int),
 				getter:__Get_ProductionSettingsCore_MiddleLimitTwo,
 				setter:__Set_ProductionSettingsCore_MiddleLimitTwo
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"UpperLimitOne",
-				type:typeof(int),
+				propertyType:typeof(int),
 				getter:__Get_ProductionSettingsCore_UpperLimitOne,
 				setter:__Set_ProductionSettingsCore_UpperLimitOne
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"UpperLimitTwo",
-				type:typeof(int),
+				propertyType:typeof(int),
 				getter:__Get_ProductionSettingsCore_UpperLimitTwo,
 				setter:__Set_ProductionSettingsCore_UpperLimitTwo
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"CoreMonitorMode",
-				type:typeof(global::LorneNo.Core.Models.CoreMonitorOperationalModeEnum),
+				propertyType:typeof(global::LorneNo.Core.Models.CoreMonitorOperationalModeEnum),
 				getter:__Get_ProductionSettingsCore_CoreMonitorMode,
 				setter:__Set_ProductionSettingsCore_CoreMonitorMode
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveADCSampleRates",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveADCSampleRates,
 				setter:__Set_ProductionSettingsCore_ActiveADCSampleRates
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveOutputInterfaceSCOM",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveOutputInterfaceSCOM,
 				setter:__Set_ProductionSettingsCore_ActiveOutputInterfaceSCOM
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveAcMeasureUpdateRates",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveAcMeasureUpdateRates,
 				setter:__Set_ProductionSettingsCore_ActiveAcMeasureUpdateRates
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveAnalogOutputUpdateRates",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveAnalogOutputUpdateRates,
 				setter:__Set_ProductionSettingsCore_ActiveAnalogOutputUpdateRates
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveOutputInterfacesAnalog",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveOutputInterfacesAnalog,
 				setter:__Set_ProductionSettingsCore_ActiveOutputInterfacesAnalog
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveOutputInterfacesBinary",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveOutputInterfacesBinary,
 				setter:__Set_ProductionSettingsCore_ActiveOutputInterfacesBinary
-			)
-			.AddProperty(
+			);
+			bindableType.AddProperty(
 				name:"ActiveLedProfiles",
-				type:typeof(global::System.Collections.Generic.List<string>),
+				propertyType:typeof(global::System.Collections.Generic.List<string>),
 				getter:__Get_ProductionSettingsCore_ActiveLedProfiles,
 				setter:__Set_ProductionSettingsCore_ActiveLedProfiles
 			)

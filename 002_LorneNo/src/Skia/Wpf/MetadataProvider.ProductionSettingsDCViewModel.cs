@@ -18,7 +18,6 @@ namespace LorneNo.Skia.Wpf
 			Uno.UI.DataBinding.BindableType type = parent ?? new Uno.UI.DataBinding.BindableType(10, typeof(global::LorneNo.Core.ViewModels.ProductionSettingsDCViewModel));
 			// Base members from MetadataBuilder_155 are registered first so this type's descriptor
 			// also carries what it inherits.
-			LorneNo.Skia.Wpf.MetadataBuilder_155.Build(type);
 			// Commands and lists are getter-only, so bindings can read them but never replace the
 			// instance; the view sees list changes only through the collection itself.
 			type.AddProperty("ReadSystemLogCommand", typeof(global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand), (instance, precedence) => ((global::LorneNo.Core.ViewModels.ProductionSettingsDCViewModel)instance).ReadSystemLogCommand);

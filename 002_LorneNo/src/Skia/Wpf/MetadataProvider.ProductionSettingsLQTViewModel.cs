@@ -14,7 +14,6 @@ namespace LorneNo.Skia.Wpf
 		{
 			// The count passed here is 5, matching the five members added below.
 			Uno.UI.DataBinding.BindableType type = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::LorneNo.Core.ViewModels.ProductionSettingsLQTViewModel));
-			LorneNo.Skia.Wpf.MetadataBuilder_155.Build(type);
 			// Exposed as a read-only collection with no setter, so the view can display the
 			// entries but cannot swap the list.
 			type.AddProperty("AnalogOutputProductionSettingsCalibrationList", typeof(global::System.Collections.Generic.IReadOnlyCollection<global::LorneNo.Core.Models.ProductionSettingsAOCalibration>), (instance, precedence) => ((global::LorneNo.Core.ViewModels.ProductionSettingsLQTViewModel)instance).AnalogOutputProductionSettingsCalibrationList);

@@ -16,7 +16,6 @@ namespace LorneNo.Skia.Wpf
 			Uno.UI.DataBinding.BindableType type = parent ?? new Uno.UI.DataBinding.BindableType(12, typeof(global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel));
 			// Base members are registered before these, as in the other production-settings
 			// builders.
-			LorneNo.Skia.Wpf.MetadataBuilder_155.Build(type);
 			type.AddProperty("AnalogOutputProductionSettingsCalibrationList", typeof(global::System.Collections.ObjectModel.ObservableCollection<global::LorneNo.Core.Models.ProductionSettingsAOCalibrationLT10>), (instance, precedence) => ((global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel)instance).AnalogOutputProductionSettingsCalibrationList);
 			type.AddProperty("ClearWatchDog", typeof(global::CommunityToolkit.Mvvm.Input.IRelayCommand), (instance, precedence) => ((global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel)instance).ClearWatchDog);
 			// Each Double setter ignores null, because unboxing null into a double would throw; a
