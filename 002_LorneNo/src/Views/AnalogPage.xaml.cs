@@ -1,5 +1,4 @@
 using LorneNo.Core.Services;
-using LorneNo.ViewModels;
 using CommunityToolkit.WinUI.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -8,11 +7,9 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.Extensions.Specialized;
 using Windows.Foundation;
-using LorneNo.Core.Model;
 using Microsoft.UI;
 using LiveChartsCore.SkiaSharpView;
 using LiveChartsCore.SkiaSharpView.WinUI;
-using Uno.UI.Toolkit;
 
 namespace LorneNo.Views
 {

@@ -165,6 +165,7 @@ namespace LorneNo.Views
                 global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_38);
                 global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_39);
                 global::Uno.UI.Xaml.BindingHelper.ApplyXBind(owner._component_40);
+                owner.ApplyPropertyBindings();
             }
             /// <summary>
             /// Refreshes resource references on components 0 through 41. Component 41 is refreshed
@@ -275,7 +276,7 @@ namespace LorneNo.Views
             public static global::System.Func<object, global::System.ValueTuple<bool, object>> BindingGetter25;
             public static global::System.Func<object, global::System.ValueTuple<bool, object>> BindingGetter26;
             public static global::LorneNo.Skia.Wpf.AnalogViewDC_35e2aed38664ff36a7a0671804b5c77fXamlApplyExtensions.XamlApplyHandler2 ApplyHandler6;
-            public static global::Microsoft.UI.Xaml.FrameworkTemplateBuilder TemplateBuilder;
+            public static global::Uno.UI.FrameworkTemplateBuilder TemplateBuilder;
             public static global::System.Func<object, global::System.ValueTuple<bool, object>> BindingGetter27;
             public static global::LorneNo.Skia.Wpf.AnalogViewDC_35e2aed38664ff36a7a0671804b5c77fXamlApplyExtensions.XamlApplyHandler2 ApplyHandler7;
             public static global::System.Func<object, global::System.ValueTuple<bool, object>> BindingGetter28;

@@ -104,7 +104,7 @@ public sealed partial class AnalogViewDC : global::Microsoft.UI.Xaml.Controls.Us
 			// The background is worked out from ViewModel.EditedProperties, with "Duplicate"
 			// passed as the converter parameter. It is recomputed whenever that property raises a
 			// change notification.
-			instance.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ResolveConverter("EditedCheckBoxValidationConverter"), ConverterParameter = "Duplicate", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, ___b => ProvideXBind(___b, TryGetInstance_xBind_2, null, new string[] { "ViewModel.EditedProperties" })));
+			instance.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ResolveConverter("EditedCheckBoxValidationConverter"), ConverterParameter = "Duplicate", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, ___b => ProvideXBind(___b, TryGetInstance_xBind_2, null, new string[] { "ViewModel.EditedProperties" })));
 			// This is the only TwoWay binding in the view. The setter writes to
 			// ViewModel.Duplicate through TrySetInstance_xBind_3, and it does nothing when the
 			// context is not an AnalogViewDC.
@@ -170,9 +170,21 @@ public sealed partial class AnalogViewDC : global::Microsoft.UI.Xaml.Controls.Us
 			Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(instance, 2);
 			// This works the same way as the Duplicate highlight, but uses "OutputMode" as the
 			// parameter and the converter for non-checkbox controls.
-			instance.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "OutputMode", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, ___b => ProvideXBind(___b, TryGetInstance_xBind_9, null, new string[] { "ViewModel.EditedProperties" })));
+			instance.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ResolveConverter("EditedValidationConverter"), ConverterParameter = "OutputMode", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, ___b => ProvideXBind(___b, TryGetInstance_xBind_9, null, new string[] { "ViewModel.EditedProperties" })));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(instance, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
 			instance.CreationComplete();
 		}
+	}
+	/// <summary>
+	/// Forwards the event to the view's AnalogOutputModeSelectionHandler through a weak reference, so the subscription does not keep the view alive.
+	/// </summary>
+	private sealed class AnalogOutputModeSelectionHandler_1
+	{
+	    public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AnalogOutputModeSelectionHandler_That;
+
+	    public void OnSelectionChanged(object sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
+	    {
+	        (SelectionChanged_AnalogOutputModeSelectionHandler_That?.Target as global::LorneNo.Views.AnalogViewDC)?.AnalogOutputModeSelectionHandler(sender, e);
+	    }
 	}
 }

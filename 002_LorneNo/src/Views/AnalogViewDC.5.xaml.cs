@@ -9,6 +9,32 @@ namespace LorneNo.Views
         /// </summary>
         private sealed partial class ajf
         {
+            internal global::LorneNo.Views.AnalogViewDC __that;
+            /// <summary>The view whose name scope registers the named elements.</summary>
+            internal global::LorneNo.Views.AnalogViewDC ktf;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktp;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktq;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktr;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kts;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktt;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktu;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktv;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktw;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktx;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kty;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktz;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kua;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kub;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kuc;
+
+            /// <summary>
+            /// The panel shown while the output is not duplicated (ViewModel.NotDuplicated, binding 23).
+            /// </summary>
+            internal global::Microsoft.UI.Xaml.Data.Binding kxe(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            {
+                return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.AnalogViewDC ___owner && TryGetInstance_xBind_23(___owner, out var value) ? (true, value) : (false, null), null, new[] { "ViewModel.NotDuplicated" });
+            }
+
             /// <summary>
             /// Sets up the "On" radio button. It is stored both as a component and as the On field,
             /// registered in the name scope so it can be found by name, and given its x:Uid and
@@ -113,7 +139,7 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c31, 1);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c31, 0);
                 c31.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+                    global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         // EditedValidationConverter gets the whole EditedProperties value, and the
@@ -233,7 +259,7 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c33, 1);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c33, 1);
                 c33.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+                    global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
@@ -341,7 +367,7 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c35, 1);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c35, 2);
                 c35.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+                    global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
@@ -380,7 +406,7 @@ namespace LorneNo.Views
                 this.__that._component_12 = c37;
 
                 c37.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+                    global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
@@ -548,5 +574,41 @@ namespace LorneNo.Views
             }
 
         }
-    }
+            /// <summary>
+        /// Forwards the event to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
+        /// </summary>
+        private sealed class ajh
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
+
+            public void kzw(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+                (Checked_HandleCheck_That?.Target as global::LorneNo.Views.AnalogViewDC)?.HandleCheck(sender, e);
+            }
+        }
+        /// <summary>
+        /// Forwards the event to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
+        /// </summary>
+        private sealed class aji
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
+
+            public void kzx(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+                (Checked_HandleCheck_That?.Target as global::LorneNo.Views.AnalogViewDC)?.HandleCheck(sender, e);
+            }
+        }
+        /// <summary>
+        /// Forwards the event to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
+        /// </summary>
+        private sealed class ajj
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
+
+            public void kzy(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            {
+                (Checked_HandleCheck_That?.Target as global::LorneNo.Views.AnalogViewDC)?.HandleCheck(sender, e);
+            }
+        }
+}
 }

@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -11,9 +10,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Timers;
-using Jalvovio.Devices.Devices;
-using Jalvovio.Devices.DeviceUnits;
-using Jalvovio.Devices.DeviceUnits.FM;
 
 namespace LorneNo.Views
 {
@@ -90,10 +86,10 @@ namespace LorneNo.Views
             comboBox.SetBinding(ItemsControl.ItemsSourceProperty,
                 CreateViewBinding("ViewModel.CalibrationRowList", BindingMode.OneWay));
             // OneWay only: the picker never writes back through the binding, so user choices reach
-            // the view model solely through SelectionChanged_NumberOfRowsHandler.
+            // the view model solely through NumberOfRowsHandler.
             comboBox.SetBinding(Selector.SelectedItemProperty,
                 CreateViewBinding("ViewModel.NumberOfCalibrationRows", BindingMode.OneWay));
-            comboBox.SelectionChanged += SelectionChanged_NumberOfRowsHandler;
+            comboBox.SelectionChanged += NumberOfRowsHandler;
         }
 
         private void InitializeNumberOfRowsBorder(Border border)

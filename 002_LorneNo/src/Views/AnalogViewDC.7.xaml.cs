@@ -10,23 +10,13 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
-using LorneNo.ViewModels;
 using CSharpFunctionalExtensions;
-using CommunityToolkit.WinUI.UI.Controls;
 using Microsoft.UI;
-using LorneNo.Core.Strings;
 using Microsoft.UI.Xaml.Shapes;
-using static LorneNo.Core.Helpers.Dependency_Property_Helper;
-using LorneNo.Core.Helpers;
-using LorneNo.Core.Models.DeviceComponents;
-using LorneNo.Core.Helpers.QuerryHelpers;
-using static LorneNo.Core.Strings.LabelStrings;
 using LiveChartsCore;
 using LiveChartsCore.Defaults;
 using LiveChartsCore.SkiaSharpView;
 using LiveChartsCore.SkiaSharpView.WinUI;
-using LorneNo.ValidationProcesses;
-using LorneNo.Core.Models.General;
 
 namespace LorneNo.Views;
 public sealed partial class AnalogViewDC : UserControl
@@ -141,9 +131,9 @@ public sealed partial class AnalogViewDC : UserControl
         var connection = new DCAnalogPlintConnection();
         Grid.SetRow(connection, 6);
         Grid.SetColumnSpan(connection, 2);
-        // The string overload of SetBinding names the target property by name.
-        connection.SetBinding("InstanceId", CreateViewBinding("ViewModel.AnalogOutput.InstanceId"));
-        connection.SetBinding("Variant", CreateViewBinding("ViewModel.Device.DcVariant"));
+        // InstanceId and Variant are plain properties of the plint connection: Bindings.Update sets them from the view model.
+        BindProperty(() => { if (TryGetInstance_xBind_62(this, out var instanceId)) { connection.InstanceId = (int)instanceId; } });
+        BindProperty(() => { if (TryGetInstance_xBind_63(this, out var variant)) { connection.Variant = (global::LorneNo.Core.Models.DcDeviceVariant)variant; } });
         return connection;
     }
 }

@@ -4,20 +4,6 @@ namespace LorneNo.Views
 {
     public sealed partial class AnalogViewDC : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        public string InputName
-        {
-            get; set;
-        }
-
-        public bool HasActiveMap
-        {
-            get; set;
-        }
-
-        public global::LorneNo.Core.ViewModels.AnalogOutputComponentDCViewModel Context
-        {
-            get; set;
-        }
         public static readonly global::Microsoft.UI.Xaml.DependencyProperty ContextProperty =
             global::Microsoft.UI.Xaml.DependencyProperty.Register(        
 
