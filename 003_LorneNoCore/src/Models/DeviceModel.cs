@@ -177,6 +177,11 @@ namespace LorneNo.Core.Models
             {
                 deviceType = DeviceEnum.LTDC;
             }
+            else if (FirmwareName.Contains("FWLT"))
+            {
+                // An LT10 stays the current or voltage variant its system connection chose.
+                deviceType = DeviceType == DeviceEnum.LT10I ? DeviceEnum.LT10I : DeviceEnum.LT10U;
+            }
             DeviceType = deviceType;
         }
 

@@ -260,6 +260,7 @@ namespace LorneNo.Core.Models
                 {
                     Frequency.PhaseSystemValue = value;
                 }
+                TimeStampBuffer.AddValue(DateTime.Now);
                 FrequencyInputBuffer.AddValue(new List<double> { Frequency.PhaseSystemValue });
             }
         }

@@ -67,13 +67,12 @@ namespace LorneNo.Core.Models
 
     private const int MAX_BUFFER_SIZE = 300;
     /// <summary>
-    /// These buffers are not created in this class and must be assigned before any measured value
-    /// is set, because the setters append to them unconditionally.
+    /// The setters append to these buffers on every measured value.
     /// </summary>
-    public CircularBuffer<DateTime> TimeStampBuffer;
-    public CircularBuffer<IReadOnlyCollection<double>> CurrentInputBuffer;
-    public CircularBuffer<IReadOnlyCollection<double>> PhaseVoltageInputBuffer;
-    public CircularBuffer<IReadOnlyCollection<double>> FrequencyInputBuffer;
+    public CircularBuffer<DateTime> TimeStampBuffer = new(MAX_BUFFER_SIZE);
+    public CircularBuffer<IReadOnlyCollection<double>> CurrentInputBuffer = new(MAX_BUFFER_SIZE);
+    public CircularBuffer<IReadOnlyCollection<double>> PhaseVoltageInputBuffer = new(MAX_BUFFER_SIZE);
+    public CircularBuffer<IReadOnlyCollection<double>> FrequencyInputBuffer = new(MAX_BUFFER_SIZE);
 
     public MeasurementLT10Model()
     {
@@ -212,6 +211,7 @@ namespace LorneNo.Core.Models
           // Frequency is stored without any scale factor.
           Frequency.MeasuredValue = value;
         }
+        TimeStampBuffer.AddValue(DateTime.Now);
         FrequencyInputBuffer.AddValue(new List<double> { Frequency.MeasuredValue });
       }
     }
