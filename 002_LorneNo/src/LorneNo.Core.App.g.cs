@@ -159,6 +159,9 @@ namespace LorneNo
 
         private static void InitializeLogging()
         {
+            // Uno's log output is configured through its Microsoft.Extensions.Logging adapter
+            // (Uno.UI.Adapter.Microsoft.Extensions.Logging), which no registry serves; Uno's own
+            // logger factory hook is internal. So there is nothing to configure in this build.
         }
 
         private void InitializeComponent()
