@@ -163,7 +163,7 @@ public sealed partial class FilterSettingsView : Microsoft.UI.Xaml.Controls.User
 			BorderThickness = new Thickness(2),
 			CornerRadius = new CornerRadius(10),
 			TabFocusNavigation = KeyboardNavigationMode.Cycle,
-			ItemTemplate = new DataTemplate(this, owner => new _FilterSettingsView_b42daf11ddfb94458df09a89f690296d_LorneNoViewsFilterSettingsViewSC0().Build(owner)),
+			ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (owner, settings) => new _FilterSettingsView_b42daf11ddfb94458df09a89f690296d_LorneNoViewsFilterSettingsViewSC0().Build(owner)),
 		};
 		configListView = listView;
 		Grid.SetRow(listView, 2);
@@ -399,5 +399,7 @@ public sealed partial class FilterSettingsView : Microsoft.UI.Xaml.Controls.User
 		Grid.SetRow(root, 0);
 		scroll.Content = root;
 		Content = scroll;
+
+		Bindings = new FilterSettingsView_Bindings(this);
 	}
 }

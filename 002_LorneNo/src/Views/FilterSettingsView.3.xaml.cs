@@ -93,8 +93,8 @@ namespace LorneNo.Views {
                             IsParsing = true,
                             Name = @"cb_availableInputs",
                             HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
-                            ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1
-                            ,new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new _FilterSettingsView_b42daf11ddfb94458df09a89f690296d_LorneNoSkiaWpf__Resources_FilterSettingsView_b42daf11ddfb94458df09a89f690296d_LorneNoViewsFilterSettingsViewSC0LorneNoViewsFilterSettingsViewSC1().Build(__owner))),
+                            ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1
+                            ,new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new _FilterSettingsView_b42daf11ddfb94458df09a89f690296d_LorneNoSkiaWpf__Resources_FilterSettingsView_b42daf11ddfb94458df09a89f690296d_LorneNoViewsFilterSettingsViewSC0LorneNoViewsFilterSettingsViewSC1().Build(__owner))),
                             ItemContainerStyle = new global::Microsoft.UI.Xaml.Style(typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem)){Setters = {new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, (object) (12d))}}
                         }, new XamlApply.XamlApplyHandler16(c =>
                         {
@@ -199,7 +199,7 @@ namespace LorneNo.Views {
                                     // EditedCheckBoxValidationConverter maps
                                     // FilterEditedProperties, with the parameter "InputSource", to
                                     // a brush.
-                                    c.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateXBindBinding(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter",typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = @"InputSource", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, TryGetInstance_xBind_44, null, "FilterEditedProperties"));
+                                    c.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, CreateXBindBinding(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter",typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = @"InputSource", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, TryGetInstance_xBind_44, null, "FilterEditedProperties"));
                                     // TwoWay: ticking the box writes FilterActive back to the view
                                     // model.
                                     c.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, CreateXBindBinding(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, TryGetInstance_xBind_45, (component, __value) => TrySetInstance_xBind_45(component, __value), "FilterActive"));
@@ -269,7 +269,7 @@ namespace LorneNo.Views {
                                     // Reads SetPointsEditedProperties but passes the same
                                     // "InputSource" parameter as the filter checkbox, so both
                                     // highlights depend on how the converter reads that key.
-                                    c.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateXBindBinding(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter",typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = @"InputSource", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, TryGetInstance_xBind_46, null, "SetPointsEditedProperties"));
+                                    c.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, CreateXBindBinding(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter",typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = @"InputSource", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, TryGetInstance_xBind_46, null, "SetPointsEditedProperties"));
                                     // TwoWay: ticking the box writes MapActive, the characteristic
                                     // curve switch, back to the view model.
                                     c.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, CreateXBindBinding(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, TryGetInstance_xBind_47, (component, __value) => TrySetInstance_xBind_47(component, __value), "MapActive"));

@@ -12,7 +12,6 @@ public sealed partial class FilterSettingsView : UserControl, INotifyPropertyCha
     /// Hides the PropertyChanged inherited from the base, so handlers attached through this class's
     /// type subscribe to this event and not the inherited one.
     /// </summary>
-    public new event PropertyChangedEventHandler? PropertyChanged;
 
     private static TextBlock CreateOutputSettingsHeader()
     {
@@ -52,11 +51,11 @@ public sealed partial class FilterSettingsView : UserControl, INotifyPropertyCha
         Bind(availableInputs, ItemsControl.ItemsSourceProperty, configuration, nameof(FilterConfiguration.AvailableInputs));
         // Two-way so that picking an entry in the list writes the chosen source back to the
         // configuration; the other bindings only read.
-        Bind(availableInputs, Selector.SelectedItemProperty, configuration, nameof(FilterConfiguration.SelectedInputSource), BindingMode.TwoWay);
+        Bind(availableInputs, global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, configuration, nameof(FilterConfiguration.SelectedInputSource), BindingMode.TwoWay);
         // The combo box and the single-input text share one slot: each has its own visibility
         // flag, so the configuration decides which of the two is shown.
         Bind(availableInputs, UIElement.VisibilityProperty, configuration, nameof(FilterConfiguration.ShowMultipleAvailableInputs));
-        availableInputs.ItemTemplate = new DataTemplate(CreateInputSourceItem);
+        availableInputs.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(null, (owner, settings) => CreateInputSourceItem());
 
         Bind(singleInput, FrameworkElement.TagProperty, configuration, nameof(FilterConfiguration.OutputName));
         Bind(singleInput, TextBlock.TextProperty, configuration, nameof(FilterConfiguration.SelectedInputSource));

@@ -2,11 +2,6 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;
-using LorneNo.Core.Device;
-using LorneNo.Core.Device.Configuration;
-using LorneNo.Helper;
-using LorneNo.Interfaces;
-using LorneNo.Models;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -21,11 +16,6 @@ namespace LorneNo.Views;
 
 public sealed partial class FilterSettingsView : UserControl, INotifyPropertyChanged
 {
-    public FilterSettingsView()
-    {
-        this.InitializeComponent();
-    }
-
     /// <summary>
     /// Every binding made here reads from this control with a "ViewModel." prefix, so the property
     /// named ViewModel must raise PropertyChanged when it is replaced, or the bound lists and texts

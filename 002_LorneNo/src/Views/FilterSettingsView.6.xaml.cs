@@ -6,19 +6,14 @@ using Windows.Storage;
 using System.ComponentModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Configurator.Services;
 using Windows.Media.Streaming.Adaptive;
 using Windows.Storage.Streams;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Windows.System;
-using Configurator.ViewModels;
 using Windows.UI.Popups;
 using Microsoft.UI.Xaml.Media.Animation;
-using SkiaSharp.Views.Windows;
-using CommunityToolkit.WinUI.UI.Controls;
-using CommunityToolkit.WinUI.Helpers;
 using LiveChartsCore;
 using LiveChartsCore.Defaults;
 using LiveChartsCore.SkiaSharpView;
@@ -26,7 +21,6 @@ using LiveChartsCore.SkiaSharpView.Painting;
 using LiveChartsCore.Measure;
 using Microsoft.UI.Xaml.Shapes;
 using SkiaSharp;
-using static LiveChartsCore.SkiaSharpView.Painting.Effects.DropShadow;
 
 namespace LorneNo.Views;
 
@@ -50,7 +44,7 @@ public sealed partial class FilterSettingsView : UserControl, INotifyPropertyCha
         text.SetBinding(TextBlock.TextProperty, CreateViewBinding(path));
     }
 
-    private void BindVisibility(UIElement element, string path)
+    private void BindVisibility(FrameworkElement element, string path)
     {
         element.SetBinding(UIElement.VisibilityProperty, CreateViewBinding(path));
     }

@@ -23,7 +23,7 @@ namespace LorneNo.Views
             };
         }
 
-        private void BindFilterInactiveAndMapActive(UIElement element)
+        private void BindFilterInactiveAndMapActive(FrameworkElement element)
         {
             element.SetBinding(UIElement.VisibilityProperty, CreateOneWayBinding("ViewModel.SelectedConfiguration.FilterInactiveAndMapActive"));
         }

@@ -1,4 +1,3 @@
-using LorneNo.Core.DataContainers;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using LorneNo.Services;
@@ -6,7 +5,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using System.ComponentModel;
-using static LorneNo.Models.LiveDataComponent;
 
 namespace LorneNo.Views;
 
