@@ -26,7 +26,7 @@ namespace LorneNo.Views
                 // The background only reflects view model state, so nothing is ever written back
                 // through this binding.
                 backgroundBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-                ((Microsoft.UI.Xaml.UIElement)backgroundTarget).SetBinding(backgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
+                ((Microsoft.UI.Xaml.FrameworkElement)backgroundTarget).SetBinding(backgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                     backgroundBinding, vcg ?? (vcg = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxBackground))));
                 Microsoft.UI.Xaml.Controls.CheckBox checkedTarget = checkBox;
                 Microsoft.UI.Xaml.DependencyProperty checkedProperty = Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty;
@@ -35,7 +35,7 @@ namespace LorneNo.Views
                 // works because BindCheckBoxIsChecked supplies a setter. With a null setter, a
                 // TwoWay binding has nowhere to push the value.
                 checkedBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-                ((Microsoft.UI.Xaml.UIElement)checkedTarget).SetBinding(checkedProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(checkedBinding, vch ?? (vch = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxIsChecked))));
+                ((Microsoft.UI.Xaml.FrameworkElement)checkedTarget).SetBinding(checkedProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(checkedBinding, vch ?? (vch = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxIsChecked))));
                 // All elements in this view share one base URI, so relative resource URIs resolve
                 // against this view's markup. Keep them identical.
                 Uno.UI.FrameworkElementHelper.SetBaseUri(checkBox, __baseUri_LogView_b4fc08949415182987b150715d361364);
@@ -104,7 +104,7 @@ namespace LorneNo.Views
                 // OneWay: the picker is enabled only while ViewModel.SynchronizeLog is true, and
                 // it never writes that flag.
                 enabledBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-                ((Microsoft.UI.Xaml.UIElement)enabledTarget).SetBinding(enabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
+                ((Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                     enabledBinding, vci ?? (vci = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerIsEnabled))));
                 Microsoft.UI.Xaml.Controls.DatePicker dateTarget = picker;
                 Microsoft.UI.Xaml.DependencyProperty dateProperty = Microsoft.UI.Xaml.Controls.DatePicker.SelectedDateProperty;
@@ -112,7 +112,7 @@ namespace LorneNo.Views
                 // TwoWay, so a date the user picks is written to ViewModel.SynchronizationDate. It
                 // relies on the setter in BindDatePickerSelectedDate.
                 dateBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-                ((Microsoft.UI.Xaml.UIElement)dateTarget).SetBinding(dateProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(dateBinding, vcj ?? (vcj = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerSelectedDate))));
+                ((Microsoft.UI.Xaml.FrameworkElement)dateTarget).SetBinding(dateProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(dateBinding, vcj ?? (vcj = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerSelectedDate))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(picker, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 picker.CreationComplete();
             }
@@ -166,7 +166,7 @@ namespace LorneNo.Views
                 // Enabled by the same SynchronizeLog flag as the date picker, so date and time are
                 // always editable together.
                 enabledBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-                ((Microsoft.UI.Xaml.UIElement)enabledTarget).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(
                     enabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         enabledBinding, vck ?? (vck = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindTimePickerIsEnabled))));
                 Microsoft.UI.Xaml.Controls.TimePicker timeTarget = picker;
@@ -174,7 +174,7 @@ namespace LorneNo.Views
                 Microsoft.UI.Xaml.Data.Binding timeBinding = new Microsoft.UI.Xaml.Data.Binding();
                 // TwoWay, so a time the user picks lands in ViewModel.SynchronizationTime.
                 timeBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-                ((Microsoft.UI.Xaml.UIElement)timeTarget).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)timeTarget).SetBinding(
                     timeProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         timeBinding, vcl ?? (vcl = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindTimePickerSelectedTime))));
@@ -226,7 +226,7 @@ namespace LorneNo.Views
             internal void ConnectSelectedTimeText(Microsoft.UI.Xaml.Controls.TextBlock textBlock)
             {
                 __that._component_10 = textBlock;
-                ((Microsoft.UI.Xaml.UIElement)textBlock).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)textBlock).SetBinding(
                     Microsoft.UI.Xaml.Controls.TextBlock.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -263,7 +263,7 @@ namespace LorneNo.Views
                 // the two do not overlap.
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(panel, 4);
                 Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(panel, 2);
-                ((Microsoft.UI.Xaml.UIElement)panel).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)panel).SetBinding(
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -298,7 +298,7 @@ namespace LorneNo.Views
                 // value is clamped to the last one.
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(grid, 1);
                 Microsoft.UI.Xaml.Controls.Grid.SetColumn(grid, 3);
-                ((Microsoft.UI.Xaml.UIElement)grid).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)grid).SetBinding(
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -331,7 +331,7 @@ namespace LorneNo.Views
             {
                 __that._component_13 = button;
                 Uno.UI.Helpers.MarkupHelper.SetXUid(button, @"SaveMeasurementLog");
-                ((Microsoft.UI.Xaml.UIElement)button).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)button).SetBinding(
                     Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -363,7 +363,7 @@ namespace LorneNo.Views
             internal void ConnectReadLogProgressBar(Microsoft.UI.Xaml.Controls.ProgressBar progressBar)
             {
                 __that._component_14 = progressBar;
-                ((Microsoft.UI.Xaml.UIElement)progressBar).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)progressBar).SetBinding(
                     Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -400,7 +400,7 @@ namespace LorneNo.Views
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(panel, 4);
                 Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(panel, 3);
                 Microsoft.UI.Xaml.Controls.Grid.SetColumn(panel, 2);
-                ((Microsoft.UI.Xaml.UIElement)panel).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)panel).SetBinding(
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -435,7 +435,7 @@ namespace LorneNo.Views
                 // Row 2, spanning 3 columns from the default column 0.
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(repeater, 2);
                 Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(repeater, 3);
-                ((Microsoft.UI.Xaml.UIElement)repeater).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)repeater).SetBinding(
                     Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -470,7 +470,7 @@ namespace LorneNo.Views
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(grid, 3);
                 Microsoft.UI.Xaml.Controls.Grid.SetColumn(grid, 0);
                 Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(grid, 3);
-                ((Microsoft.UI.Xaml.UIElement)grid).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)grid).SetBinding(
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -505,7 +505,7 @@ namespace LorneNo.Views
                 // Row 2 of this repeater's parent grid. The output repeater sits directly below
                 // it, in row 3.
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(repeater, 2);
-                ((Microsoft.UI.Xaml.UIElement)repeater).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)repeater).SetBinding(
                     Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
@@ -537,7 +537,7 @@ namespace LorneNo.Views
             {
                 __that._component_19 = repeater;
                 Microsoft.UI.Xaml.Controls.Grid.SetRow(repeater, 3);
-                ((Microsoft.UI.Xaml.UIElement)repeater).SetBinding(
+                ((Microsoft.UI.Xaml.FrameworkElement)repeater).SetBinding(
                     Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
