@@ -1,10 +1,8 @@
-using LorneNo.ViewModels;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Shapes;
 using System;
-using LorneNo.Core.Extensions;
 using LorneNo.Core.Services;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
@@ -33,20 +31,6 @@ namespace LorneNo.Views
             // A missing key or a resource that is not an IValueConverter both yield null, so the
             // binding then runs without a converter.
             return Application.Current.Resources.TryGetValue(key, out var value) ? value as IValueConverter : null;
-        }
-
-        /// <summary>
-        /// OneTime with no path binds the view itself, so the enabled state is computed once
-        /// through the converter and does not follow later changes.
-        /// </summary>
-        private Binding CreateEnabledBinding()
-        {
-            var binding = new Binding
-            {
-                Converter = GetConverter("EnabledConverter"),
-                Mode = BindingMode.OneTime
-            };
-            return BindToView(binding, null);
         }
 
         private Binding CreateTranslatedBinding(string path)

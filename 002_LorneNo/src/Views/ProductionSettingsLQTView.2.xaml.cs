@@ -9,14 +9,11 @@ using Windows.Graphics;
 using Windows.System.Power;
 using Microsoft.UI.Dispatching;
 using LorneNo.Core.Services;
-using LorneNo.Core.Common;
 using System.Net.Sockets;
 using LorneNo.Core.Models;
-using LorneNo.Core.Interfaces.Services;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
-using LorneNo.Core.Helpers;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml.Data;
@@ -27,10 +24,6 @@ namespace LorneNo.Views
 {
     public sealed partial class ProductionSettingsLQTView : UserControl
     {
-        public ProductionSettingsLQTView()
-        {
-        }
-
         /// <summary>
         /// Builds the content of the template that shows one AC input calibration
         /// (<see cref="ProductionSettingsACInputCalibrationV1"/>).

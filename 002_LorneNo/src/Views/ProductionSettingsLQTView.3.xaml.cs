@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Jalvovio.Devices.ProductionSettings.LQT.v230;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -11,19 +10,10 @@ using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using CustomControls;
-using LorneNo.Core.Helpers;
 using System.Collections.Immutable;
-using LorneNo.Core.CompositionRoot;
 using LorneNo.Core.Models;
-using LorneNo.Core.Configuration;
-using LorneNo.Core.Messaging;
 using CommunityToolkit.Mvvm.Messaging;
-using LorneNo.Contracts.Messaging;
 using LorneNo.Core.Services;
-using LorneNo.Core.Logging;
-using LorneNo.Core.Devices.ProductionSettings.LQT.v230;
-using LorneNo.Core.Devices;
-using LorneNo.Core.Messages.ProductionSettings;
 
 namespace LorneNo.Views;
 
@@ -46,13 +36,13 @@ public sealed partial class ProductionSettingsLQTView : UserControl
         /// properties below read and write only through these holders and never keep their own
         /// field.
         /// </summary>
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
-        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLegacySetter: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+        private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
         /// <summary>
         /// An ElementNameSubject lets a binding that names ProductionAOUnit be set up before the
         /// combo box exists. It then picks up the element once ElementInstance is assigned.
@@ -211,7 +201,7 @@ public sealed partial class ProductionSettingsLQTView : UserControl
             // The unit items come from the per-output OutputUnitEnums. Being an ImmutableArray,
             // the list cannot change after it is bound, so a different set of options needs a new
             // array and a property change.
-            o = (ImmutableArray<ProductionSettings_AO_Output_Unit>)(___tctx.OutputUnitEnums);
+            o = ___tctx.OutputUnitEnums;
             return true;
         }
         private static bool TryGetInstance_xBind_197(global::LorneNo.Core.Models.ProductionSettingsAOConfiguration ___tctx, out object o)
@@ -219,7 +209,7 @@ public sealed partial class ProductionSettingsLQTView : UserControl
             o = null;
             // The selected unit is read only, with no matching TrySetInstance in this class.
             // Changes made in the combo box are not written back through this code.
-            o = (global::Jalvovio.Devices.ProductionSettings.LQT.v230.ProductionSettings_AO_Output_Unit)(___tctx.Unit);
+            o = ___tctx.Unit;
             return true;
         }
 
@@ -234,14 +224,14 @@ public sealed partial class ProductionSettingsLQTView : UserControl
             o = null;
             // Polarity options are bound like the units, from an ImmutableArray held on each
             // configuration.
-            o = (ImmutableArray<ProductionSettings_AO_Output_Polarity>)(___tctx.OutputPolarityEnums);
+            o = ___tctx.OutputPolarityEnums;
             return true;
         }
         private static bool TryGetInstance_xBind_200(global::LorneNo.Core.Models.ProductionSettingsAOConfiguration ___tctx, out object o)
         {
             o = null;
             // Polarity, like the unit, has only a getter here.
-            o = (global::Jalvovio.Devices.ProductionSettings.LQT.v230.ProductionSettings_AO_Output_Polarity)(___tctx.Polarity);
+            o = ___tctx.Polarity;
             return true;
         }
 

@@ -1,12 +1,7 @@
 using CustomControls;
 
-using ColorCode.Compilation.Languages;
 
 using LorneNo.Core;
-using LorneNo.Core.Enums;
-using LorneNo.Core.Events;
-using LorneNo.Core.Interfaces;
-using LorneNo.Core.Presenters;
 
 using Microsoft.UI;
 using Microsoft.UI.Text;
@@ -14,7 +9,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
-using Uno.Logging;
 using Windows.ApplicationModel.Resources;
 
 namespace LorneNo.Views;

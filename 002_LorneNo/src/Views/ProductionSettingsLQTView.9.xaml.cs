@@ -37,7 +37,7 @@ namespace LorneNo.Views
 			// This IsEnabled binding has no property path and no setter. Its source is the view
 			// itself, and only when the context is a ProductionSettingsLQTView; any other context
 			// yields default, so the converter sees the whole view rather than a single value.
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -63,7 +63,7 @@ namespace LorneNo.Views
 			// value. The setter writes back only when the context is this view. The path list
 			// names every link, ViewModel, ACInputConfig and AutoZeroVoltage, that the binding
 			// watches for changes.
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_38(___tctx, out var bindResult38) ? (true, bindResult38) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_38(___tctx, out var bindResult38) ? (true, bindResult38) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_38( ___tctx , __value );  } },
 						new[]{"ViewModel.ACInputConfig.AutoZeroVoltage"}
 						 );
@@ -99,7 +99,7 @@ namespace LorneNo.Views
                 this.@qzz = applyDelegate76 = (___b) => {
 			// The IsEnabled source is again the view itself with no path, so this field's enabled
 			// state comes from the same converter input as the others.
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -120,7 +120,7 @@ namespace LorneNo.Views
                 this.@raa = applyDelegate77 = (___b) => {
 			// The getter and setter both go through the _xBind_40 helpers. A failed resolve gives
 			// (false, default), which leaves the box without a value from the view model.
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_40(___tctx, out var bindResult40) ? (true, bindResult40) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_40(___tctx, out var bindResult40) ? (true, bindResult40) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_40( ___tctx , __value );  } },
 						new[]{"ViewModel.ACInputConfig.MaxLoadVoltage"}
 						 );
@@ -153,7 +153,7 @@ namespace LorneNo.Views
             if (applyDelegate83 is null)
             {
                 this.@rab = applyDelegate83 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -174,7 +174,7 @@ namespace LorneNo.Views
                 this.@rac = applyDelegate84 = (___b) => {
 			// The path segment is spelled "ProtectiveImpedence", and it must match the view
 			// model's property name exactly, or the binding does not resolve.
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_42(___tctx, out var bindResult42) ? (true, bindResult42) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_42(___tctx, out var bindResult42) ? (true, bindResult42) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_42( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LEleven"}
 						 );
@@ -206,7 +206,7 @@ namespace LorneNo.Views
             if (applyDelegate86 is null)
             {
                 this.@rad = applyDelegate86 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -225,7 +225,7 @@ namespace LorneNo.Views
             if (applyDelegate87 is null)
             {
                 this.@rae = applyDelegate87 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_44(___tctx, out var bindResult44) ? (true, bindResult44) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_44(___tctx, out var bindResult44) ? (true, bindResult44) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_44( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LTwelve"}
 						 );
@@ -257,7 +257,7 @@ namespace LorneNo.Views
             if (applyDelegate89 is null)
             {
                 this.@raf = applyDelegate89 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -276,7 +276,7 @@ namespace LorneNo.Views
             if (applyDelegate90 is null)
             {
                 this.@rag = applyDelegate90 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_46(___tctx, out var bindResult46) ? (true, bindResult46) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_46(___tctx, out var bindResult46) ? (true, bindResult46) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_46( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LThirteen"}
 						 );
@@ -308,7 +308,7 @@ namespace LorneNo.Views
             if (applyDelegate93 is null)
             {
                 this.@rah = applyDelegate93 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -327,7 +327,7 @@ namespace LorneNo.Views
             if (applyDelegate94 is null)
             {
                 this.@rai = applyDelegate94 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_48(___tctx, out var bindResult48) ? (true, bindResult48) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_48(___tctx, out var bindResult48) ? (true, bindResult48) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_48( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LTwentyOne"}
 						 );
@@ -359,7 +359,7 @@ namespace LorneNo.Views
             if (applyDelegate96 is null)
             {
                 this.@raj = applyDelegate96 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
 						 );
@@ -378,7 +378,7 @@ namespace LorneNo.Views
             if (applyDelegate97 is null)
             {
                 this.@rak = applyDelegate97 = (___b) => {
-			return ___b.SetBindingXBindProvider( __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_50(___tctx, out var bindResult50) ? (true, bindResult50) : (false, default)) : (false, default),
+			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_50(___tctx, out var bindResult50) ? (true, bindResult50) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_50( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LTwentyTwo"}
 						 );

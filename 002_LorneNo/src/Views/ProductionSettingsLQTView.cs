@@ -2,7 +2,6 @@ using LorneNo.Core;
 using LorneNo.Core.ViewModels;
 using Uno;
 using Uno.Foundation;
-using Uno.UI.Xaml.Data;
 using Windows.ApplicationModel.Activation;
 using Windows.Data.Json;
 using Windows.Foundation;
@@ -91,328 +90,328 @@ namespace LorneNo.Views
         /// </summary>
         private global::Microsoft.UI.Xaml.Controls.Button _component_0
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.Button)global::LorneNo.Views.ProductionSettingsLQTView._component_0_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_0_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.Button)this._component_0_Holder.Instance;}
+            set{this._component_0_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_1
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_1_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_1_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_1_Holder.Instance;}
+            set{this._component_1_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_2
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_2_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_2_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_2_Holder.Instance;}
+            set{this._component_2_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_3
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_3_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_3_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_3_Holder.Instance;}
+            set{this._component_3_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_4
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_4_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_4_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_4_Holder.Instance;}
+            set{this._component_4_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_5
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_5_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_5_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_5_Holder.Instance;}
+            set{this._component_5_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_6
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_6_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_6_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_6_Holder.Instance;}
+            set{this._component_6_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_7
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_7_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_7_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_7_Holder.Instance;}
+            set{this._component_7_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_8
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_8_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_8_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_8_Holder.Instance;}
+            set{this._component_8_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_9
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_9_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_9_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_9_Holder.Instance;}
+            set{this._component_9_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_10
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_10_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_10_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_10_Holder.Instance;}
+            set{this._component_10_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.CheckBox _component_11
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.CheckBox)global::LorneNo.Views.ProductionSettingsLQTView._component_11_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_11_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.CheckBox)this._component_11_Holder.Instance;}
+            set{this._component_11_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBlock _component_12
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)global::LorneNo.Views.ProductionSettingsLQTView._component_12_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_12_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)this._component_12_Holder.Instance;}
+            set{this._component_12_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBlock _component_13
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)global::LorneNo.Views.ProductionSettingsLQTView._component_13_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_13_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)this._component_13_Holder.Instance;}
+            set{this._component_13_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_14
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_14_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_14_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_14_Holder.Instance;}
+            set{this._component_14_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_15
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_15_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_15_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_15_Holder.Instance;}
+            set{this._component_15_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_16
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_16_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_16_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_16_Holder.Instance;}
+            set{this._component_16_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_17
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_17_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_17_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_17_Holder.Instance;}
+            set{this._component_17_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_18
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_18_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_18_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_18_Holder.Instance;}
+            set{this._component_18_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_19
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_19_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_19_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_19_Holder.Instance;}
+            set{this._component_19_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_20
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_20_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_20_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_20_Holder.Instance;}
+            set{this._component_20_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_21
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_21_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_21_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_21_Holder.Instance;}
+            set{this._component_21_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_22
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_22_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_22_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_22_Holder.Instance;}
+            set{this._component_22_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_23
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_23_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_23_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_23_Holder.Instance;}
+            set{this._component_23_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_24
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_24_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_24_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_24_Holder.Instance;}
+            set{this._component_24_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_25
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_25_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_25_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_25_Holder.Instance;}
+            set{this._component_25_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_26
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_26_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_26_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_26_Holder.Instance;}
+            set{this._component_26_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_27
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_27_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_27_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_27_Holder.Instance;}
+            set{this._component_27_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_28
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_28_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_28_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_28_Holder.Instance;}
+            set{this._component_28_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_29
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_29_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_29_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_29_Holder.Instance;}
+            set{this._component_29_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_30
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_30_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_30_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_30_Holder.Instance;}
+            set{this._component_30_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_31
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_31_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_31_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_31_Holder.Instance;}
+            set{this._component_31_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.GridView _component_32
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.GridView)global::LorneNo.Views.ProductionSettingsLQTView._component_32_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_32_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.GridView)this._component_32_Holder.Instance;}
+            set{this._component_32_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.GridView _component_33
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.GridView)global::LorneNo.Views.ProductionSettingsLQTView._component_33_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_33_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.GridView)this._component_33_Holder.Instance;}
+            set{this._component_33_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.GridView _component_34
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.GridView)global::LorneNo.Views.ProductionSettingsLQTView._component_34_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_34_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.GridView)this._component_34_Holder.Instance;}
+            set{this._component_34_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.GridView _component_35
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.GridView)global::LorneNo.Views.ProductionSettingsLQTView._component_35_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_35_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.GridView)this._component_35_Holder.Instance;}
+            set{this._component_35_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_36
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_36_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_36_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_36_Holder.Instance;}
+            set{this._component_36_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_37
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_37_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_37_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_37_Holder.Instance;}
+            set{this._component_37_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_38
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_38_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_38_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_38_Holder.Instance;}
+            set{this._component_38_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_39
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_39_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_39_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_39_Holder.Instance;}
+            set{this._component_39_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_40
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_40_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_40_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_40_Holder.Instance;}
+            set{this._component_40_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_41
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_41_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_41_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_41_Holder.Instance;}
+            set{this._component_41_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_42
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_42_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_42_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_42_Holder.Instance;}
+            set{this._component_42_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_43
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_43_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_43_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_43_Holder.Instance;}
+            set{this._component_43_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_44
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_44_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_44_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_44_Holder.Instance;}
+            set{this._component_44_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_45
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_45_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_45_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_45_Holder.Instance;}
+            set{this._component_45_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_46
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_46_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_46_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_46_Holder.Instance;}
+            set{this._component_46_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBlock _component_47
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)global::LorneNo.Views.ProductionSettingsLQTView._component_47_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_47_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)this._component_47_Holder.Instance;}
+            set{this._component_47_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.Button _component_48
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.Button)global::LorneNo.Views.ProductionSettingsLQTView._component_48_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_48_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.Button)this._component_48_Holder.Instance;}
+            set{this._component_48_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBlock _component_49
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)global::LorneNo.Views.ProductionSettingsLQTView._component_49_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_49_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBlock)this._component_49_Holder.Instance;}
+            set{this._component_49_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.GridView _component_50
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.GridView)global::LorneNo.Views.ProductionSettingsLQTView._component_50_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_50_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.GridView)this._component_50_Holder.Instance;}
+            set{this._component_50_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_51
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_51_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_51_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_51_Holder.Instance;}
+            set{this._component_51_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_52
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_52_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_52_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_52_Holder.Instance;}
+            set{this._component_52_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_53
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_53_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_53_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_53_Holder.Instance;}
+            set{this._component_53_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_54
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_54_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_54_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_54_Holder.Instance;}
+            set{this._component_54_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_55
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_55_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_55_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_55_Holder.Instance;}
+            set{this._component_55_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_56
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_56_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_56_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_56_Holder.Instance;}
+            set{this._component_56_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.ComboBox _component_57
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)global::LorneNo.Views.ProductionSettingsLQTView._component_57_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_57_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.ComboBox)this._component_57_Holder.Instance;}
+            set{this._component_57_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_58
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_58_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_58_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_58_Holder.Instance;}
+            set{this._component_58_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_59
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_59_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_59_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_59_Holder.Instance;}
+            set{this._component_59_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_60
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_60_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_60_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_60_Holder.Instance;}
+            set{this._component_60_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_61
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_61_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_61_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_61_Holder.Instance;}
+            set{this._component_61_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_62
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_62_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_62_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_62_Holder.Instance;}
+            set{this._component_62_Holder.Instance = value;}
         }
         private global::CustomControls.NumericTextBox _component_63
         {
-            get{return (global::CustomControls.NumericTextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_63_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_63_Holder.Instance = value;}
+            get{return (global::CustomControls.NumericTextBox)this._component_63_Holder.Instance;}
+            set{this._component_63_Holder.Instance = value;}
         }
         private global::Microsoft.UI.Xaml.Controls.TextBox _component_64
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)global::LorneNo.Views.ProductionSettingsLQTView._component_64_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_64_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.TextBox)this._component_64_Holder.Instance;}
+            set{this._component_64_Holder.Instance = value;}
         }
         /// <summary>
         /// The page's own UserControl is reached through its holder in the same way as the child
@@ -420,8 +419,8 @@ namespace LorneNo.Views
         /// </summary>
         private global::Microsoft.UI.Xaml.Controls.UserControl _component_65
         {
-            get{return (global::Microsoft.UI.Xaml.Controls.UserControl)global::LorneNo.Views.ProductionSettingsLQTView._component_65_Holder.Instance;}
-            set{global::LorneNo.Views.ProductionSettingsLQTView._component_65_Holder.Instance = value;}
+            get{return (global::Microsoft.UI.Xaml.Controls.UserControl)this._component_65_Holder.Instance;}
+            set{this._component_65_Holder.Instance = value;}
         }
 		/// <summary>
 		/// Unlike the other getters, this one only checks ViewModel: if ApplyFactoryConfigCommand

@@ -1,7 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114
 using LorneNo.Core;
-using LorneNo.ViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls.Primitives;
@@ -18,10 +17,6 @@ using Uno.Extensions;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Core;
 using System.Drawing.Printing;
-using ColorCode.WinUI;
-using ColorCode.WinUI.Common;
-using CommunityToolkit.WinUI.UI.Controls;
-using OBTEVEXToolkitControls;
 using System.Runtime.CompilerServices;
 
 

@@ -366,7 +366,7 @@ namespace LorneNo.Views
 				// colour.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 					c265
-					, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 					, "ApplicationPageBackgroundThemeBrush"
 					, true
 					, false
