@@ -65,7 +65,7 @@ namespace LorneNo.Views
                         c109.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_28( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "Title")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_28( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "Title" })));
                         Uno.UI.FrameworkElementHelper.SetBaseUri(c109,"ms-appx:///Views/UtilViews/LogView.xaml");
                         c109.CreationComplete();
                     }
@@ -95,7 +95,7 @@ namespace LorneNo.Views
                         IsParsing = true,
                         Width = 150.0,
                         VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
-                        ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new LorneNo.Views.LogView._LogView_b4fc08949415182987b150715d361364_LorneNoViewsLogViewSC1._LogView_b4fc08949415182987b150715d361364_LorneNoSkiaWpf__Resources_LogView_b4fc08949415182987b150715d361364_LorneNoViewsLogViewSC1LorneNoViewsLogViewSC4().Build(__owner))),
+                        ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => new LorneNo.Views.LogView._LogView_b4fc08949415182987b150715d361364_LorneNoViewsLogViewSC1._LogView_b4fc08949415182987b150715d361364_LorneNoSkiaWpf__Resources_LogView_b4fc08949415182987b150715d361364_LorneNoViewsLogViewSC1LorneNoViewsLogViewSC4().Build(__owner))),
                         ItemContainerStyle = new global::Microsoft.UI.Xaml.Style(typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem))
                         {
                             Setters = 
@@ -115,23 +115,23 @@ namespace LorneNo.Views
                         c112.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.TagProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_29( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "Title")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_29( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "Title" })));
                         global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c112,4);
                         global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c112,0);
-                        c112.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
+                        c112.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter",typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_))),
                             ConverterParameter = "LogTrigger",
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_30( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "EditedProperties")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_30( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "EditedProperties" })));
                         c112.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_31( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "LogTriggers")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_31( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "LogTriggers" })));
                         c112.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_32( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "LogTrigger")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_32( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "LogTrigger" })));
                         {
                             var SelectionChanged_AlarmLogTriggerHandler_That = (__ResourceOwner_1 as Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
                             c112.SelectionChanged += (object AlarmLogTriggerHandler_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AlarmLogTriggerHandler_e) => { (SelectionChanged_AlarmLogTriggerHandler_That.Target as LogView)?.AlarmLogTriggerHandler(AlarmLogTriggerHandler_sender, AlarmLogTriggerHandler_e); };
@@ -139,7 +139,7 @@ namespace LorneNo.Views
                         c112.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_33( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "BaseOnRelayOutputActive")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_33( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "BaseOnRelayOutputActive" })));
                         Uno.UI.FrameworkElementHelper.SetBaseUri(c112,"ms-appx:///Views/UtilViews/LogView.xaml");
                         c112.CreationComplete();
                     }
@@ -188,16 +188,16 @@ namespace LorneNo.Views
                     (global::Microsoft.UI.Xaml.Controls.CheckBox c114) =>
                     {
                         __that._component_2 = element_6;
-                        c114.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
+                        c114.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)(global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedCheckBoxValidationConverter",typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_))),
                             ConverterParameter = "InjectLogOnChange",
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_34( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "EditedProperties")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_34( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "EditedProperties" })));
                         c114.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_35( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.AlarmLogSettings ___typedCtx) {TrySetInstance_xBind_35( ___typedCtx, __value); } }, "InjectLogOnChange")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_35( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.AlarmLogSettings ___typedCtx) {TrySetInstance_xBind_35( ___typedCtx, __value); } }, new[] { "InjectLogOnChange" })));
                         Uno.UI.FrameworkElementHelper.SetBaseUri(c114,"ms-appx:///Views/UtilViews/LogView.xaml");
                         c114.CreationComplete();
                     }
@@ -227,7 +227,7 @@ namespace LorneNo.Views
                         c116.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_36( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "IsActive")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_36( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "IsActive" })));
                         Uno.UI.FrameworkElementHelper.SetBaseUri(c116,"ms-appx:///Views/UtilViews/LogView.xaml");
                         c116.CreationComplete();
                     }
@@ -254,7 +254,7 @@ namespace LorneNo.Views
                         c117.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                         {
                             Mode =global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_37( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, "IsInactive")));
+                        }, ___b =>  Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => { LorneNo.Core.Models.AlarmLogSettings ___typedCtx = ___ctx as LorneNo.Core.Models.AlarmLogSettings; if (___typedCtx is null) { return (false, null); }if (TryGetInstance_xBind_37( ___typedCtx, out var __xBindCast)) {return (true, __xBindCast); } return (false, null); }, null, new[] { "IsInactive" })));
                         Uno.UI.FrameworkElementHelper.SetBaseUri(c117,"ms-appx:///Views/UtilViews/LogView.xaml");
                         c117.CreationComplete();
                     }

@@ -94,7 +94,7 @@ namespace LorneNo.Views
 		{
 			_component_0 = box;
 			box.SetBinding(
-				global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				ApplyXBind(
 					new global::Microsoft.UI.Xaml.Data.Binding
 					{
@@ -118,7 +118,7 @@ namespace LorneNo.Views
 				ApplyXBind(
 					new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
 					TryGetInstance_xBind_2,
-					TrySetInstance_xBind_2,
+					(view, value) => TrySetInstance_xBind_2(view, value),
 					"ViewModel.LogInterval"));
 		}
 
@@ -155,7 +155,7 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow(comboBox, 2);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(comboBox, 1);
 			comboBox.SetBinding(
-				global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				ApplyXBind(
 					new global::Microsoft.UI.Xaml.Data.Binding
 					{

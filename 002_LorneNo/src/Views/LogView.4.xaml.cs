@@ -21,15 +21,10 @@ public sealed partial class LogView : UserControl
 
     private static readonly IValueConverter BoolToVisibility = new BoolToVisibilityConverter();
 
-    public LogView()
-    {
-        this.InitializeComponent();
-    }
-
     /// <summary>
     /// Template showing the filter, map and output log settings of one configuration.
     /// </summary>
-    internal static DataTemplate LogConfigurationTemplate { get; } = new DataTemplate(() => CreateLogConfigurationItem());
+    internal static DataTemplate LogConfigurationTemplate { get; } = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(null, (owner, settings) => CreateLogConfigurationItem());
 
     private static UIElement CreateLogConfigurationItem()
     {
@@ -111,7 +106,7 @@ public sealed partial class LogView : UserControl
             // The Value/Min/Max/Avg name is passed as converter parameter so the shared converter
             // can tell which entry of EditedProperties this box reflects; the names must match the
             // settings' property names.
-            checkBox.SetBinding(FrameworkElement.BackgroundProperty, CreateBinding(settingsPath + ".EditedProperties", BindingMode.OneWay, editedConverter, property));
+            checkBox.SetBinding(Control.BackgroundProperty, CreateBinding(settingsPath + ".EditedProperties", BindingMode.OneWay, editedConverter, property));
             checkBox.SetBinding(ToggleButton.IsCheckedProperty, CreateBinding(settingsPath + "." + property, BindingMode.TwoWay));
             grid.Children.Add(checkBox);
         }

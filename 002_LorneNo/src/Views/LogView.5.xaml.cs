@@ -10,7 +10,7 @@ namespace LorneNo.Views
                 // is already set when a binding first evaluates.
                 __that._component_7 = checkBox;
                 Microsoft.UI.Xaml.Controls.CheckBox backgroundTarget = checkBox;
-                Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+                Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
                 Microsoft.UI.Xaml.Data.Binding backgroundBinding = new Microsoft.UI.Xaml.Data.Binding();
                 // The converter is looked up by resource key at connect time. If that key resolves
                 // to something that is not an IValueConverter, this cast throws and the check box

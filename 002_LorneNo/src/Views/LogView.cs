@@ -11,7 +11,9 @@ public sealed partial class LogView : UserControl
     /// Item template for one <see cref="LogConfiguration"/>: the output header followed by
     /// the filter, map and output log settings.
     /// </summary>
-    private static DataTemplate CreateLogConfigurationTemplate() => global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(null, (owner, settings) =>
+    private static DataTemplate CreateLogConfigurationTemplate() => global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(null, (owner, settings) => BuildLogConfigurationItem());
+
+    private static UIElement BuildLogConfigurationItem()
     {
         var panel = new StackPanel();
 
@@ -36,7 +38,7 @@ public sealed partial class LogView : UserControl
         panel.Children.Add(CreateSettingsGroup(outputLabel, nameof(LogConfiguration.LogSettingsOutput), nameof(LogConfiguration.IsAnalogOutput)));
 
         return panel;
-    });
+    }
 
     /// <summary>
     /// Builds a five-column row: the label in column 0, then one check box each for Value, Min, Max

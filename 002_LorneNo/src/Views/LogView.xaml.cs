@@ -232,7 +232,8 @@ public sealed partial class LogView : UserControl
         var inputLogRepeater = new ItemsRepeater { Margin = new Thickness(0, 5, 0, 0), HorizontalAlignment = HorizontalAlignment.Left, TabFocusNavigation = KeyboardNavigationMode.Local };
         Place(inputLogRepeater, 2, 0);
         Bind(inputLogRepeater, ItemsRepeater.ItemsSourceProperty, "ViewModel.InputLogConfigurations");
-        inputLogRepeater.ItemTemplate = CreateLogConfigurationTemplate();
+        // InputLogConfigurations holds LogConfigurationInputs (input name and its log settings): the generated input-row template.
+        inputLogRepeater.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (owner, settings) => BuildTemplateSC2(owner));
         channelLogPanel.Children.Add(inputLogRepeater);
 
         var outputLogRepeater = new ItemsRepeater { TabFocusNavigation = KeyboardNavigationMode.Local };

@@ -17,12 +17,6 @@ namespace LorneNo.Views
 
 		global::LorneNo.Views.LogView.ILogView_Bindings Bindings;
 
-		private global::Microsoft.UI.Xaml.Controls.DatePicker datePicker
-		{
-			get;
-			set;
-		}
-
 		public global::LorneNo.Core.ViewModels.LogViewModel ViewModel
 		{
 			get;
