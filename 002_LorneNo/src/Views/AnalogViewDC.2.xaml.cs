@@ -21,20 +21,6 @@ namespace LorneNo.Views
 {
     public sealed partial class AnalogViewDC : UserControl
     {
-        private ComboBox AnalogOutputModeSelectionComboBox;
-        /// <summary>
-        /// The three output-type buttons share a GroupName bound to AnalogOutputTitle, so each
-        /// output page forms its own radio group; two pages with the same title would share one
-        /// group and uncheck each other.
-        /// </summary>
-        private RadioButton On;
-        private RadioButton Fixed;
-        private RadioButton Off;
-        private TextBlock ShowInputUnits;
-        private TextBlock OutputUnit;
-        private ItemsRepeater InputOutputValues;
-        private Grid AnalogOutputRoot;
-
         private readonly BoolToVisibilityConverter visibleWhenTrue = new BoolToVisibilityConverter();
         /// <summary>
         /// Inverted converter: true collapses, false shows, so the show button and the hide button
@@ -81,7 +67,7 @@ namespace LorneNo.Views
         /// Adds an auto-height row and puts the element in it, so rows appear in call order. With
         /// three earlier calls the element lands in row 3.
         /// </summary>
-        private static void AddRow(Grid grid, UIElement element)
+        private static void AddRow(Grid grid, FrameworkElement element)
         {
             grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             Grid.SetRow(element, grid.RowDefinitions.Count - 1);
@@ -92,7 +78,7 @@ namespace LorneNo.Views
         /// Same as AddRow for columns; the width chosen here decides how the column sizes, with
         /// star columns sharing the space left over.
         /// </summary>
-        private static void AddColumn(Grid grid, UIElement element, GridLength width)
+        private static void AddColumn(Grid grid, FrameworkElement element, GridLength width)
         {
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = width });
             Grid.SetColumn(element, grid.ColumnDefinitions.Count - 1);

@@ -6,12 +6,6 @@ namespace LorneNo.Views;
 
 public sealed partial class AnalogViewDC : UserControl
 {
-    public AnalogViewDC()
-    {
-        BuildLayout();
-        Loading += OnLoading;
-    }
-
     private void BuildLayout()
     {
         // The cast throws if the theme resource is missing or is not a Brush; lookup happens at
