@@ -2,7 +2,6 @@ using System.Text.Json.Serialization;
 
 namespace LorneNo.Core.Business;
 
-[JsonConverter(typeof(SystemLogRecordConverter))]
 public sealed record ErrorRecord(string RecordType, ushort Version, string Time, string ErrorBitfield) : SysLogRecord
 {
     /// <summary>

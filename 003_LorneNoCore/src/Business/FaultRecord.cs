@@ -5,7 +5,6 @@ namespace LorneNo.Core.Business;
 /// <summary>
 /// Export-only record; the shared converter writes it and refuses to read it back.
 /// </summary>
-[JsonConverter(typeof(SystemLogRecordConverter))]
 public sealed record FaultRecord(string RecordType, ushort Version, string Time, string OKToRebootFlags, string FaultData) : SysLogRecord
 {
     /// <summary>
