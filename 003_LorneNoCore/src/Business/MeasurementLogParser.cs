@@ -225,7 +225,7 @@ public sealed class MeasurementLogParser
             .TakeWhile(r => r is not Header)
             .ToList();
 
-        var firstIndex = head.index + historyList.Count;
+        var firstIndex = head.index + historyList.Count + 1;
 
         var lastHeaderWithConfig = headers
             .Skip(1)
