@@ -50,7 +50,7 @@ namespace LorneNo.Views
 					sur = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRateEnabled);
 					enabledApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox itemsTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty itemsProperty = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty;
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -62,7 +62,7 @@ namespace LorneNo.Views
 					sus = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRates);
 					itemsApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox selectionTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty selectionProperty = global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty;
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -74,7 +74,7 @@ namespace LorneNo.Views
 					sut = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRate);
 					selectionApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The handler keeps only a weak reference to the view, so the combo box's
 				// SelectionChanged subscription does not keep the page alive. If the view has been
 				// collected, the handler has nothing to forward to.
@@ -124,7 +124,7 @@ namespace LorneNo.Views
 					suu = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRateEnabled);
 					enabledApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox itemsTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty itemsProperty = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty;
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -136,7 +136,7 @@ namespace LorneNo.Views
 					suv = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRates);
 					itemsApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox selectionTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty selectionProperty = global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty;
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -148,7 +148,7 @@ namespace LorneNo.Views
 					suw = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRate);
 					selectionApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The weak reference has the same role as for the ADC list. The view can be
 				// collected while this combo box still exists.
 				selectionHandler.SelectionChanged_AcMeasureUpdateRateSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
@@ -196,7 +196,7 @@ namespace LorneNo.Views
 					sux = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRateEnabled);
 					enabledApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox itemsTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty itemsProperty = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty;
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -208,7 +208,7 @@ namespace LorneNo.Views
 					suy = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRates);
 					itemsApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox selectionTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty selectionProperty = global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty;
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -220,7 +220,7 @@ namespace LorneNo.Views
 					suz = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRate);
 					selectionApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The handler holds the view only weakly, as in the other three methods.
 				selectionHandler.SelectionChanged_AnalogOutputUpdateRateSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.tei);
@@ -266,7 +266,7 @@ namespace LorneNo.Views
 					sva = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScomEnabled);
 					enabledApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox itemsTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty itemsProperty = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty;
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -278,7 +278,7 @@ namespace LorneNo.Views
 					svb = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScomOptions);
 					itemsApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
 				global::Microsoft.UI.Xaml.Controls.ComboBox selectionTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty selectionProperty = global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty;
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -290,7 +290,7 @@ namespace LorneNo.Views
 					svc = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScom);
 					selectionApply = created;
 				}
-				((global::Microsoft.UI.Xaml.UIElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
+				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The handler holds the view only weakly, as in the other three methods.
 				selectionHandler.SelectionChanged_OutputInterfaceSCOMSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
 				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.tej);

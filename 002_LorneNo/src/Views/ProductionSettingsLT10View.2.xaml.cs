@@ -1,6 +1,3 @@
-using LorneNo.Core.Exceptions;
-using LorneNo.Core.UsbSerial;
-using LorneNo.Core.UsbSerial.Devices;
 using LorneNo.Core.ViewModels;
 using CSharpFunctionalExtensions;
 using Microsoft.UI.Xaml;

@@ -85,7 +85,7 @@ namespace LorneNo.Views
                     // refresh its resource bindings. Each of the ten _component_ fields must be
                     // assigned in these callbacks before Loading fires.
                     __that._component_0 = c311;
-                    ((global::Microsoft.UI.Xaml.UIElement)c311).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c311).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         // OneWay with the path "InstanceId" means the number refreshes when the
                         // model raises a change for InstanceId. No value flows back to the model.
@@ -137,7 +137,7 @@ namespace LorneNo.Views
                     // when bindings are first applied. A later change to the source does not
                     // enable or disable the box. Its dependency list is null for the same reason.
                     __that._component_1 = c314;
-                    ((global::Microsoft.UI.Xaml.UIElement)c314).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c314).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 	"EnabledConverter"
@@ -151,7 +151,7 @@ namespace LorneNo.Views
                         global::LorneNo.Core.Models.ProductionSettingsAOCalibrationLT10 _ctx0 when TryGetInstance_xBind_154(_ctx0, out var __value) => (true, __value),
                         _ => default,
                     }, null, null)));
-                    ((global::Microsoft.UI.Xaml.UIElement)c314).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c314).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         // TwoWay: the setter lambda below writes the edited value back through
                         // TrySetInstance_xBind_155. It does so only when the context is the
@@ -188,7 +188,7 @@ namespace LorneNo.Views
                 {
                     __that._component_2 = c315;
                     Uno.UI.Helpers.MarkupHelper.SetXUid((object)c315, "Production_CalibrateKzButton");
-                    ((global::Microsoft.UI.Xaml.UIElement)c315).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c315).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -201,7 +201,7 @@ namespace LorneNo.Views
                 }));
                 r9.Add(global::LorneNo.Skia.Wpf.ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cfXamlApplyExtensions.ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf_XamlApply(element62, (c316) =>
                 {
-                    global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c316, 1);
+                    global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c316, 1);
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(c316, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                     c316.CreationComplete();
                 }));
@@ -236,7 +236,7 @@ namespace LorneNo.Views
                     // EnabledConverter, and the value binds TwoWay to Kp via
                     // TrySetInstance_xBind_158.
                     __that._component_3 = c318;
-                    ((global::Microsoft.UI.Xaml.UIElement)c318).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c318).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 	"EnabledConverter"
@@ -250,7 +250,7 @@ namespace LorneNo.Views
                         global::LorneNo.Core.Models.ProductionSettingsAOCalibrationLT10 _ctx0 when TryGetInstance_xBind_157(_ctx0, out var __value) => (true, __value),
                         _ => default,
                     }, null, null)));
-                    ((global::Microsoft.UI.Xaml.UIElement)c318).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c318).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -283,7 +283,7 @@ namespace LorneNo.Views
                 {
                     __that._component_4 = c319;
                     Uno.UI.Helpers.MarkupHelper.SetXUid((object)c319, "Production_CalibrateKpButton");
-                    ((global::Microsoft.UI.Xaml.UIElement)c319).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c319).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -329,7 +329,7 @@ namespace LorneNo.Views
                     // Same pattern again for Kn. The enabled state is set once, and the value
                     // binds TwoWay to Kn via TrySetInstance_xBind_161.
                     __that._component_5 = c322;
-                    ((global::Microsoft.UI.Xaml.UIElement)c322).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c322).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 	"EnabledConverter"
@@ -343,7 +343,7 @@ namespace LorneNo.Views
                         global::LorneNo.Core.Models.ProductionSettingsAOCalibrationLT10 _ctx0 when TryGetInstance_xBind_160(_ctx0, out var __value) => (true, __value),
                         _ => default,
                     }, null, null)));
-                    ((global::Microsoft.UI.Xaml.UIElement)c322).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c322).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -376,7 +376,7 @@ namespace LorneNo.Views
                 {
                     __that._component_6 = c323;
                     Uno.UI.Helpers.MarkupHelper.SetXUid((object)c323, "Production_CalibrateKnButton");
-                    ((global::Microsoft.UI.Xaml.UIElement)c323).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c323).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -411,7 +411,7 @@ namespace LorneNo.Views
                 r22.Add(global::LorneNo.Skia.Wpf.ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cfXamlApplyExtensions.ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf_XamlApply(element72, (c325) =>
                 {
                     __that._component_7 = c325;
-                    ((global::Microsoft.UI.Xaml.UIElement)c325).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c325).SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -441,7 +441,7 @@ namespace LorneNo.Views
                     // The fixed-value box uses the same OneTime enabled binding as the coefficient
                     // boxes. Its value binds TwoWay to FixedValue.
                     __that._component_8 = c326;
-                    ((global::Microsoft.UI.Xaml.UIElement)c326).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c326).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 	"EnabledConverter"
@@ -455,7 +455,7 @@ namespace LorneNo.Views
                         global::LorneNo.Core.Models.ProductionSettingsAOCalibrationLT10 _ctx0 when TryGetInstance_xBind_164(_ctx0, out var __value) => (true, __value),
                         _ => default,
                     }, null, null)));
-                    ((global::Microsoft.UI.Xaml.UIElement)c326).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c326).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -500,7 +500,7 @@ namespace LorneNo.Views
                     // The Name of the inner stack is bound OneWay to OutputName. The element's
                     // name therefore follows the model rather than being fixed in markup.
                     __that._component_9 = c329;
-                    ((global::Microsoft.UI.Xaml.UIElement)c329).SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.FrameworkElement)c329).SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.NameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
                     }, (___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, (___ctx) => ___ctx switch
@@ -515,7 +515,7 @@ namespace LorneNo.Views
                 // this template.
                 var element74 = global::LorneNo.Skia.Wpf.ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cfXamlApplyExtensions.ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf_XamlApply(r1, (c330) =>
                 {
-                    global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c330, 0);
+                    global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c330, 0);
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(c330, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                     c330.CreationComplete();
                 });

@@ -7,8 +7,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using System.CodeDom.Compiler;
-using interactions = Microsoft.Xaml.Interactions.Core;
-using interactivity = Microsoft.Xaml.Interactivity;
 
 namespace LorneNo.Views
 {

@@ -192,7 +192,7 @@ namespace LorneNo.Views
 				__that._component_69 = c287;
 				// The brush is resolved by name at runtime. If the key is missing from the
 				// resources, no brush from this call takes effect.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c287, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c287, Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", true, false, global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c287, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// Call CreationComplete to support delayed effect of Style and Template.
 				c287.CreationComplete();

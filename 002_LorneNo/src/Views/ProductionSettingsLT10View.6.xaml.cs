@@ -63,26 +63,14 @@ namespace LorneNo.Views
         private void ConfigureThirdRangeCurrentBox(NumericTextBox numericTextBox)
         {
             numericTextBox.SetBinding(Control.IsEnabledProperty, CreateEnabledBinding());
-            // Unlike the nominal and maximum fields, this binding gets no path or source here;
-            // BindThirdRangeCurrent must supply them or the field stays unbound.
             numericTextBox.SetBinding(
                 NumericTextBox.ValueProperty,
-                BindThirdRangeCurrent(new Binding { Mode = BindingMode.TwoWay }));
-        }
-
-        /// <summary>
-        /// Every control shares this binding, so the converter decides enablement for the apply
-        /// button and all three current fields together. It has no Path, so the converter receives
-        /// the view itself as its value.
-        /// </summary>
-        private Binding CreateEnabledBinding()
-        {
-            return new Binding
-            {
-                Source = this,
-                Converter = (IValueConverter)Application.Current.Resources["EnabledConverter"],
-                Mode = BindingMode.TwoWay
-            };
+                new Binding
+                {
+                    Path = new PropertyPath("ViewModel.ACInputConfig.OverRangeCurrent"),
+                    Source = this,
+                    Mode = BindingMode.TwoWay
+                });
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Windows.Media.Animation;
 using Uno;
 using Uno.Disposables;
 using Uno.Extensions;
-using Uno.Logging;
 using Uno.UI;
 using Uno.UI.Xaml;
 using Uno.UI.Converters;
@@ -21,7 +20,7 @@ using Uno.UI.Media;
 
 namespace LorneNo.Views
 {
-	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl, global::Microsoft.UI.Xaml.Markup.IComponentConnector, global::Microsoft.UI.Xaml.IWeakReferenceProvider
+	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 		private sealed partial class amv
 		{

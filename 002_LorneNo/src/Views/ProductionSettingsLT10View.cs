@@ -86,7 +86,7 @@ namespace LorneNo.Views
                                             // InstanceId is shown OneTime after the "#" label. If
                                             // the id changes after the first evaluation, the title
                                             // keeps the old number.
-                                            c290.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_141(ctx, out var result)) ? (true,result) : default, null, "InstanceId")));
+                                            c290.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_141(ctx, out var result)) ? (true,result) : default, null, new[] { "InstanceId" })));
                                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(c290, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                                             c290.CreationComplete();
                                         }),
@@ -145,7 +145,7 @@ namespace LorneNo.Views
                                             // data context is a ProductionSettingsAOConfiguration.
                                             // With any other context, edits stay in the text box
                                             // and never reach a model.
-                                            c293.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_143(ctx, out var result)) ? (true,result) : default, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx) TrySetInstance_xBind_143(ctx, __value); }, "NominalRange")));
+                                            c293.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_143(ctx, out var result)) ? (true,result) : default, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx) TrySetInstance_xBind_143(ctx, __value); }, new[] { "NominalRange" })));
                                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(c293, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                                             c293.CreationComplete();
                                         }),
@@ -193,7 +193,7 @@ namespace LorneNo.Views
                                             // while the context is not a
                                             // ProductionSettingsAOConfiguration is not written
                                             // anywhere.
-                                            c296.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_145(ctx, out var result)) ? (true,result) : default, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx) TrySetInstance_xBind_145(ctx, __value); }, "Accuracy")));
+                                            c296.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_145(ctx, out var result)) ? (true,result) : default, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx) TrySetInstance_xBind_145(ctx, __value); }, new[] { "Accuracy" })));
                                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(c296, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                                             c296.CreationComplete();
                                         }),
@@ -239,7 +239,7 @@ namespace LorneNo.Views
                                             // MaxLoad follows the same TwoWay rule. Only a
                                             // ProductionSettingsAOConfiguration context receives
                                             // the edited value.
-                                            c299.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_147(ctx, out var result)) ? (true,result) : default, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx) TrySetInstance_xBind_147(ctx, __value); }, "MaxLoad")));
+                                            c299.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_147(ctx, out var result)) ? (true,result) : default, (___ctx, __value) => { if (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx) TrySetInstance_xBind_147(ctx, __value); }, new[] { "MaxLoad" })));
                                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(c299, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                                             c299.CreationComplete();
                                         }),
@@ -311,7 +311,7 @@ namespace LorneNo.Views
                                             // model's Unit only seeds the initial selection: later
                                             // model changes do not move it, and user picks reach
                                             // the model only through the AOUnitSelection handler.
-                                            c302.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_149(ctx, out var result)) ? (true,result) : default, null, "Unit")));
+                                            c302.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_149(ctx, out var result)) ? (true,result) : default, null, new[] { "Unit" })));
                                             // The handler reaches the view only through a weak
                                             // reference, so the combo box's event subscription
                                             // does not keep the view alive. If the view has been
@@ -382,7 +382,7 @@ namespace LorneNo.Views
                                             // Polarity is bound the same way as Unit: OneTime and
                                             // read-only. Writing the user's choice back depends
                                             // entirely on AOPolaritySelection.
-                                            c305.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_151(ctx, out var result)) ? (true,result) : default, null, "Polarity")));
+                                            c305.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_151(ctx, out var result)) ? (true,result) : default, null, new[] { "Polarity" })));
                                             var SelectionChanged_AOPolaritySelection_That = (((global::Uno.UI.DataBinding.IWeakReferenceProvider)__ResourceOwner_1).WeakReference);
                                             // This uses the same weak-reference pattern as the
                                             // unit box, so a collected view drops polarity changes
@@ -407,7 +407,7 @@ namespace LorneNo.Views
                             // OutputName. Lookups by that name therefore depend on the data
                             // context present when the binding first resolves, and renaming the
                             // output later does not rename the panel.
-                            c307.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.NameProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_152(ctx, out var result)) ? (true,result) : default, null, "OutputName")));
+                            c307.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.NameProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }.BindingApply(___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, null, ___ctx => (___ctx is LorneNo.Core.Models.ProductionSettingsAOConfiguration ctx && TryGetInstance_xBind_152(ctx, out var result)) ? (true,result) : default, null, new[] { "OutputName" })));
                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(c307, "ms-appx:///Views/ProductionSettingsViews/ProductionSettingsLT10View.xaml");
                             c307.CreationComplete();
                         }),
