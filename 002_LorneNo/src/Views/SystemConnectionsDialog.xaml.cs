@@ -30,6 +30,6 @@ namespace LorneNo.Views
         /// <summary>
         /// Pairs a connection with its apply command for the item template's x:Bind.
         /// </summary>
-        internal record Descriptor(global::LorneNo.Core.ViewModels.SystemConnectionDescriptor Connection, CommunityToolkit.Mvvm.Input.IRelayCommand ApplyCommand);
+        private record Descriptor(global::LorneNo.Core.ViewModels.SystemConnectionDescriptor Connection, CommunityToolkit.Mvvm.Input.IRelayCommand ApplyCommand);
     }
 }
