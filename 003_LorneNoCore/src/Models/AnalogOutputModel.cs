@@ -14,7 +14,7 @@ namespace LorneNo.Core.Models;
 [Bindable(true)]
 public class AnalogOutputModel : AnalogOutputBaseModel, IAnalogOutputCommon
 {
-    private string measureValueType;
+    private string measureValueType = MeasurementTypeEnum.I.ToString();
     private double fixedValueOutput;
     private OutputModeEnum outputMode;
     private AnalogOutputTypeEnum outputType;
