@@ -8,7 +8,16 @@ namespace LorneNo.Views
 {
     public sealed partial class ProductionSettingsDCView : UserControl
     {
-        public ProductionSettingsDCViewModel ViewModel { get; private set; }
+        // A dependency property, so the bindings whose path starts at ViewModel follow it when the
+        // view model is assigned on Loaded.
+        public static readonly Microsoft.UI.Xaml.DependencyProperty ViewModelProperty =
+            Microsoft.UI.Xaml.DependencyProperty.Register(nameof(ViewModel), typeof(ProductionSettingsDCViewModel), typeof(ProductionSettingsDCView), new Microsoft.UI.Xaml.PropertyMetadata(null));
+
+        public ProductionSettingsDCViewModel ViewModel
+        {
+            get => (ProductionSettingsDCViewModel)GetValue(ViewModelProperty);
+            private set => SetValue(ViewModelProperty, value);
+        }
         public ProductionSettingsDCView()
         {
             this.InitializeComponent();

@@ -11,7 +11,16 @@ namespace LorneNo.Views;
 
 public sealed partial class ProductionSettingsLQTView : UserControl
 {
-    public ProductionSettingsLQTViewModel ViewModel { get; private set; }
+    // A dependency property, so the bindings whose path starts at ViewModel follow it when the
+    // view model is assigned on Loaded.
+    public static readonly Microsoft.UI.Xaml.DependencyProperty ViewModelProperty =
+        Microsoft.UI.Xaml.DependencyProperty.Register(nameof(ViewModel), typeof(ProductionSettingsLQTViewModel), typeof(ProductionSettingsLQTView), new Microsoft.UI.Xaml.PropertyMetadata(null));
+
+    public ProductionSettingsLQTViewModel ViewModel
+    {
+        get => (ProductionSettingsLQTViewModel)GetValue(ViewModelProperty);
+        private set => SetValue(ViewModelProperty, value);
+    }
 
     /// <summary>
     /// Code-behind for the production settings page; every handler forwards a combo box choice to

@@ -14,9 +14,17 @@ namespace LorneNo.Views
 		private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
 		/// <summary>
-		/// The page's view model: the data context the page is shown with.
+		/// The page's view model: the data context the page is shown with. A dependency property, so
+		/// the bindings whose path starts at ViewModel follow it when the data context changes.
 		/// </summary>
-		public global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel ViewModel => DataContext as global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel;
+		public static readonly global::Microsoft.UI.Xaml.DependencyProperty ViewModelProperty =
+			global::Microsoft.UI.Xaml.DependencyProperty.Register(nameof(ViewModel), typeof(global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel), typeof(ProductionSettingsLT10View), new global::Microsoft.UI.Xaml.PropertyMetadata(null));
+
+		public global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel ViewModel
+		{
+			get => (global::LorneNo.Core.ViewModels.ProductionSettingsLT10ViewModel)GetValue(ViewModelProperty);
+			private set => SetValue(ViewModelProperty, value);
+		}
 
 		#pragma warning disable 0169 //  Suppress unused field warning in case Bindings is not used.
 		private IProductionSettingsLT10View_Bindings Bindings;

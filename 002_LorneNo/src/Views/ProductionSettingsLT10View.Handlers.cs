@@ -1,4 +1,5 @@
 using LorneNo.Core.Models;
+using LorneNo.Core.ViewModels;
 using Microsoft.UI.Xaml.Controls;
 using System;
 
@@ -13,6 +14,7 @@ public sealed partial class ProductionSettingsLT10View
     public ProductionSettingsLT10View()
     {
         this.InitializeComponent();
+        DataContextChanged += (s, e) => ViewModel = e.NewValue as ProductionSettingsLT10ViewModel;
     }
 
     private void AOUnitSelection(object sender, SelectionChangedEventArgs e)

@@ -5,10 +5,15 @@ namespace LorneNo.Views;
 
 public sealed partial class ReportViewDC : UserControl
 {
+    // A dependency property, so the bindings whose path starts at ViewModel follow it when the
+    // view model is assigned on Loaded.
+    public static readonly DependencyProperty ViewModelProperty =
+        DependencyProperty.Register(nameof(ViewModel), typeof(LorneNo.Core.ViewModels.ReportDCViewModel), typeof(ReportViewDC), new PropertyMetadata(null));
+
     public LorneNo.Core.ViewModels.ReportDCViewModel ViewModel
 	{
-		get;
-		private set;
+		get => (LorneNo.Core.ViewModels.ReportDCViewModel)GetValue(ViewModelProperty);
+		private set => SetValue(ViewModelProperty, value);
 	}
 
 	public ReportViewDC()

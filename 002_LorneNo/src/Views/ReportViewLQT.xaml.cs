@@ -12,7 +12,16 @@ namespace LorneNo.Views;
 
 public sealed partial class ReportViewLQT : UserControl
 {
-    public ReportLQTViewModel ViewModel { get; private set; }
+    // A dependency property, so the bindings whose path starts at ViewModel follow it when the
+    // view model is assigned on Loaded.
+    public static readonly Microsoft.UI.Xaml.DependencyProperty ViewModelProperty =
+        Microsoft.UI.Xaml.DependencyProperty.Register(nameof(ViewModel), typeof(ReportLQTViewModel), typeof(ReportViewLQT), new Microsoft.UI.Xaml.PropertyMetadata(null));
+
+    public ReportLQTViewModel ViewModel
+    {
+        get => (ReportLQTViewModel)GetValue(ViewModelProperty);
+        private set => SetValue(ViewModelProperty, value);
+    }
 
     public ReportViewLQT()
     {

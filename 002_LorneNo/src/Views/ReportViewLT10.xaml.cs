@@ -5,7 +5,16 @@ namespace LorneNo.Views;
 
 public sealed partial class ReportViewLT10 : UserControl
 {
-    public ReportLT10ViewModel ViewModel { get; private set; }
+    // A dependency property, so the bindings whose path starts at ViewModel follow it when the
+    // view model is assigned on Loaded.
+    public static readonly Microsoft.UI.Xaml.DependencyProperty ViewModelProperty =
+        Microsoft.UI.Xaml.DependencyProperty.Register(nameof(ViewModel), typeof(ReportLT10ViewModel), typeof(ReportViewLT10), new Microsoft.UI.Xaml.PropertyMetadata(null));
+
+    public ReportLT10ViewModel ViewModel
+    {
+        get => (ReportLT10ViewModel)GetValue(ViewModelProperty);
+        private set => SetValue(ViewModelProperty, value);
+    }
 
     public ReportViewLT10()
     {
