@@ -17,13 +17,20 @@ public class ConnectTests
         await panel.ConnectDisconnectCommand.ExecuteAsync(null);
         Assert.Contains("ConnectionFailed", app.Dialogs.Titles);
 
-        var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40);
-        await app.ConnectAsync(device);
+        await app.PlugAsync(new SimulatedLqtDevice("COM7", LqtModel.Lqt40));
+        await app.PlugAsync(new SimulatedLqtDevice("COM8", LqtModel.Lt10), expectedCount: 2);
+        app.Dialogs.OnAvailableDevices = vm =>
+        {
+            vm.SelectedDevice = vm.AvailableDevices.Single(d => d.DeviceInfoName.StartsWith("LT10"));
+            return Task.CompletedTask;
+        };
+        await panel.ConnectDisconnectCommand.ExecuteAsync(null);
 
         Assert.Equal(ConnectionStatusEnum.Connected, panel.ConnectionStatus);
-        Assert.Equal("LQT40 simulated", panel.DeviceInfoName);
-        Assert.Equal("SIM-COM7", panel.Device.SerialNumber);
-        Assert.Contains("MeasurementsLQTView", app.Controller.ViewsInScope);
+        Assert.Equal(2, panel.AvailableDevices.Count);
+        Assert.Equal("LT10-U simulated", panel.DeviceInfoName);
+        Assert.Equal("SIM-COM8", panel.Device.SerialNumber);
+        Assert.Contains("MeasurementsLT10View", app.Controller.ViewsInScope);
 
         panel.DeviceInfoName = "A name far longer than twenty bytes";
         await TestApp.WaitUntil(() => panel.DeviceInfoName == "-");
