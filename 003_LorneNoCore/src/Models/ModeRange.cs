@@ -7,7 +7,7 @@ public abstract record ModeRange(double MinRange, double MaxRange, SIPrefix Pref
     /// </summary>
     protected const char RANGE_SPLIT = '–';
 
-    public override string ToString()
+    public sealed override string ToString()
     {
         // AdditionalInfo is appended with no separator, so it must supply its own leading space.
         return $"{MinRange} {RANGE_SPLIT} {MaxRange} {FormatUnit()}" + AdditionalInfo;

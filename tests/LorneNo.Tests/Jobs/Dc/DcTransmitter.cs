@@ -23,7 +23,7 @@ public static class DcTransmitter
             .SelectMany(kind => Load($"{variant.Replace('-', '_')}.default_{kind}.lqt").Descendants("Parameter"))
             .Select(p => (Path: ((string)p.Attribute("id")!).Split('/').Select(int.Parse).ToArray(), Type: (string)p.Attribute("datatype")!, Value: (string)p.Attribute("value")!))
             .ToList();
-        var instances = values.Select(v => (v.Path[0], v.Path[1])).Concat(StatusObjects.Select(o => (o, 0))).Distinct();
+        var instances = values.Select(v => (v.Path[0], v.Path[1])).Where(i => i.Item1 != 26241).Concat(StatusObjects.Select(o => (o, 0))).Distinct();
         foreach (var (objectId, instance) in instances)
         {
             foreach (var item in definitions[objectId].Resources.Where(r => r.Operations != LWM2MObjectItemOperations.E && r.Type != LWM2MObjectItemType.Item))
