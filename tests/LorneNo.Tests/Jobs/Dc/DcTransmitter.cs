@@ -9,7 +9,8 @@ namespace LorneNo.Tests.Jobs.Dc;
 /// <summary>
 /// A DC stand-in holding the objects of a variant: the object instances and values of the
 /// program's own default configuration for it (user and production .lqt embedded in LorneNo.Core),
-/// the status objects every DC has, and every other readable resource at its type's default.
+/// the status objects every DC has, and every other readable resource at its type's default; the
+/// production serial number (27141/0/3) is the device's.
 /// </summary>
 public static class DcTransmitter
 {
@@ -38,6 +39,7 @@ public static class DcTransmitter
         device.SetResource(26241, 0, 2, variant);
         device.SetResource(26241, 0, 4, "FW_DC");
         device.SetResource(26241, 0, 14, variant);
+        device.SetResource(27141, 0, 3, device.GetResource(26241, 0, 3)!);
         return device;
     }
 
