@@ -330,7 +330,7 @@ public sealed partial class MeasurementsLQTView : Microsoft.UI.Xaml.Controls.Use
 								// The cell background reflects the same IsTypeActive flag as the
 								// text foreground above, using the "Background" parameter.
 								phaseValueBorder.SetBinding(
-									global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 									global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 										new global::Microsoft.UI.Xaml.Data.Binding()
 										{
@@ -455,7 +455,7 @@ public sealed partial class MeasurementsLQTView : Microsoft.UI.Xaml.Controls.Use
 								// The L1 cell goes in column 3.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(l1ValueBorder, 3);
 								l1ValueBorder.SetBinding(
-									global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 									global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 										new global::Microsoft.UI.Xaml.Data.Binding()
 										{
@@ -578,7 +578,7 @@ public sealed partial class MeasurementsLQTView : Microsoft.UI.Xaml.Controls.Use
 								// The L2 cell goes in column 4.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(l2ValueBorder, 4);
 								l2ValueBorder.SetBinding(
-									global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 									global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 										new global::Microsoft.UI.Xaml.Data.Binding()
 										{
@@ -702,7 +702,7 @@ public sealed partial class MeasurementsLQTView : Microsoft.UI.Xaml.Controls.Use
 								// to the row requires a new ColumnDefinition above.
 								global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(l3ValueBorder, 5);
 								l3ValueBorder.SetBinding(
-									global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 									global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 										new global::Microsoft.UI.Xaml.Data.Binding()
 										{

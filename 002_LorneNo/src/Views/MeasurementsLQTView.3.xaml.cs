@@ -16,7 +16,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using SkiaSharp;
 using Image=Microsoft.UI.Xaml.Controls.Image;
-using Color = Microsoft.UI.Color;
 using Grid = Microsoft.UI.Xaml.Controls.Grid;
 
 namespace LorneNo.Views

@@ -324,7 +324,7 @@ namespace LorneNo.Views
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler4;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler5;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler6;
-            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler6 _applyHandler0;
+            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> _applyHandler0;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler7;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler8;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler9;
@@ -333,7 +333,7 @@ namespace LorneNo.Views
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler12;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler13;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler14;
-            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler6 _applyHandler1;
+            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> _applyHandler1;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler15;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler16;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler17;
@@ -342,12 +342,12 @@ namespace LorneNo.Views
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler20;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler21;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler22;
-            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler6 _applyHandler2;
+            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> _applyHandler2;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler23;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler24;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler25;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler26;
-            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler6 _applyHandler3;
+            public LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> _applyHandler3;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler27;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler28;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler29;
@@ -365,6 +365,10 @@ namespace LorneNo.Views
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler41;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler42;
             public Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler _bindingHandler43;
+            private global::LorneNo.Views.MeasurementsLQTView __that => _owner;
+            internal global::Microsoft.UI.Xaml.Data.Binding obk(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx && TryGetInstance_xBind_1(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.Device.EditedProperties" });
+            internal global::Microsoft.UI.Xaml.Data.Binding obl(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx && TryGetInstance_xBind_2(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.UserSettingsUnlocked" });
+            internal global::Microsoft.UI.Xaml.Data.Binding obm(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx && TryGetInstance_xBind_3(___tctx, out var ___inst) ? (true, ___inst) : (false, null), (___ctx, __value) => { if (___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx) { TrySetInstance_xBind_3(___tctx, __value); } }, new[] { "ViewModel.Device.DeviceInfoName" });
             internal void InitDeviceNameBox(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
             {
                 // The view's field is set before any binding or layout value is applied, so it
@@ -380,9 +384,9 @@ namespace LorneNo.Views
                 // therefore follows the first three column definitions, and narrowing the span
                 // shrinks the field.
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(textBox, (int)3);
-                ((global::Microsoft.UI.Xaml.UIElement)textBox).SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() {Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter="DeviceInfoName", Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, _bindingHandler0 ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(obk)));
-                ((global::Microsoft.UI.Xaml.UIElement)textBox).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() {Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, _bindingHandler1 ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(obl)));
-                ((global::Microsoft.UI.Xaml.UIElement)textBox).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() {Mode=global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, _bindingHandler2 ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(obm)));
+                ((global::Microsoft.UI.Xaml.FrameworkElement)textBox).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() {Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter="DeviceInfoName", Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, _bindingHandler0 ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(obk)));
+                ((global::Microsoft.UI.Xaml.FrameworkElement)textBox).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() {Mode=global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, _bindingHandler1 ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(obl)));
+                ((global::Microsoft.UI.Xaml.FrameworkElement)textBox).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() {Mode=global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, _bindingHandler2 ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(obm)));
                 // The base URI and CreationComplete come after the row, column, span and three
                 // bindings. The element is therefore marked complete only once its placement and
                 // all of its binding sources are in place. Adding a setting after CreationComplete

@@ -6,13 +6,48 @@ namespace LorneNo.Views
     {
 		private sealed partial class alb
 		{
+			private readonly global::LorneNo.Views.MeasurementsLQTView __that;
+			private global::LorneNo.Views.MeasurementsLQTView nzl => __that;
+			public alb(global::LorneNo.Views.MeasurementsLQTView that) { __that = that; }
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oad;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oae;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaf;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oag;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oah;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oai;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaj;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oak;
+			private global::LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> oal;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oam;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oan;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oao;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oap;
+			private global::LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> oaq;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oar;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oas;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oat;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oau;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oav;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaw;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oax;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oay;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaz;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oba;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obb;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obc;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obd;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obe;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obf;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obg;
+			internal global::Microsoft.UI.Xaml.Data.Binding odt(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx && TryGetInstance_xBind_43(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.FrequencyFilterPeriodLength" });
+
 			internal void oce(Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
 				__that._component_6 = comboBox;
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(comboBox, (int)4);
 				Microsoft.UI.Xaml.Controls.Grid.SetColumn(comboBox, (int)2);
 				Microsoft.UI.Xaml.Controls.ComboBox backgroundTarget = comboBox;
-				Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+				Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
 				global::Microsoft.UI.Xaml.Data.Binding backgroundBinding = new Microsoft.UI.Xaml.Data.Binding();
 				backgroundBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				// The converter receives this name as its parameter, so it must match the
@@ -126,7 +161,7 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(numericTextBox, (int)6);
 				Microsoft.UI.Xaml.Controls.Grid.SetColumn(numericTextBox, (int)1);
 				global::CustomControls.NumericTextBox backgroundTarget = numericTextBox;
-				Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+				Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
 				global::Microsoft.UI.Xaml.Data.Binding backgroundBinding = new Microsoft.UI.Xaml.Data.Binding();
 				backgroundBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				// Parameter names the property whose edited state selects the tint; it must match
@@ -175,7 +210,7 @@ namespace LorneNo.Views
 				toolTip.CornerRadius = new Microsoft.UI.Xaml.CornerRadius(5D);
 				// The tooltip content is applied by ocn through a cached XamlApply handler in oal,
 				// and only then attached to the input.
-				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, oal ?? (oal = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler6(ocn))));
+				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, oal ?? (oal = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip>(ocn))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(numericTextBox, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				numericTextBox.CreationComplete();
 			}
@@ -235,7 +270,7 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(numericTextBox, (int)7);
 				Microsoft.UI.Xaml.Controls.Grid.SetColumn(numericTextBox, (int)1);
 				global::CustomControls.NumericTextBox backgroundTarget = numericTextBox;
-				Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty;
+				Microsoft.UI.Xaml.DependencyProperty backgroundProperty = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty;
 				global::Microsoft.UI.Xaml.Data.Binding backgroundBinding = new Microsoft.UI.Xaml.Data.Binding();
 				backgroundBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				// Must match InputScaleSecondaryCurrent on the view model for the edited tint to
@@ -281,7 +316,7 @@ namespace LorneNo.Views
 				toolTip.CornerRadius = new Microsoft.UI.Xaml.CornerRadius(5D);
 				// The current input gets its own tooltip instance with the same look; the content
 				// comes from oct through the handler cached in oaq.
-				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, oaq ?? (oaq = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler6(oct))));
+				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, oaq ?? (oaq = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip>(oct))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(numericTextBox, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				numericTextBox.CreationComplete();
 			}
@@ -346,6 +381,14 @@ namespace LorneNo.Views
 				// If the view model cannot be resolved the title stays empty instead of failing.
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_28(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.MeasurementTitle"});
+			}
+		}
+		private sealed class alc
+		{
+			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_FrequencyLengthSelection_That;
+			internal void odz(object FrequencyLengthSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs FrequencyLengthSelection_e)
+			{
+				(SelectionChanged_FrequencyLengthSelection_That.Target as global::LorneNo.Views.MeasurementsLQTView)?.FrequencyLengthSelection(FrequencyLengthSelection_sender, FrequencyLengthSelection_e);
 			}
 		}
 	}
