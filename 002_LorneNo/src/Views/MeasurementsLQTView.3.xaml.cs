@@ -4,6 +4,7 @@ using System.Numerics;
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
 using LorneNo.Core.ViewModels;
+using LorneNo.Services;
 using LiveChartsCore;
 using LiveChartsCore.SkiaSharpView;
 using LiveChartsCore.SkiaSharpView.Extensions;

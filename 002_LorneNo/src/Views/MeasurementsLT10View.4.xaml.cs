@@ -22,6 +22,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.UI.Input.Preview.Injection;
+using LorneNo.Services;
 using static CSharpFunctionalExtensions.Result;
 using OneOf;
 
