@@ -1,0 +1,84 @@
+using LorneNo.BindingConverters;
+using LorneNo.Core.Business;
+using LorneNo.Core.Models;
+using LorneNo.Core.ViewModels;
+using Microsoft.UI.Xaml;
+using Xunit;
+
+namespace LorneNo.Tests.Jobs.App;
+
+/// <summary>
+/// The rules of 002's converters that decide what the menu (J22), the info panel and the security
+/// header (J2, J14) offer.
+/// </summary>
+public class ConverterRuleTests
+{
+    private static List<object> DchModels() =>
+        new ModelInstances { MeasurementDC = new MeasurementLTDC { DCH = 1 }, FilterObjects = 5, MappingObjects = 5, Log = 1, ProductionLTDC = 1 }.CreateModels().ToList();
+
+    [Theory]
+    [InlineData("MeasurementsDCView", true)]
+    [InlineData("FilterSettingsView", true)]
+    [InlineData("LogView", true)]
+    [InlineData("MeasurementsLQTView", false)]
+    [InlineData("ModbusView", false)]
+    [InlineData("ProductionSettingsDCView", false)]
+    public void The_menu_shows_the_views_whose_models_a_dc_device_has(string view, bool shown)
+    {
+        var visibility = new NavigationViewVisibilityConverter().Convert(DchModels(), typeof(Visibility), view, "");
+
+        Assert.Equal(shown ? Visibility.Visible : Visibility.Collapsed, visibility);
+    }
+
+    [Theory]
+    [InlineData(DeviceEnum.LTDC, "LTDCType", true)]
+    [InlineData(DeviceEnum.LTDC, "LQTType", false)]
+    [InlineData(DeviceEnum.Unknown, "LQTType", true)]
+    [InlineData(DeviceEnum.LT10I, "LT10Type", true)]
+    public void The_label_and_report_entries_follow_the_device_family(DeviceEnum device, string family, bool shown)
+    {
+        var converter = new NavigationViewVisibilityConverter();
+
+        Assert.Equal(shown ? Visibility.Visible : Visibility.Collapsed, converter.Convert(device, typeof(Visibility), family, ""));
+        Assert.Equal(Visibility.Collapsed, converter.Convert(null!, typeof(Visibility), "NoSuchView", ""));
+        Assert.Throws<NotSupportedException>(() => converter.Convert(DchModels(), typeof(Visibility), "NoSuchView", ""));
+    }
+
+    [Theory]
+    [InlineData(UserConfLockStatusEnum.Unlocked, true, false, true)]
+    [InlineData(UserConfLockStatusEnum.Locked, false, true, false)]
+    [InlineData(UserConfLockStatusEnum.PermanentlyLocked, false, false, false)]
+    public void The_security_header_offers_the_commands_of_the_lock_status(UserConfLockStatusEnum status, bool canLock, bool canUnlock, bool canLockPermanently)
+    {
+        var converter = new InfoPanelVisibilityConverter();
+        object Shown(string button) => converter.Convert(status, typeof(Visibility), button, "");
+
+        Assert.Equal([canLock, canUnlock, canLockPermanently],
+            new[] { "ShowLockButton", "ShowUnlockButton", "ShowPermanentLockButton" }.Select(b => Equals(Shown(b), Visibility.Visible)));
+    }
+
+    [Theory]
+    [InlineData(ConnectionStatusEnum.Connected, false, true, true)]
+    [InlineData(ConnectionStatusEnum.Connecting, false, true, false)]
+    [InlineData(ConnectionStatusEnum.Offline, true, false, false)]
+    public void The_info_panel_buttons_follow_the_connection(ConnectionStatusEnum status, bool connectShown, bool disconnectShown, bool applyEnabled)
+    {
+        var panel = new InfoPanelVisibilityConverter();
+
+        Assert.Equal(connectShown, Equals(panel.Convert(status, typeof(Visibility), "Connected", ""), Visibility.Visible));
+        Assert.Equal(disconnectShown, Equals(panel.Convert(status, typeof(Visibility), "Disconnected", ""), Visibility.Visible));
+        Assert.Equal(applyEnabled, new EnabledConverter().Convert(status, typeof(bool), "ApplyReadSaveEnabled", ""));
+    }
+
+    [Theory]
+    [InlineData(null, false)]
+    [InlineData("", false)]
+    [InlineData("secret", true)]
+    [InlineData("1234567890123456789012345678901", true)]
+    [InlineData("12345678901234567890123456789012", false)]
+    [InlineData("åååååååååååååååå", false)]
+    public void A_security_password_takes_one_to_31_utf8_bytes(string? password, bool valid)
+    {
+        Assert.Equal(valid, new ValidatePasswordConverter().Convert(password!, typeof(bool), null!, ""));
+    }
+}
