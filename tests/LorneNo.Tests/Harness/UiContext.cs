@@ -12,7 +12,14 @@ public sealed class UiContext : SynchronizationContext
     public override void Post(SendOrPostCallback d, object? state) => ThreadPool.QueueUserWorkItem(_ =>
     {
         SetSynchronizationContext(this);
-        d(state);
+        try
+        {
+            d(state);
+        }
+        finally
+        {
+            SetSynchronizationContext(null);
+        }
     });
 
     public override SynchronizationContext CreateCopy() => this;
