@@ -11,7 +11,7 @@ public class LogParsingRuleTests
 {
     /// <summary>
     /// "H{mask}@{seconds}" is a header logging the values of the inputs in the mask's first byte,
-    /// "N@{seconds}" a normal frame, "cut" a normal frame cut short by the end of the data; otherwise
+    /// "N@{seconds}" a normal frame, "I@{seconds}" an injected one, "R" a raw one, "cut" a normal frame cut short by the end of the data; otherwise
     /// the rest of the page is erased.
     /// </summary>
     private static byte[] MeasurementLog(string frames)
@@ -28,6 +28,17 @@ public class LogParsingRuleTests
                 bytes.AddRange(BitConverter.GetBytes(uint.Parse(frame[(frame.IndexOf('@') + 1)..])));
                 bytes.Add(mask);
                 bytes.AddRange(new byte[11]);
+            }
+            else if (frame.StartsWith('I'))
+            {
+                bytes.Add(0x03);
+                bytes.AddRange(BitConverter.GetBytes(uint.Parse(frame[2..])));
+                bytes.AddRange(Enumerable.Repeat(BitConverter.GetBytes(2.5f), values).SelectMany(b => b));
+            }
+            else if (frame == "R")
+            {
+                bytes.Add(0x04);
+                bytes.AddRange(Enumerable.Repeat(BitConverter.GetBytes(3.5f), values).SelectMany(b => b));
             }
             else if (frame == "cut")
             {
@@ -47,6 +58,8 @@ public class LogParsingRuleTests
     {
         Header h => $"H@{(h.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
         Normal n => $"N@{(n.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
+        Injected i => $"I@{(i.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
+        Raw => "R",
         UnknownEntry u => u.Type + "?",
         _ => entry.GetType().Name,
     };
@@ -58,6 +71,7 @@ public class LogParsingRuleTests
     [InlineData("H1@100 N@100 H1@200 N@200", "H@100 N@100 N@200")]
     [InlineData("H3@200 N@200 H1@100 N@100 N@110", "H@200 N@200")]
     [InlineData("H1@100 N@100 cut", "H@100 N@100 Normal?")]
+    [InlineData("H17@100 I@105 R N@110", "H@100 I@105 R N@110")]
     public void The_latest_recording_of_a_measurement_log_is_kept_with_earlier_ones_of_the_same_settings(string log, string kept)
     {
         var entries = MeasurementLogParser.ParseMeasurementLog(MeasurementLog(log));
