@@ -1,6 +1,8 @@
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
+using LorneNo.BindingConverters;
 using LorneNo.Core.ViewModels;
+using Microsoft.UI.Xaml;
 using LorneNo.Tests.Harness;
 using LorneNo.Tests.Jobs.Dc;
 using Xunit;
@@ -37,6 +39,14 @@ public class NavigationTests
             Assert.Contains(app.MainPageVm.CurrentViewModel.GetType().Name, templates);
         }
 
+        var menu = new NavigationViewVisibilityConverter();
+        var menuShows = tags.Where(tag =>
+        {
+            try { return Equals(menu.Convert(app.MainPageVm.AvailableModels, typeof(Visibility), tag, ""), Visibility.Visible); }
+            catch (NotSupportedException) { return false; }
+        }).ToList();
+        Assert.Equal(["MeasurementsDCView", "FilterSettingsView", "LogView"], menuShows);
+        Assert.Subset(shown.ToHashSet(), menuShows.ToHashSet());
         Assert.Equal(28, tags.Count);
         Assert.Superset(new HashSet<string> { "ModeView", "DeviceView", "SupportView", "AboutView", "SettingsView", "MeasurementsDCView", "FilterSettingsView", "LogView",
             "ProductionSettingsDCView", "LabelViewDC", "ReportViewDC" }, shown.ToHashSet());
