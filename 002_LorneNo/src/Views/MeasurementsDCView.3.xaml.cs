@@ -827,12 +827,14 @@ namespace LorneNo.Views
         /// resolve relative resource paths against it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private class _MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoViewsMeasurementsDCViewSC0
+        private partial class _MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoViewsMeasurementsDCViewSC0
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             private const string __baseUri_MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1 = "ms-appx:///Views/MeasurementViews/MeasurementsDCView.xaml";
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             private const string __baseUri_prefix_MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1 = "ms-appx:///";
+            internal static global::Microsoft.UI.Xaml.UIElement BuildVisualization(object owner)
+                => new _MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoSkiaWpf__Resources_MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoViewsMeasurementsDCViewSC0LorneNoViewsMeasurementsDCViewSC1().Build(owner);
         }
     }
 }

@@ -22,20 +22,6 @@ namespace LorneNo.Views
     public sealed partial class MeasurementsDCView : UserControl
     {
         /// <summary>
-        /// This casts DataContext on every read, so it throws if the DataContext is anything but a
-        /// MeasurementsViewModel, and returns null while the DataContext is unset.
-        /// </summary>
-        public MeasurementsViewModel ViewModel => (MeasurementsViewModel)DataContext;
-
-        /// <summary>
-        /// The constructor builds nothing, so the Apply methods only take effect when other code
-        /// calls them on elements it creates.
-        /// </summary>
-        public MeasurementsDCView()
-        {
-        }
-
-        /// <summary>
         /// The title spans columns 0 to 2 so that column 3 stays free for the info panel, which
         /// sits at rows 1 to 10.
         /// </summary>

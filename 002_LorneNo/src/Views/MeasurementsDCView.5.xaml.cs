@@ -31,8 +31,8 @@ public sealed partial class MeasurementsDCView : UserControl
     /// </summary>
     private void BindInputConnection(FrameworkElement input, string visibleForType)
     {
-        input.SetBinding("Type", CreateViewBinding("ViewModel.MeasurementTypeDC"));
-        input.SetBinding("Variant", CreateViewBinding("ViewModel.Device.DcVariant"));
+        global::Uno.UI.Xaml.BindingHelper.SetBinding(input, "Type", CreateViewBinding("ViewModel.MeasurementTypeDC"));
+        global::Uno.UI.Xaml.BindingHelper.SetBinding(input, "Variant", CreateViewBinding("ViewModel.Device.DcVariant"));
 
         var visibilityBinding = CreateViewBinding("ViewModel.MeasurementTypeDC");
         // Looked up by key at call time; if "VisibilityConverter" is absent from application

@@ -70,7 +70,7 @@ public sealed partial class MeasurementsDCView : UserControl
         // TypeSelection_SelectionChanged; setting the binding before subscribing keeps the initial
         // selection from raising that handler.
         typeComboBox.SetBinding(Selector.SelectedItemProperty, CreateViewBinding("ViewModel.MeasurementTypeDC", BindingMode.OneWay, "TranslationConverter"));
-        typeComboBox.SelectionChanged += TypeSelection_SelectionChanged;
+        typeComboBox.SelectionChanged += TypeSelection;
         // The combo box and the type text box share row 0 column 2; the converter parameters
         // TypeComboBoxVisible and TypeTextBoxVisible are expected to show exactly one of them.
         typeComboBox.SetBinding(VisibilityProperty, CreateViewBinding("ViewModel.MeasurementTypeDCEnums", BindingMode.OneWay, "VisibilityConverter", "TypeComboBoxVisible"));

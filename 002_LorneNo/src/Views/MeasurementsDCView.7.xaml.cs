@@ -5,6 +5,53 @@ namespace LorneNo.Views
 
         private sealed partial class akv
         {
+            private readonly global::LorneNo.Views.MeasurementsDCView __that;
+            private global::LorneNo.Views.MeasurementsDCView nhv => __that;
+            public akv(global::LorneNo.Views.MeasurementsDCView that) { __that = that; }
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njg;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njh;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nji;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njj;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njk;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njl;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njm;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njn;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njo;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njp;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njq;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njr;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njs;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler njt;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkg;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkh;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nki;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkj;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkk;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkl;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkm;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkn;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nko;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkp;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkq;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkr;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nks;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkt;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nku;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkv;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkw;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkx;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nky;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nkz;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nla;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nlb;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nlc;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nld;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nle;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nlf;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nlg;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler nlh;
+            internal global::Microsoft.UI.Xaml.Data.Binding noi(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsDCView ___tctx && TryGetInstance_xBind_50(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.MeasurementTypeDC" });
+            internal global::Microsoft.UI.Xaml.Data.Binding nqy(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsDCView ___tctx && TryGetInstance_xBind_90(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.HideShowGraphCommand" });
             /// <summary>
             /// Sets up the subtype ComboBox in row 1, column 2. The control is stored in both
             /// _component_17 and SubtypeCombobox, so either name reaches the same instance. The
@@ -23,7 +70,7 @@ namespace LorneNo.Views
                 // The background is driven by EditedProperties through EditedValidationConverter.
                 // The parameter "MeasurementSubtypeDC" names the property whose edited state
                 // decides the colour, and it must match the property name the view model records.
-                c50.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
+                c50.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                 {
                     Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                     ConverterParameter = "MeasurementSubtypeDC",
@@ -190,7 +237,7 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c52, 2);
                 // The parameter "MeasurementRangeDC" is shared with the TextBox's value. Both
                 // controls edit one property, so one edited flag covers both.
-                c52.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
+                c52.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                 {
                     Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                     ConverterParameter = "MeasurementRangeDC",
@@ -466,6 +513,30 @@ namespace LorneNo.Views
                 }, njt ?? (njt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(noi))));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c55, __baseUri_MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1);
                 c55.CreationComplete();
+            }
+        }
+            private sealed class akx
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_SubtypeComboBox_SelectionChanged_That;
+            internal void nrp(object sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
+            {
+                (SelectionChanged_SubtypeComboBox_SelectionChanged_That.Target as global::LorneNo.Views.MeasurementsDCView)?.SubtypeComboBox_SelectionChanged(sender, e);
+            }
+        }
+        private sealed class aky
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_RangeComboBox_SelectionChanged_That;
+            internal void nrq(object sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
+            {
+                (SelectionChanged_RangeComboBox_SelectionChanged_That.Target as global::LorneNo.Views.MeasurementsDCView)?.RangeComboBox_SelectionChanged(sender, e);
+            }
+        }
+        private sealed class akz
+        {
+            public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_SampleRateSelection_That;
+            internal void nrr(object sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
+            {
+                (SelectionChanged_SampleRateSelection_That.Target as global::LorneNo.Views.MeasurementsDCView)?.SampleRateSelection(sender, e);
             }
         }
     }

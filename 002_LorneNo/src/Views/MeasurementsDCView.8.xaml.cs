@@ -49,14 +49,6 @@ namespace LorneNo.Views
             };
         }
 
-        private static IValueConverter GetConverter(string key)
-        {
-            // The cast throws if the key is missing or the resource is not a converter, so the
-            // converter keys must be registered in application resources before these setup
-            // methods run.
-            return (IValueConverter)Application.Current.Resources[key];
-        }
-
         private void BindVisibility(FrameworkElement element, string parameter)
         {
             // All visibility depends on one MeasurementTypeDC property; the parameter tells the

@@ -5,8 +5,7 @@ namespace LorneNo.Views
     public sealed partial class MeasurementsDCView : 
         global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private class _MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoViewsMeasurementsDCViewSC0
+        private partial class _MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoViewsMeasurementsDCViewSC0
         {
             private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
             private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(true);
@@ -107,7 +106,7 @@ namespace LorneNo.Views
                                           new global::Microsoft.UI.Xaml.Data.Binding()
                                           {
                                               Path = "DataContext.VisualizeSelectedDataCommand",
-                                              ElementName = _MeasuredValuesListSubject,
+                                              ElementNameSubject = _MeasuredValuesListSubject,
                                               Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
                                           }
                                       );
@@ -293,4 +292,17 @@ namespace LorneNo.Views
             {}
         }
     }
+}
+namespace LorneNo.Skia.Wpf
+{
+	static class MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1XamlApplyExtensions
+	{
+		public delegate void XamlApplyHandler<T>(T instance);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+		public static T MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_XamlApply<T>(this T instance, XamlApplyHandler<T> handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
 }

@@ -33,6 +33,13 @@ namespace LorneNo.Views
             return new SolidColorBrush(Windows.UI.Color.FromArgb(255, 230, 243, 252));
         }
 
+        /// <summary>
+        /// The visualization cell of a measured-value row: the generated template (button that
+        /// shows the value in the graph) bound to the row's MeasurementData.
+        /// </summary>
+        private UIElement BuildMeasurementVisualizationItem()
+            => _MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1_LorneNoViewsMeasurementsDCViewSC0.BuildVisualization(this);
+
         private static Binding ConnectionStatusVisibilityBinding()
         {
             // These bindings reach the list-level view model through the element named
@@ -174,7 +181,7 @@ namespace LorneNo.Views
             var visualization = new ContentControl
             {
                 HorizontalContentAlignment = HorizontalAlignment.Stretch,
-                ContentTemplate = new DataTemplate(() => BuildMeasurementVisualizationItem())
+                ContentTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => BuildMeasurementVisualizationItem()))
             };
             Grid.SetColumn(visualization, 2);
             // An empty Binding hands the row's own item to the ContentControl, so the template

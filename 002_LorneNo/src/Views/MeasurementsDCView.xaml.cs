@@ -1,5 +1,6 @@
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
+using LorneNo.Services;
 using LiveChartsCore.SkiaSharpView;
 using LiveChartsCore.SkiaSharpView.Painting;
 using Microsoft.UI.Xaml;

@@ -112,7 +112,7 @@ namespace LorneNo.Views
                 __that.MeasuredValuesList = c97;
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c97, 12);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(c97, 3);
-                c97.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, nlc ??= nqp));
+                c97.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, nlc ??= nqp));
                 c97.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, nld ??= nqq));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c97, __baseUri_MeasurementsDCView_d7eeba162fa6b6f73cbbf24e172277d1);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c97).CreationComplete();
