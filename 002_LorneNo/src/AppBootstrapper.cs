@@ -11,6 +11,8 @@ using Jalvovio.Devices;
 using Jalvovio.Devices.ObjectModel;
 using Jalvovio.Devices.SerialCommunication;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("LorneNo.Tests")]
+
 namespace LorneNo;
 
 /// <summary>
@@ -24,10 +26,10 @@ public class AppBootstrapper
     private readonly Communicator _communicator;
     private readonly DeviceSettingsSerializer _settingsSerializer;
     private readonly ConfigurationLoader _configurationLoader;
-    private readonly FileService _fileService;
-    private readonly LocalizationService _localizationService;
+    private readonly IFileService _fileService;
+    private readonly ILocalizationService _localizationService;
     private readonly ModelWarehouse _modelWarehouse;
-    private readonly ShowDialogService _dialogService;
+    private readonly IShowDialogService _dialogService;
     private readonly SystemCurrentTimeProvider _currentTimeProvider;
     private readonly ViewModelLocator _vmLocator;
     private readonly DeviceDiscoveryService _deviceDiscoveryService;
@@ -43,21 +45,29 @@ public class AppBootstrapper
     private readonly FirmwareApiVersion[] _supportedMaxApiVersions = [new("LQTFW-F446", 1, 3), new("LTDC-FW", 0, 0), new("DC", 1, 0), new("DC", 0, 0)];
 
     public AppBootstrapper(IMainPageController controller)
+        : this(controller, new DeviceWatcher(), new LocalizationService(), null, new FileService())
+    {
+    }
+
+    /// <summary>
+    /// The same composition with the device watcher and the UI services handed in; a null dialog
+    /// service means the Uno dialogs.
+    /// </summary>
+    internal AppBootstrapper(IMainPageController controller, IDeviceWatcher<ISerialDevice> deviceWatcher,
+        ILocalizationService localizationService, IShowDialogService dialogService, IFileService fileService)
     {
         // The version string carries a build suffix after "+". It is passed to the settings
         // serializer and to the about and info panels.
         var appVersion = new ApplicationVersion("3.2.1.8+6d5507a192", false);
         var currentTimeProvider = new SystemCurrentTimeProvider();
-        var localizationService = new LocalizationService();
-        var dialogService = new ShowDialogService(localizationService);
-        var fileService = new FileService();
+        dialogService ??= new ShowDialogService(localizationService);
         var vmLocator = new ViewModelLocator();
 
         // wrap the device definitions in an instance of IObjectDefinitionsService
         var objectDefinitions = ObjectDefinitionService.LoadObjectDefinitions().ToList();
         var objectDefinitionsService = new ObjectDefinitionService(objectDefinitions);
 
-        var discoveryService = new DeviceDiscoveryService(new DeviceWatcher());
+        var discoveryService = new DeviceDiscoveryService(deviceWatcher);
         // The handlers are added in a fixed order, ending with the fallback for unsupported
         // devices. Leave that fallback last so that it only handles devices the other handlers do
         // not claim.
@@ -134,7 +144,7 @@ public class AppBootstrapper
         DiscoveryService: _deviceDiscoveryService,
         DeviceService: _server,
         Communicator: _communicator,
-        DialogService: _dialogService,
+        DialogService: _dialogService as ShowDialogService,
         LocalizationService: _localizationService);
 
     private void RegisterViewModels(ViewModelLocator locator)

@@ -185,12 +185,3 @@ public sealed class KeyLocalization : ILocalizationService
 
     public string GetDisplayName(string e) => e;
 }
-
-public sealed class TestAppVersion : IApplicationVersion
-{
-    public string DisplayVersion => "3.2.1";
-
-    public string FullVersion => "3.2.1.8+6d5507a192";
-
-    public bool IsPreRelease => false;
-}

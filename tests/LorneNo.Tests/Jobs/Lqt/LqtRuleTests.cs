@@ -2,6 +2,7 @@ using System.Text;
 using Devices.Stubs;
 using Jalvovio.Devices;
 using Jalvovio.Devices.LQT.Parameters;
+using LorneNo.Core.Business;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using LorneNo.Tests.Harness;
@@ -48,10 +49,11 @@ public class LqtRuleTests
     public void A_settings_file_is_read_with_the_schema_of_its_version(string version, string datatype, string value, string expected)
     {
         using var app = new TestApp();
-        app.Warehouse.InstantiateModels(app.ConfigurationLoader.GetDefaultConfiguration("LQT40A-1").modelInstances!);
+        var loader = new ConfigurationLoader(new DeviceSettingsSchemaFactory(), app.Files);
+        app.Warehouse.InstantiateModels(loader.GetDefaultConfiguration("LQT40A-1").modelInstances!);
         var xml = $"""<Device name="LQT40A-1" version="{version}"><Parameter model="MeasurementLQTModel" name="MeasurementMode" id="26331/0/2" datatype="{datatype}" value="{value}" /></Device>""";
 
-        var result = app.ConfigurationLoader.GetConfigurationParameters(new MemoryStream(Encoding.UTF8.GetBytes(xml)), app.Warehouse.LWM2MAttributesInModel.ToList());
+        var result = loader.GetConfigurationParameters(new MemoryStream(Encoding.UTF8.GetBytes(xml)), app.Warehouse.LWM2MAttributesInModel.ToList());
 
         string outcome;
         if (result.IsFailure) outcome = result.Error;
