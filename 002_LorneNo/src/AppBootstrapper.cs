@@ -112,7 +112,16 @@ public class AppBootstrapper
             if (context is null) action();
             else context.Post(_ => action(), null);
         }
-        _server.DeviceConnected += (s, e) => OnCreatingThread(() => _infoPanelViewModel.ConnectedDevices = _server.ConnectedDevices.Count);
+        _server.DeviceConnected += (s, e) => OnCreatingThread(() =>
+        {
+            _infoPanelViewModel.ConnectedDevices = _server.ConnectedDevices.Count;
+            // The device that comes back after a firmware upgrade's restart is connected again.
+            if (_communicator.TryAutoConnect)
+            {
+                _communicator.TryAutoConnect = false;
+                _ = _infoPanelViewModel.ConnectDisconnectCommand.ExecuteAsync(null);
+            }
+        });
         _server.DeviceDisconnected += (s, e) => OnCreatingThread(() => _infoPanelViewModel.ConnectedDevices = _server.ConnectedDevices.Count);
         // Observed resources reach the model properties that stand for them.
         _communicator.UpdateLwm2mResources += (s, e) =>

@@ -26,6 +26,13 @@ public class FirmwareUpgradeTests
                 app.Watcher.Attach(bootloader);
             });
         };
+        bootloader.Restarted += (s, e) => _ = Task.Run(async () =>
+        {
+            // The upgraded transmitter comes back on its own port once the program waits for it.
+            app.Watcher.Detach("COM8");
+            await TestApp.WaitUntil(() => app.Communicator.TryAutoConnect);
+            app.Watcher.Attach(new SimulatedLqtDevice("COM7", LqtModel.Lqt40));
+        });
         await app.ConnectAsync(device);
         var deviceView = app.Resolve<DeviceViewModel>("DeviceView");
         var image = Enumerable.Range(0, 10_001).Select(i => (byte)(i * 7)).ToArray();
@@ -45,8 +52,7 @@ public class FirmwareUpgradeTests
 
         app.Dialogs.OnBootloader = DialogDouble.StartUpdate;
         await deviceView.StartUpdateCommand.ExecuteAsync(null);
-        await TestApp.WaitUntil(() => app.Server.ConnectedDevices.Any(d => d.ComPort == "COM8"));
-        await app.InfoPanel.ConnectDisconnectCommand.ExecuteAsync(null);
+        await TestApp.WaitUntil(() => bootloader.RestartCount == 1 && app.InfoPanel.ConnectionStatus == ConnectionStatusEnum.Connected);
 
         Assert.Contains("Bootloader", app.Dialogs.Titles);
         Assert.Equal(image.Concat(new byte[] { 0xFF, 0xFF, 0xFF }), bootloader.Image);
