@@ -116,10 +116,14 @@ internal sealed class LQTDevice : Entity<DeviceId>, IApplicationDevice
         proxyCts.Token.Register(RemoveObservation);
         return _activeObjectObservations.Find(o => o.ObjectInstance == @object);
 
+        // The poll's error (its delay cancelled) and the token's callback may both remove it at once.
         void RemoveObservation()
         {
-            _activeObjectObservations.Remove(observation);
-            _cancellationTokenSources.Remove(proxyCts);
+            lock (_cancellationTokenSources)
+            {
+                _activeObjectObservations.Remove(observation);
+                _cancellationTokenSources.Remove(proxyCts);
+            }
         }
     }
 
@@ -143,10 +147,14 @@ internal sealed class LQTDevice : Entity<DeviceId>, IApplicationDevice
         proxyCts.Token.Register(RemoveObservation);
         return _activeResourceObservations.Find(o => o.ResourceInstance == resource && o.ObjectInstance == @object);
 
+        // The poll's error (its delay cancelled) and the token's callback may both remove it at once.
         void RemoveObservation()
         {
-            _activeResourceObservations.Remove(observation);
-            _cancellationTokenSources.Remove(proxyCts);
+            lock (_cancellationTokenSources)
+            {
+                _activeResourceObservations.Remove(observation);
+                _cancellationTokenSources.Remove(proxyCts);
+            }
         }
     }
 

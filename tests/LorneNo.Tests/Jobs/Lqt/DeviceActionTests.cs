@@ -21,7 +21,7 @@ public class DeviceActionTests
         await app.Resolve<LogViewModel>("LogView").UpdateRtcCommand.ExecuteAsync(null);
         await app.Resolve<DeviceViewModel>("DeviceView").FactoryResetCommand.ExecuteAsync(null);
         await app.Resolve<ModeViewModel>("ModeView").RebootCommand.ExecuteAsync(null);
-        await TestApp.WaitUntil(() => device.Executed.Contains("26241/0/10"));
+        await TestApp.WaitUntil(() => { lock (device.Executed) return device.Executed.Contains("26241/0/10"); });
 
         Assert.Equal(["27121/0/1", "26241/0/12", "26241/0/10"], device.Executed.Where(p => p is "27121/0/1" or "26241/0/12" or "26241/0/10"));
         var clock = DateTime.ParseExact((string)device.GetResource(26311, 0, 2)!, "yyyy-MM-dd HH:mm:ss", null);
@@ -39,7 +39,7 @@ public class DeviceActionTests
         await app.ConnectAsync(device);
 
         await app.Resolve<ModeViewModel>("ModeView").RebootCommand.ExecuteAsync(null);
-        await TestApp.WaitUntil(() => device.ReceivedCommands.Contains(0xDB01));
+        await TestApp.WaitUntil(() => { lock (device.ReceivedCommands) return device.ReceivedCommands.Contains(0xDB01); });
 
         Assert.Equal(0, app.InfoPanel.ConnectedDevices);
         Assert.Null(app.InfoPanel.SelectedDevice);
