@@ -1,3 +1,4 @@
+// Stands in for the client model of the Imagination LWM2M server library (not served): a registered LWM2M client and the requests addressed to its objects.
 using System.Net;
 using CoAP;
 

@@ -1,3 +1,4 @@
+// Stands in for the TLV reader and writer of the Imagination LWM2M server library (not served): OMA LWM2M TLV encoding and decoding.
 using System.Buffers.Binary;
 using System.Text;
 

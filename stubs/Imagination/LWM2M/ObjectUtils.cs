@@ -1,3 +1,4 @@
+// Stands in for ObjectUtils of the Imagination LWM2M server library (not served): object instances parsed from and written to TLV by their definitions.
 using System.Globalization;
 using Imagination.Model;
 

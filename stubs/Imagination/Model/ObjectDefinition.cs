@@ -1,3 +1,4 @@
+// Stands in for the object-definition model of the Imagination LWM2M server library (not served).
 namespace Imagination.Model
 {
     /// <summary>
