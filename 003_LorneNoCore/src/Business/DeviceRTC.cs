@@ -9,7 +9,7 @@ namespace LorneNo.Core.Business;
 /// The device clock shown to the user: the last time the device reported (<see cref="RtcModel.CurrentTime"/>)
 /// advanced by the time passed since, refreshed every second on the given scheduler.
 /// </summary>
-public sealed class DeviceRTC : ObservableObject, IDisposable
+public sealed class DeviceRTC : ObservableObject
 {
     private const string TIME_FORMAT = "yyyy-MM-dd HH:mm:ss";
     private readonly RtcModel _rtcModel;
@@ -55,6 +55,4 @@ public sealed class DeviceRTC : ObservableObject, IDisposable
             ? (_rtcModel.RecievedFirstTime == default ? deviceTime : deviceTime + (DateTime.UtcNow - _rtcModel.RecievedFirstTime)).ToString(TIME_FORMAT, CultureInfo.InvariantCulture)
             : string.IsNullOrEmpty(_rtcModel.CurrentTime) ? _localization.GetDisplayName("NotAvailable") : _rtcModel.CurrentTime;
     }
-
-    public void Dispose() => _timer.Dispose();
 }
