@@ -26,35 +26,17 @@ namespace CoAP
     {
         Created = 65,
         Deleted = 66,
-        Valid = 67,
         Changed = 68,
         Content = 69,
-        Continue = 95,
         BadRequest = 128,
-        Unauthorized = 129,
-        BadOption = 130,
-        Forbidden = 131,
         NotFound = 132,
         MethodNotAllowed = 133,
-        NotAcceptable = 134,
-        RequestEntityIncomplete = 136,
-        PreconditionFailed = 140,
-        RequestEntityTooLarge = 141,
-        UnsupportedMediaType = 143,
-        InternalServerError = 160,
-        NotImplemented = 161,
-        BadGateway = 162,
-        ServiceUnavailable = 163,
-        GatewayTimeout = 164,
-        ProxyingNotSupported = 165,
     }
 
     public static class MediaType
     {
         public const int Undefined = -1;
-        public const int TextPlain = 0;
         public const int ApplicationLinkFormat = 40;
-        public const int ApplicationOctetStream = 42;
         public const int ApplicationVndOmaLwm2mTlv = 11542;
     }
 
@@ -66,6 +48,5 @@ namespace CoAP
         ContentFormat = 12,
         UriQuery = 15,
         Block2 = 23,
-        Block1 = 27,
     }
 }

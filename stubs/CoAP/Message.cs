@@ -41,8 +41,6 @@ namespace CoAP
 
         public BlockOption? Block2 { get; set; }
 
-        public BlockOption? Block1 { get; set; }
-
         public byte[] Payload { get; set; } = Array.Empty<byte>();
 
         public EndPoint? Source { get; set; }
@@ -79,7 +77,6 @@ namespace CoAP
             if (ContentType != MediaType.Undefined) options.Add(((int)OptionType.ContentFormat, UIntBytes((uint)ContentType)));
             options.AddRange(UriQueries.Select(q => ((int)OptionType.UriQuery, Encoding.UTF8.GetBytes(q))));
             if (Block2 is not null) options.Add(((int)OptionType.Block2, UIntBytes(Block2.ToValue())));
-            if (Block1 is not null) options.Add(((int)OptionType.Block1, UIntBytes(Block1.ToValue())));
 
             var last = 0;
             foreach (var (number, value) in options.OrderBy(o => o.Number))
@@ -143,7 +140,6 @@ namespace CoAP
                     case OptionType.ContentFormat: message.ContentType = (int)ToUInt(value); break;
                     case OptionType.UriQuery: message.UriQueries.Add(Encoding.UTF8.GetString(value)); break;
                     case OptionType.Block2: message.Block2 = BlockOption.FromValue(ToUInt(value)); break;
-                    case OptionType.Block1: message.Block1 = BlockOption.FromValue(ToUInt(value)); break;
                 }
             }
             return message;

@@ -22,8 +22,6 @@ namespace CoAP
         /// </summary>
         public int AckTimeout { get; set; } = 2000;
 
-        public Response? Response { get; internal set; }
-
         /// <summary>
         /// Setting it drops the request from its endpoint (ending an observation) and raises Cancelled.
         /// </summary>
@@ -38,8 +36,6 @@ namespace CoAP
                 Cancelled?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        public bool IsTimedOut { get; private set; }
 
         /// <summary>
         /// Raised for every complete response, observe notifications included.
@@ -72,16 +68,8 @@ namespace CoAP
 
         internal void OnResponding(Response response) => Responding?.Invoke(this, new ResponseEventArgs(response));
 
-        internal void OnRespond(Response response)
-        {
-            Response = response;
-            Respond?.Invoke(this, new ResponseEventArgs(response));
-        }
+        internal void OnRespond(Response response) => Respond?.Invoke(this, new ResponseEventArgs(response));
 
-        internal void OnTimedOut()
-        {
-            IsTimedOut = true;
-            TimedOut?.Invoke(this, EventArgs.Empty);
-        }
+        internal void OnTimedOut() => TimedOut?.Invoke(this, EventArgs.Empty);
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using System.Globalization;
 using CoAP;
 using CoAP.Channel;
 using Imagination.LWM2M;
@@ -73,8 +72,6 @@ namespace Jalvovio.Devices.LWM2M
                 {
                     Name = name,
                     SupportedTypes = ObjectTypes.Parse(request.PayloadString),
-                    Lifetime = TimeSpan.FromSeconds(query.TryGetValue("lt", out var lt) ? int.Parse(lt, CultureInfo.InvariantCulture) : 86400),
-                    LastUpdateTime = DateTime.UtcNow,
                 };
                 _clients[client.ClientID] = client;
                 var response = new Response(StatusCode.Created);
@@ -89,7 +86,6 @@ namespace Jalvovio.Devices.LWM2M
             switch (request.Method)
             {
                 case Method.POST:
-                    registered.LastUpdateTime = DateTime.UtcNow;
                     if (request.Payload.Length > 0) registered.SupportedTypes = ObjectTypes.Parse(request.PayloadString);
                     return new Response(StatusCode.Changed);
                 case Method.DELETE:

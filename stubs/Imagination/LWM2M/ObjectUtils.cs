@@ -17,11 +17,10 @@ namespace Imagination.LWM2M
             while (reader.Read()) records.Add(reader.TlvRecord!);
             if (records.Count == 0) return null;
 
-            var result = new Imagination.Model.Object { ObjectID = definition.ObjectID };
+            var result = new Imagination.Model.Object();
             // A read of an object instance may come wrapped in its object instance entry.
             if (records.Count == 1 && records[0].TypeIdentifier == TTlvTypeIdentifier.ObjectInstance)
             {
-                result.InstanceID = records[0].Identifier.ToString(CultureInfo.InvariantCulture);
                 records = records[0].Children.ToList();
             }
 

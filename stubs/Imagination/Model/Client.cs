@@ -14,10 +14,6 @@ namespace Imagination.Model
         public string Name { get; set; } = string.Empty;
 
         public ObjectTypes SupportedTypes { get; set; } = new ObjectTypes();
-
-        public TimeSpan Lifetime { get; set; }
-
-        public DateTime LastUpdateTime { get; set; }
     }
 
     /// <summary>
@@ -93,8 +89,6 @@ namespace Imagination.Model
 
         public ObjectType? GetObjectType(int objectID) => _types.FirstOrDefault(t => t.ObjectID == objectID);
 
-        public void AddObjectType(ObjectType type) => _types.Add(type);
-
         /// <summary>
         /// Parses a CoRE link format list such as <c>&lt;/&gt;;rt="oma.lwm2m",&lt;/1/0&gt;,&lt;/26241&gt;;ver=1.0,&lt;/26241/0&gt;</c>.
         /// </summary>
@@ -112,7 +106,7 @@ namespace Imagination.Model
                 if (type is null)
                 {
                     type = new ObjectType(objectID, segments[0]);
-                    types.AddObjectType(type);
+                    types._types.Add(type);
                 }
                 var version = parts.Skip(1).Select(p => p.Trim()).FirstOrDefault(p => p.StartsWith("ver=", StringComparison.Ordinal));
                 if (version is not null) type.Version = version.Substring(4).Trim('"');

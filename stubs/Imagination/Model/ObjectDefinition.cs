@@ -8,11 +8,7 @@ namespace Imagination.Model
     {
         public string ObjectID { get; set; } = string.Empty;
 
-        public string Name { get; set; } = string.Empty;
-
         public string Version { get; set; } = "1.0";
-
-        public bool IsMultipleInstance { get; set; }
 
         public List<PropertyDefinition> Properties { get; } = new List<PropertyDefinition>();
 
@@ -30,10 +26,6 @@ namespace Imagination.Model
         public TAccessRight Access { get; set; }
 
         public TPropertyCategory Category { get; set; }
-
-        public bool IsCollection { get; set; }
-
-        public string? Units { get; set; }
     }
 
     /// <summary>
@@ -66,10 +58,6 @@ namespace Imagination.Model
     /// </summary>
     internal class Object
     {
-        public string ObjectID { get; set; } = string.Empty;
-
-        public string InstanceID { get; set; } = string.Empty;
-
         public List<Property> Properties { get; } = new List<Property>();
     }
 

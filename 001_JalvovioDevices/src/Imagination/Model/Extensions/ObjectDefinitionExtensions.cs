@@ -15,9 +15,7 @@ namespace Imagination.Model.Extensions
             var definition = new ObjectDefinition
             {
                 ObjectID = obj.ObjectID.ToString(CultureInfo.InvariantCulture),
-                Name = obj.Name,
                 Version = string.IsNullOrEmpty(obj.ObjectVersion) ? "1.0" : obj.ObjectVersion,
-                IsMultipleInstance = obj.MultipleInstances == LWM2MObjectMultipleInstances.Multiple,
             };
             foreach (var item in obj.Resources ?? Array.Empty<LWM2MObjectItem>())
             {
@@ -48,8 +46,6 @@ namespace Imagination.Model.Extensions
                     Category = item.Category == LWM2MObjectItemCategory.MeasurementValue
                         ? TPropertyCategory.MesurementValue
                         : Enum.Parse<TPropertyCategory>(item.Category.ToString()),
-                    IsCollection = item.MultipleInstances == LWM2MObjectItemMultipleInstances.Multiple,
-                    Units = item.Units,
                 });
             }
             return definition;
