@@ -20,6 +20,16 @@ namespace Devices.Stubs
     {
         private const byte TypeLwm2m = 1;
 
+        /// <summary>
+        /// Milliseconds between registration attempts.
+        /// </summary>
+        private const int RegistrationInterval = 200;
+
+        /// <summary>
+        /// Payloads longer than this go in Block2 blocks of this size (16..1024, a power of two).
+        /// </summary>
+        private const int BlockSize = 256;
+
         private readonly FrameReader _reader = new();
         private readonly object _lock = new();
         private readonly SortedDictionary<(int Object, int Instance), SortedDictionary<int, object>> _objects = new();
@@ -31,9 +41,9 @@ namespace Devices.Stubs
         private int _messageId;
         private int _observeSequence = 1;
 
-        public SimulatedDcDevice(string port, string? endpointName = null) : base(port)
+        public SimulatedDcDevice(string port) : base(port)
         {
-            EndpointName = endpointName ?? $"DC-{port}";
+            EndpointName = $"DC-{port}";
             _messageId = Random.Shared.Next(0x10000);
             SetResource(26241, 0, 1, "DC simulated");
             SetResource(26241, 0, 2, "DCH");
@@ -46,24 +56,9 @@ namespace Devices.Stubs
             SetResource(26291, 0, 1, new byte[16]);
         }
 
-        public string EndpointName { get; }
+        private string EndpointName { get; }
 
-        /// <summary>
-        /// Milliseconds between registration attempts.
-        /// </summary>
-        public int RegistrationInterval { get; set; } = 200;
-
-        /// <summary>
-        /// Payloads longer than this go in Block2 blocks of this size (16..1024, a power of two).
-        /// </summary>
-        public int BlockSize { get; set; } = 256;
-
-        public bool Registered { get; private set; }
-
-        /// <summary>
-        /// The server's location of this registration, e.g. "rd/…".
-        /// </summary>
-        public string? Location { get; private set; }
+        private bool Registered { get; set; }
 
         /// <summary>
         /// Paths ("object/instance/resource") of the resources executed, in order.
@@ -152,7 +147,6 @@ namespace Devices.Stubs
                 switch (Message.Decode(frame.Skip(8).ToArray()))
                 {
                     case Response response when response.ID == _registrationId && response.StatusCode == StatusCode.Created:
-                        Location = string.Join("/", response.LocationPaths);
                         Registered = true;
                         _registration?.Dispose();
                         break;

@@ -36,7 +36,6 @@ namespace Devices.Stubs
 
         public SimulatedLqtDevice(string port, LqtModel model) : base(port)
         {
-            Model = model;
             _groups = Groups(model).ToList();
             foreach (var field in _groups.SelectMany(g => g.ReadFields.Concat(g.WriteFields)))
             {
@@ -61,12 +60,10 @@ namespace Devices.Stubs
             this["NumOfMeasurements"] = (long)measurements.Count(f => f.Kind == 'M');
         }
 
-        public LqtModel Model { get; }
-
         /// <summary>
         /// The firmware string the device reports (function 0xDEA2).
         /// </summary>
-        public string Firmware { get; set; }
+        public string Firmware { get; }
 
         /// <summary>
         /// The firmware metadata text the device reports (function 0xDF00).

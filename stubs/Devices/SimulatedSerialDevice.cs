@@ -20,19 +20,9 @@ namespace Devices.Stubs
 
         public string Id { get; }
 
-        public bool DtrEnabled { get; private set; }
+        public void SetDTREnabled() => OnDtrChanged(true);
 
-        public void SetDTREnabled()
-        {
-            DtrEnabled = true;
-            OnDtrChanged(true);
-        }
-
-        public void SetDTRDisabled()
-        {
-            DtrEnabled = false;
-            OnDtrChanged(false);
-        }
+        public void SetDTRDisabled() => OnDtrChanged(false);
 
         public void DiscardInputBuffer()
         {
