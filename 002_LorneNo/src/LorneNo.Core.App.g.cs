@@ -159,9 +159,7 @@ namespace LorneNo
 
         private static void InitializeLogging()
         {
-            // Uno's log output is configured through its Microsoft.Extensions.Logging adapter
-            // (Uno.UI.Adapter.Microsoft.Extensions.Logging), which no registry serves; Uno's own
-            // logger factory hook is internal. So there is nothing to configure in this build.
+            // The program references no logging adapter for Uno, so Uno keeps its default log output.
         }
 
         private void InitializeComponent()

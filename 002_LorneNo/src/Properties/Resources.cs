@@ -2,7 +2,7 @@ namespace LorneNo.Properties;
 
 /// <summary>
 /// Names the "Resources" string resource file (Strings/&lt;language&gt;/Resources.resw) that
-/// LocalizationService reads through ResourceLoader; a key missing there falls back to the key.
+/// LocalizationService reads through ResourceLoader.
 /// </summary>
 internal static class Resources
 {
