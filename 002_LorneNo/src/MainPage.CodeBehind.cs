@@ -165,17 +165,7 @@ public sealed partial class MainPage : Page, IMainPageController
         var deviceType = InfoPanelVM.Device?.DeviceType;
         var converter = new NavigationViewVisibilityConverter();
 
-        bool Shown(object value, string parameter)
-        {
-            try
-            {
-                return value is not null && converter.Convert(value, typeof(Visibility), parameter, null) is Visibility.Visible;
-            }
-            catch (NotSupportedException)
-            {
-                return false;
-            }
-        }
+        bool Shown(object value, string parameter) => converter.Convert(value, typeof(Visibility), parameter, null) is Visibility.Visible;
 
         var views = new List<string>();
         foreach (var view in new[] { "MeasurementsLQTView", "MeasurementsLQT60FView", "MeasurementsDCView", "MeasurementsLT10View",

@@ -12,7 +12,7 @@ public class BoolToVisibilityConverter : IValueConverter
     public object FalseValue { get; set; } = Visibility.Collapsed;
 
     public object Convert(object value, Type targetType, object parameter, string language)
-        => value is true || (value is string text && bool.TryParse(text, out var flag) && flag) ? TrueValue : FalseValue;
+        => value is true ? TrueValue : FalseValue;
 
     public object ConvertBack(object value, Type targetType, object parameter, string language)
         => Equals(value, TrueValue);

@@ -9,9 +9,9 @@ namespace CustomControls
     using Windows.System;
 
     /// <summary>
-    /// A number box with an up and a down button beside it. The buttons and the arrow keys step
-    /// MyTextProperty by ButtonStepSize; typed text is taken over when Enter is pressed or the box
-    /// loses focus, and text that does not parse is replaced by the current value again.
+    /// A number box with an up and a down button beside it. The buttons step MyTextProperty by
+    /// ButtonStepSize; typed text is taken over when Enter is pressed or the box loses focus, and
+    /// text that does not parse is replaced by the current value again.
     /// </summary>
     public class UpDownButton : UserControl
     {
@@ -86,21 +86,11 @@ namespace CustomControls
 
         private void OnTextBoxKeyDown(object sender, KeyRoutedEventArgs e)
         {
-            switch (e.Key)
+            if (e.Key == VirtualKey.Enter)
             {
-                case VirtualKey.Enter:
-                    CommitText();
-                    break;
-                case VirtualKey.Up:
-                    Step(ButtonStepSize);
-                    break;
-                case VirtualKey.Down:
-                    Step(-ButtonStepSize);
-                    break;
-                default:
-                    return;
+                CommitText();
+                e.Handled = true;
             }
-            e.Handled = true;
         }
 
         /// <summary>
