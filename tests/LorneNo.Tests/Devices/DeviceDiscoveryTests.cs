@@ -1,6 +1,6 @@
 using Devices.Stubs;
 using Jalvovio.Devices;
-using Jalvovio.Devices.ObjectModel;
+using LorneNo.Tests.Harness;
 using Xunit;
 
 namespace LorneNo.Tests.Devices;
@@ -23,7 +23,7 @@ public class DeviceDiscoveryTests
 
     [Theory]
     [MemberData(nameof(Devices))]
-    public async Task A_plugged_in_device_is_discovered_as_its_kind(string kind, string name, string firmware)
+    public async Task J1_a_plugged_in_device_is_discovered_as_its_kind(string kind, string name, string firmware)
     {
         SimulatedSerialDevice device = kind switch
         {
@@ -34,32 +34,21 @@ public class DeviceDiscoveryTests
             "Bootloader" => new SimulatedBootloader("COM9"),
             _ => new SimulatedLegacyDevice("COM9"),
         };
-        var watcher = new SimulatedDeviceWatcher();
-        var discovery = new DeviceDiscoveryService(watcher);
-        var definitions = ObjectDefinitionService.LoadObjectDefinitions().ToList();
-        var server = DeviceServiceBuilder.Build(DeviceServiceBuilder.Create(discovery)
-            .WithLWM2M(definitions)
-            .WithLQT(new ObjectDefinitionService(definitions))
-            .WithBootloader()
-            .WithUnsupportedDevice());
+        using var app = new TestApp();
         var connected = new TaskCompletionSource<DeviceInfo>(TaskCreationOptions.RunContinuationsAsynchronously);
-        server.DeviceConnected += (s, e) => connected.TrySetResult(e.DeviceInfo);
+        app.Server.DeviceConnected += (s, e) => connected.TrySetResult(e.DeviceInfo);
 
-        await server.StartAsync();
-        await discovery.StartAsync();
-        watcher.Attach(device);
+        await app.StartAsync();
+        app.Watcher.Attach(device);
         var info = await connected.Task.WaitAsync(TimeSpan.FromSeconds(15));
 
         Assert.Equal(name, info.Name);
         Assert.Equal(firmware, info.FirmwareVersion);
         Assert.Equal("COM9", info.ComPort);
-        var handle = server.GetDeviceById(info.Id);
+        var handle = app.Server.GetDeviceById(info.Id);
         Assert.NotNull(handle);
-        var handleKind = handle.Value.Match(app => app.Objects.Any() ? "application" : "empty", boot => "bootloader", unsupported => "unsupported");
+        var handleKind = handle.Value.Match(application => application.Objects.Any() ? "application" : "empty", boot => "bootloader", unsupported => "unsupported");
         Assert.Equal(kind switch { "Bootloader" => "bootloader", "Unsupported" => "unsupported", _ => "application" }, handleKind);
-
-        watcher.Detach("COM9");
-        await server.StopAsync();
-        discovery.Stop();
+        await TestApp.WaitUntil(() => app.InfoPanel.ConnectedDevices == 1);
     }
 }
