@@ -10,74 +10,75 @@ namespace LorneNo.Tests.Jobs.App;
 public class AnalogOutputTests
 {
     [Theory]
-    [InlineData(LqtModel.Lqt40, 2)]
-    [InlineData(LqtModel.Lt10, 1)]
-    public async Task J17_analog_outputs_of_an_lqt_or_lt10_are_set_to_fixed_and_off(LqtModel model, int outputs)
+    [InlineData("LQT40", 2)]
+    [InlineData("LT10", 1)]
+    [InlineData("DC", 2)]
+    public async Task J17_analog_outputs_are_set_to_a_fixed_value_and_off_or_duplicated(string model, int outputs)
     {
         using var app = new TestApp();
         await app.StartAsync();
-        var device = new SimulatedLqtDevice("COM7", model)
+        if (model == "DC")
         {
-            ["NominalRangeCurrent"] = 5L * 65536, ["NominalRangeVoltage"] = 100L * 65536,
-        };
-        foreach (var ao in Enumerable.Range(1, outputs))
-        {
-            device[$"AO{ao}Polarity"] = "UP";
-            device[$"AO{ao}Unit"] = "mA";
-            device[$"AO{ao}NominalRange"] = 20L * 65536;
-            device[$"AO{ao}Active"] = 1L;
-            device[$"AO{ao}Point0Active"] = 1L;
-            device[$"AO{ao}Point0Out"] = 4L * 1048576;
-            device[$"AO{ao}Point1Active"] = 1L;
-            device[$"AO{ao}Point1In"] = 1L * 262144;
-            device[$"AO{ao}Point1Out"] = 20L * 1048576;
+            var device = DcTransmitter.Create("COM9");
+            device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
+            await app.ConnectAsync(device);
+            var analog = app.Resolve<FilterSettingsViewModel>("FilterSettingsView").AnalogOutputViewModels;
+
+            Assert.Equal(outputs, analog.Count);
+            var first = analog[0];
+            first.OutputMode = OutputModeEnum.VoltageBipolar10;
+            first.AnalogOutputTypeSetter = "Fixed";
+            first.FixedValueOutput = 25;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+            Assert.Contains("ApplyFailed", app.Dialogs.Titles);
+
+            first.FixedValueOutput = -7.5;
+            analog[1].Duplicate = true;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+
+            Assert.Equal((int)OutputModeEnum.VoltageBipolar10, device.GetResource(26251, 0, 1));
+            Assert.Equal((int)AnalogOutputTypeEnum.Fixed, device.GetResource(26251, 0, 2));
+            Assert.Equal(-7.5, device.GetResource(26251, 0, 4));
+            Assert.Equal(true, device.GetResource(26251, 1, 8));
         }
-        await app.ConnectAsync(device);
-        var analog = app.Resolve<AnalogOutputViewModel>("AnalogView");
+        else
+        {
+            var device = new SimulatedLqtDevice("COM7", model == "LT10" ? LqtModel.Lt10 : LqtModel.Lqt40)
+            {
+                ["NominalRangeCurrent"] = 5L * 65536, ["NominalRangeVoltage"] = 100L * 65536,
+            };
+            foreach (var ao in Enumerable.Range(1, outputs))
+            {
+                device[$"AO{ao}Polarity"] = "UP";
+                device[$"AO{ao}Unit"] = "mA";
+                device[$"AO{ao}NominalRange"] = 20L * 65536;
+                device[$"AO{ao}Active"] = 1L;
+                device[$"AO{ao}Point0Active"] = 1L;
+                device[$"AO{ao}Point0Out"] = 4L * 1048576;
+                device[$"AO{ao}Point1Active"] = 1L;
+                device[$"AO{ao}Point1In"] = 1L * 262144;
+                device[$"AO{ao}Point1Out"] = 20L * 1048576;
+            }
+            await app.ConnectAsync(device);
+            var analog = app.Resolve<AnalogOutputViewModel>("AnalogView");
 
-        Assert.Equal(outputs, analog.AnalogOutputList.Count);
-        var first = analog.AnalogOutputList[0];
-        Assert.Equal(OutputModeEnum.CurrentUnipolar20, first.OutputMode);
-        first.AnalogOutputTypeSetter = "Fixed";
-        first.FixedValueOutput = 25;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
-        Assert.Contains("ApplyFailed", app.Dialogs.Titles);
-        Assert.Equal(0L, device["AO1ForcedMode"]);
+            Assert.Equal(outputs, analog.AnalogOutputList.Count);
+            var first = analog.AnalogOutputList[0];
+            Assert.Equal(OutputModeEnum.CurrentUnipolar20, first.OutputMode);
+            first.AnalogOutputTypeSetter = "Fixed";
+            first.FixedValueOutput = 25;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+            Assert.Contains("ApplyFailed", app.Dialogs.Titles);
+            Assert.Equal(0L, device["AO1ForcedMode"]);
 
-        first.FixedValueOutput = 12.5;
-        if (outputs > 1) analog.AnalogOutputList[1].AnalogOutputTypeSetter = "Off";
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+            first.FixedValueOutput = 12.5;
+            if (outputs > 1) analog.AnalogOutputList[1].AnalogOutputTypeSetter = "Off";
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
 
-        Assert.Equal(1L, device["AO1ForcedMode"]);
-        Assert.Equal(40959L, device["AO1ForcedData"]);
-        Assert.Equal(1L, device["AO1Active"]);
-        if (outputs > 1) Assert.Equal(0L, device["AO2Active"]);
-    }
-
-    [Fact]
-    public async Task J17_dc_analog_outputs_are_set_to_a_fixed_voltage_and_duplicated()
-    {
-        using var app = new TestApp();
-        await app.StartAsync();
-        var device = DcTransmitter.Create("COM9");
-        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
-        await app.ConnectAsync(device);
-        var outputs = app.Resolve<FilterSettingsViewModel>("FilterSettingsView").AnalogOutputViewModels;
-
-        var first = outputs[0];
-        first.OutputMode = OutputModeEnum.VoltageBipolar10;
-        first.AnalogOutputTypeSetter = "Fixed";
-        first.FixedValueOutput = 25;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
-        Assert.Contains("ApplyFailed", app.Dialogs.Titles);
-
-        first.FixedValueOutput = -7.5;
-        outputs[1].Duplicate = true;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
-
-        Assert.Equal((int)OutputModeEnum.VoltageBipolar10, device.GetResource(26251, 0, 1));
-        Assert.Equal((int)AnalogOutputTypeEnum.Fixed, device.GetResource(26251, 0, 2));
-        Assert.Equal(-7.5, device.GetResource(26251, 0, 4));
-        Assert.Equal(true, device.GetResource(26251, 1, 8));
+            Assert.Equal(1L, device["AO1ForcedMode"]);
+            Assert.Equal(40959L, device["AO1ForcedData"]);
+            Assert.Equal(1L, device["AO1Active"]);
+            if (outputs > 1) Assert.Equal(0L, device["AO2Active"]);
+        }
     }
 }

@@ -9,75 +9,76 @@ namespace LorneNo.Tests.Jobs.App;
 
 public class BinaryOutputTests
 {
-    [Fact]
-    public async Task J18_lqt_binary_outputs_are_set_to_fixed_and_pulse_mode()
+    [Theory]
+    [InlineData("LQT40")]
+    [InlineData("DC")]
+    public async Task J18_binary_outputs_and_log_trigger_are_set_to_fixed_pulse_and_alarm_mode(string model)
     {
         using var app = new TestApp();
         await app.StartAsync();
-        var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40)
+        if (model == "DC")
         {
-            ["NominalRangeCurrent"] = 5L * 65536, ["NominalRangeVoltage"] = 100L * 65536, ["BO2MaxPulsesPerHour"] = 36_000L,
-        };
-        await app.ConnectAsync(device);
-        var binary = app.Resolve<BinaryLQTViewModel>("BinaryLQTView");
+            var device = DcTransmitter.Create("COM9");
+            device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
+            await app.ConnectAsync(device);
+            var settings = app.Resolve<FilterSettingsViewModel>("FilterSettingsView");
 
-        var (first, second) = (binary.AlarmsList[0], binary.AlarmsList[1]);
-        binary.BinaryModeHandler(nameof(BinaryModeLQTEnum.FixedMode), first.AlarmTitle);
-        binary.FixedModeAlarmModeHandler((int)AlarmModeFixedEnum.Closed, first.AlarmTitle);
-        binary.BinaryModeHandler(nameof(BinaryModeLQTEnum.PulseMode), second.AlarmTitle);
-        binary.PulseModeDirection(7, second.AlarmTitle);
-        second.BinaryPulseFrequency = second.BinaryPulseFrequencyMaxRange + 1;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
-        Assert.Contains("ApplyFailed", app.Dialogs.Titles);
+            var alarm = settings.BinaryOutputViewModels[0];
+            alarm.BinaryMode = BinaryModeDCEnum.AlarmMode;
+            alarm.AlarmThresholdMode = AlarmThresholdModeEnum.HysteresisBetweenLevels;
+            alarm.ResetToDefaultCommand.Execute(null);
+            alarm.AlarmThresholdDelayOne = 40_000_000;
+            var fixedOutput = settings.BinaryOutputViewModels[1];
+            fixedOutput.BinaryMode = BinaryModeDCEnum.FixedMode;
+            fixedOutput.AlarmFixedMode = AlarmModeFixedEnum.Closed;
+            fixedOutput.InvertLed = true;
+            var trigger = settings.LogTriggerVM;
+            trigger.BinaryMode = BinaryModeDCEnum.AlarmMode;
+            trigger.AlarmThresholdMode = AlarmThresholdModeEnum.ClosedBelowLevel;
+            trigger.AlarmThresholdOne = 2;
+            trigger.AlarmThresholdTwo = 5;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+            Assert.Contains("ApplyFailed", app.Dialogs.Titles);
 
-        second.BinaryPulseFrequency = 40;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+            alarm.AlarmThresholdDelayOne = 500;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
 
-        Assert.Equal([(long)BinaryModeLQTEnum.FixedMode, (long)AlarmModeFixedEnum.Closed, (long)BinaryModeLQTEnum.PulseMode],
-            new[] { "BO1OutputMode", "BO1OutputLevel", "BO2OutputMode" }.Select(n => device[n]));
-        Assert.Equal(0L, device["BO2PowerDirection"]);
-        Assert.NotEqual(0L, device["BO2PulseFrequency"]);
-    }
+            Assert.Equal((int)BinaryModeDCEnum.AlarmMode, device.GetResource(26301, 0, 1));
+            Assert.Equal((int)AlarmThresholdModeEnum.HysteresisBetweenLevels, device.GetResource(26301, 0, 4));
+            Assert.Equal([1f, 2f, 3f, 4f], Floats(device.GetResource(26301, 0, 5)));
+            Assert.Equal(500u, BitConverter.ToUInt32((byte[])device.GetResource(26301, 0, 6)!));
+            Assert.Equal((int)AlarmModeFixedEnum.Closed, device.GetResource(26301, 1, 2));
+            Assert.Equal(true, device.GetResource(26301, 1, 7));
+            Assert.Equal((int)BinaryModeDCEnum.AlarmMode, device.GetResource(26303, 0, 1));
+            Assert.Equal((int)AlarmThresholdModeEnum.ClosedBelowLevel, device.GetResource(26303, 0, 4));
+            Assert.Equal([2f, 5f], Floats(device.GetResource(26303, 0, 5)).Take(2));
+        }
+        else
+        {
+            var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40)
+            {
+                ["NominalRangeCurrent"] = 5L * 65536, ["NominalRangeVoltage"] = 100L * 65536, ["BO2MaxPulsesPerHour"] = 36_000L,
+            };
+            await app.ConnectAsync(device);
+            var binary = app.Resolve<BinaryLQTViewModel>("BinaryLQTView");
 
-    [Fact]
-    public async Task J18_dc_binary_outputs_and_log_trigger_reach_the_device()
-    {
-        using var app = new TestApp();
-        await app.StartAsync();
-        var device = DcTransmitter.Create("COM9");
-        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
-        await app.ConnectAsync(device);
-        var settings = app.Resolve<FilterSettingsViewModel>("FilterSettingsView");
+            var (first, second) = (binary.AlarmsList[0], binary.AlarmsList[1]);
+            binary.BinaryModeHandler(nameof(BinaryModeLQTEnum.FixedMode), first.AlarmTitle);
+            binary.FixedModeAlarmModeHandler((int)AlarmModeFixedEnum.Closed, first.AlarmTitle);
+            binary.BinaryModeHandler(nameof(BinaryModeLQTEnum.PulseMode), second.AlarmTitle);
+            binary.PulseModeDirection(7, second.AlarmTitle);
+            second.BinaryPulseFrequency = second.BinaryPulseFrequencyMaxRange + 1;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+            Assert.Contains("ApplyFailed", app.Dialogs.Titles);
 
-        var alarm = settings.BinaryOutputViewModels[0];
-        alarm.BinaryMode = BinaryModeDCEnum.AlarmMode;
-        alarm.AlarmThresholdMode = AlarmThresholdModeEnum.HysteresisBetweenLevels;
-        alarm.ResetToDefaultCommand.Execute(null);
-        alarm.AlarmThresholdDelayOne = 40_000_000;
-        var fixedOutput = settings.BinaryOutputViewModels[1];
-        fixedOutput.BinaryMode = BinaryModeDCEnum.FixedMode;
-        fixedOutput.AlarmFixedMode = AlarmModeFixedEnum.Closed;
-        fixedOutput.InvertLed = true;
-        var trigger = settings.LogTriggerVM;
-        trigger.BinaryMode = BinaryModeDCEnum.AlarmMode;
-        trigger.AlarmThresholdMode = AlarmThresholdModeEnum.ClosedBelowLevel;
-        trigger.AlarmThresholdOne = 2;
-        trigger.AlarmThresholdTwo = 5;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
-        Assert.Contains("ApplyFailed", app.Dialogs.Titles);
+            second.BinaryPulseFrequency = 40;
+            await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
 
-        alarm.AlarmThresholdDelayOne = 500;
-        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
-
-        Assert.Equal((int)BinaryModeDCEnum.AlarmMode, device.GetResource(26301, 0, 1));
-        Assert.Equal((int)AlarmThresholdModeEnum.HysteresisBetweenLevels, device.GetResource(26301, 0, 4));
-        Assert.Equal([1f, 2f, 3f, 4f], Floats(device.GetResource(26301, 0, 5)));
-        Assert.Equal(500u, BitConverter.ToUInt32((byte[])device.GetResource(26301, 0, 6)!));
-        Assert.Equal((int)AlarmModeFixedEnum.Closed, device.GetResource(26301, 1, 2));
-        Assert.Equal(true, device.GetResource(26301, 1, 7));
-        Assert.Equal((int)BinaryModeDCEnum.AlarmMode, device.GetResource(26303, 0, 1));
-        Assert.Equal((int)AlarmThresholdModeEnum.ClosedBelowLevel, device.GetResource(26303, 0, 4));
-        Assert.Equal([2f, 5f], Floats(device.GetResource(26303, 0, 5)).Take(2));
+            Assert.Equal([(long)BinaryModeLQTEnum.FixedMode, (long)AlarmModeFixedEnum.Closed, (long)BinaryModeLQTEnum.PulseMode],
+                new[] { "BO1OutputMode", "BO1OutputLevel", "BO2OutputMode" }.Select(n => device[n]));
+            Assert.Equal(0L, device["BO2PowerDirection"]);
+            Assert.NotEqual(0L, device["BO2PulseFrequency"]);
+        }
     }
 
     private static float[] Floats(object? bytes) =>
