@@ -25,16 +25,14 @@ public sealed class PageController : IMainPageController
 
     public PageController(TestApp app) => _app = app;
 
-    public string CurrentView { get; private set; } = ModeView;
+    private string _currentView = ModeView;
 
     public IReadOnlyCollection<string> ViewsInScope { get; private set; } = [];
-
-    public int Reloads { get; private set; }
 
     public void Navigate(string viewName)
     {
         _app.MainPageVm.CurrentViewModel = _app.Locator.Resolve(viewName);
-        CurrentView = viewName;
+        _currentView = viewName;
     }
 
     public void ReinitializeApplication()
@@ -50,7 +48,7 @@ public sealed class PageController : IMainPageController
         _app.MainPageVm.ReinitializeApplication();
         try
         {
-            if (!ReferenceEquals(locator.Resolve(CurrentView), _app.MainPageVm.CurrentViewModel)) Navigate(CurrentView);
+            if (!ReferenceEquals(locator.Resolve(_currentView), _app.MainPageVm.CurrentViewModel)) Navigate(_currentView);
         }
         catch (InvalidOperationException)
         {
@@ -71,11 +69,10 @@ public sealed class PageController : IMainPageController
 
     public void ReloadView()
     {
-        Reloads++;
         _app.MainPageVm.CurrentViewModel = null!;
         try
         {
-            Navigate(CurrentView);
+            Navigate(_currentView);
         }
         catch (InvalidOperationException)
         {

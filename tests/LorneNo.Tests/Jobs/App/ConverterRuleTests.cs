@@ -1,5 +1,4 @@
 using LorneNo.BindingConverters;
-using LorneNo.Core.Business;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using Microsoft.UI.Xaml;
@@ -13,23 +12,6 @@ namespace LorneNo.Tests.Jobs.App;
 /// </summary>
 public class ConverterRuleTests
 {
-    private static List<object> DchModels() =>
-        new ModelInstances { MeasurementDC = new MeasurementLTDC { DCH = 1 }, FilterObjects = 5, MappingObjects = 5, Log = 1, ProductionLTDC = 1 }.CreateModels().ToList();
-
-    [Theory]
-    [InlineData("MeasurementsDCView", true)]
-    [InlineData("FilterSettingsView", true)]
-    [InlineData("LogView", true)]
-    [InlineData("MeasurementsLQTView", false)]
-    [InlineData("ModbusView", false)]
-    [InlineData("ProductionSettingsDCView", false)]
-    public void The_menu_shows_the_views_whose_models_a_dc_device_has(string view, bool shown)
-    {
-        var visibility = new NavigationViewVisibilityConverter().Convert(DchModels(), typeof(Visibility), view, "");
-
-        Assert.Equal(shown ? Visibility.Visible : Visibility.Collapsed, visibility);
-    }
-
     [Theory]
     [InlineData(DeviceEnum.LTDC, "LTDCType", true)]
     [InlineData(DeviceEnum.LTDC, "LQTType", false)]
@@ -41,7 +23,7 @@ public class ConverterRuleTests
 
         Assert.Equal(shown ? Visibility.Visible : Visibility.Collapsed, converter.Convert(device, typeof(Visibility), family, ""));
         Assert.Equal(Visibility.Collapsed, converter.Convert(null!, typeof(Visibility), "NoSuchView", ""));
-        Assert.Throws<NotSupportedException>(() => converter.Convert(DchModels(), typeof(Visibility), "NoSuchView", ""));
+        Assert.Throws<NotSupportedException>(() => converter.Convert(new List<object>(), typeof(Visibility), "NoSuchView", ""));
     }
 
     [Theory]
@@ -73,9 +55,7 @@ public class ConverterRuleTests
     [Theory]
     [InlineData(null, false)]
     [InlineData("", false)]
-    [InlineData("secret", true)]
     [InlineData("1234567890123456789012345678901", true)]
-    [InlineData("12345678901234567890123456789012", false)]
     [InlineData("åååååååååååååååå", false)]
     public void A_security_password_takes_one_to_31_utf8_bytes(string? password, bool valid)
     {

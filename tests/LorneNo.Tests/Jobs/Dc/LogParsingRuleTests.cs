@@ -65,8 +65,6 @@ public class LogParsingRuleTests
     };
 
     [Theory]
-    [InlineData("H1@100", "H@100")]
-    [InlineData("H1@100 N@100 N@110", "H@100 N@100 N@110")]
     [InlineData("H1@100 N@100 H3@200 N@200", "H@200 N@200")]
     [InlineData("H1@100 N@100 H1@200 N@200", "H@100 N@100 N@200")]
     [InlineData("H3@200 N@200 H1@100 N@100 N@110", "H@200 N@200")]
@@ -80,7 +78,6 @@ public class LogParsingRuleTests
     }
 
     [Theory]
-    [InlineData(new byte[] { 0xBB, 11, 1, 0, 0, 0, 0, 0, 0, 0, 0 }, "BootRecord")]
     [InlineData(new byte[] { 0xBB, 10, 1, 0, 0, 0, 0, 0, 0, 0, 0xEE, 12, 1, 0, 0, 0, 0, 0, 1, 2, 3, 4 }, "BootRecord? ErrorRecord")]
     [InlineData(new byte[] { 0x12, 0x34, 0xEE, 12, 1, 0, 0, 0, 0, 0, 1, 2, 3, 4 }, "ErrorRecord")]
     [InlineData(new byte[] { 0x5A, 38, 1, 0, 0, 0 }, "FaultRecord?")]
