@@ -1,21 +1,17 @@
+// Stands in for ZXing.BarcodeWriterExtensions of the ZXing.Net.Bindings.Windows.Compatibility package (not served): renders a barcode as a System.Drawing bitmap.
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
-using ZXing;
 
-namespace LorneNo;
+namespace ZXing;
 
-/// <summary>
-/// Renders ZXing barcodes as System.Drawing bitmaps, which the label views show and
-/// WPFPrintHelper prints.
-/// </summary>
 public static class BarcodeWriterExtensions
 {
     /// <summary>
     /// Encodes the contents with the writer's format and options (size, margin, error correction)
     /// and draws each set module black on white, one pixel per matrix cell.
     /// </summary>
-    public static Bitmap WriteAsBitmap(this BarcodeWriterGeneric writer, string contents)
+    public static Bitmap WriteAsBitmap(this IBarcodeWriterGeneric writer, string contents)
     {
         var matrix = writer.Encode(contents);
         var pixels = new int[matrix.Width * matrix.Height];
