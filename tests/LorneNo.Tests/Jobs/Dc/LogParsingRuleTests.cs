@@ -10,7 +10,7 @@ namespace LorneNo.Tests.Jobs.Dc;
 public class LogParsingRuleTests
 {
     /// <summary>
-    /// "H{mask}@{seconds}" is a header logging the values of the inputs in the mask's first byte,
+    /// "H{mask}@{seconds}" is a header logging the values of the inputs in the mask's first byte, "Hr…" a raw recording's,
     /// "N@{seconds}" a normal frame, "I@{seconds}" an injected one, "R" a raw one, "cut" a normal frame cut short by the end of the data; otherwise
     /// the rest of the page is erased.
     /// </summary>
@@ -22,9 +22,10 @@ public class LogParsingRuleTests
         {
             if (frame.StartsWith('H'))
             {
-                var mask = byte.Parse(frame[1..frame.IndexOf('@')]);
+                var raw = frame[1] == 'r';
+                var mask = byte.Parse(frame[(raw ? 2 : 1)..frame.IndexOf('@')]);
                 values = System.Numerics.BitOperations.PopCount(mask);
-                bytes.Add(0x01);
+                bytes.Add(raw ? (byte)0x11 : (byte)0x01);
                 bytes.AddRange(BitConverter.GetBytes(uint.Parse(frame[(frame.IndexOf('@') + 1)..])));
                 bytes.Add(mask);
                 bytes.AddRange(new byte[11]);
@@ -56,7 +57,7 @@ public class LogParsingRuleTests
 
     private static string Describe(MeasurementLogEntry entry) => entry switch
     {
-        Header h => $"H@{(h.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
+        Header h => $"H{(h.IsRaw ? "r" : "")}@{(h.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
         Normal n => $"N@{(n.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
         Injected i => $"I@{(i.Time - MeasurementLogEntry.timeStart).TotalSeconds}",
         Raw => "R",
@@ -67,6 +68,7 @@ public class LogParsingRuleTests
     [Theory]
     [InlineData("H1@100 N@100 H3@200 N@200", "H@200 N@200")]
     [InlineData("H1@100 N@100 H1@200 N@200", "H@100 N@100 N@200")]
+    [InlineData("H1@100 N@100 Hr1@200 N@200", "Hr@200 N@200")]
     [InlineData("H3@200 N@200 H1@100 N@100 N@110", "H@200 N@200")]
     [InlineData("H1@100 N@100 cut", "H@100 N@100 Normal?")]
     [InlineData("H17@100 I@105 R N@110", "H@100 I@105 R N@110")]

@@ -9,9 +9,10 @@ public class MeasurementLogTests
 {
     /// <summary>
     /// One page: a header logging the value of U and of Filter #1 (result bits 0 and 44), three
-    /// normal frames ten seconds apart, then erased flash.
+    /// normal frames ten seconds apart (the second with a high alarm, the third with an alarm now),
+    /// then erased flash.
     /// </summary>
-    public static byte[] OnePageLog()
+    private static byte[] OnePageLog()
     {
         var log = Enumerable.Repeat((byte)0xFF, 4096).ToArray();
         var mask = new byte[12];
@@ -22,7 +23,7 @@ public class MeasurementLogTests
         bytes.AddRange(mask);
         for (var i = 0; i < 3; i++)
         {
-            bytes.AddRange([(byte)(0x02 | (i == 2 ? 0x10 : 0)), 0x00]);
+            bytes.AddRange([(byte)(0x02 | (i == 2 ? 0x10 : 0)), (byte)(i == 1 ? 0x01 : 0)]);
             bytes.AddRange(BitConverter.GetBytes(3600u + 10 * (uint)i));
             bytes.AddRange(BitConverter.GetBytes(1.5f + i));
             bytes.AddRange(BitConverter.GetBytes(10f * i));
@@ -56,7 +57,7 @@ public class MeasurementLogTests
             "Header,2000-01-01 01:00:00,,,",
             "Type,Time,AlarmNow,AlarmHigh,AlarmLow,U MeasurementType_Value,Filter #1 MeasurementType_Value",
             "Normal,2000-01-01 01:00:00,000,000,000,1.5,0",
-            "Normal,2000-01-01 01:00:10,000,000,000,2.5,10",
+            "Normal,2000-01-01 01:00:10,000,100,000,2.5,10",
             "Normal,2000-01-01 01:00:20,100,000,000,3.5,20",
         ], rows);
 
