@@ -127,10 +127,7 @@ public class AppBootstrapper
         _communicator.UpdateLwm2mResources += (s, e) =>
         {
             var resources = e.Resources.ToList();
-            var updates = _modelWarehouse.LWM2MAttributesInModel
-                .SelectMany(w => resources.Where(r => r.Path == w.ResourcePath).Select(r => (w, r)))
-                .ToList();
-            OnCreatingThread(() => _ = _controller.UpdateUIFromResourcesAsync(updates));
+            OnCreatingThread(() => _ = _infoPanelViewModel.UpdateUIFromResourcesAsync(resources));
         };
         // A disconnect ends the observations of the device.
         _communicator.Disconnect += (s, e) => _communicator.CancelObservations();

@@ -312,7 +312,7 @@ public class InfoPanelViewModel : ObservableObject, IInfoPanelVM
         return ModelInstances.FromDevice(deviceObjects, firmware, deviceName);
     }
 
-    private async Task UpdateUIFromResourcesAsync(IEnumerable<ResourceValue> resources)
+    public async Task UpdateUIFromResourcesAsync(IEnumerable<ResourceValue> resources)
     {
         // Only model attributes that have a matching resource value are passed on. Attributes the
         // device did not report are skipped, not cleared.
