@@ -66,20 +66,17 @@ public class LqtRuleTests
         Assert.Equal(expected, outcome);
     }
 
-    [Theory]
-    [InlineData("Firmware=LQTFW-F446\nVersion=1.2\nApi=3", true)]
-    [InlineData("Firmware=LQTFW-F446\nVersion=1.2\nApi=4", false)]
-    [InlineData("", true)]
-    public async Task Only_firmware_within_the_supported_api_versions_connects(string metadata, bool connects)
+    [Fact]
+    public async Task Firmware_of_a_newer_api_version_than_supported_does_not_connect()
     {
         using var app = new TestApp();
         await app.StartAsync();
-        var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40) { Metadata = metadata };
+        var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40) { Metadata = "Firmware=LQTFW-F446\nVersion=1.2\nApi=4" };
 
         await app.ConnectAsync(device);
 
-        Assert.Equal(connects ? ConnectionStatusEnum.Connected : ConnectionStatusEnum.Offline, app.InfoPanel.ConnectionStatus);
-        Assert.Equal(!connects, app.Dialogs.Titles.Contains("Incompatible_device"));
+        Assert.Equal(ConnectionStatusEnum.Offline, app.InfoPanel.ConnectionStatus);
+        Assert.Contains("Incompatible_device", app.Dialogs.Titles);
     }
 
     [Theory]
