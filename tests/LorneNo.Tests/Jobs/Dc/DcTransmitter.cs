@@ -7,21 +7,22 @@ using LorneNo.Core.Business;
 namespace LorneNo.Tests.Jobs.Dc;
 
 /// <summary>
-/// A DC stand-in holding the objects of a variant: the object instances and values of the
+/// A DC stand-in holding the objects of a DCH-022: the object instances and values of the
 /// program's own default configuration for it (user and production .lqt embedded in LorneNo.Core),
 /// the status objects every DC has, and every other readable resource at its type's default; the
 /// production serial number (27141/0/3) is the device's.
 /// </summary>
 public static class DcTransmitter
 {
+    private const string Variant = "DCH-022";
     private static readonly int[] StatusObjects = [26291, 27121, 27161, 26311];
 
-    public static SimulatedDcDevice Create(string port, string variant = "DCH-022")
+    public static SimulatedDcDevice Create(string port)
     {
         var device = new SimulatedDcDevice(port);
         var definitions = ObjectDefinitionService.LoadObjectDefinitions().GroupBy(d => (int)d.ObjectID).ToDictionary(g => g.Key, g => g.First());
         var values = new[] { "user", "prod" }
-            .SelectMany(kind => Load($"{variant.Replace('-', '_')}.default_{kind}.lqt").Descendants("Parameter"))
+            .SelectMany(kind => Load($"{Variant.Replace('-', '_')}.default_{kind}.lqt").Descendants("Parameter"))
             .Select(p => (Path: ((string)p.Attribute("id")!).Split('/').Select(int.Parse).ToArray(), Type: (string)p.Attribute("datatype")!, Value: (string)p.Attribute("value")!))
             .ToList();
         var instances = values.Select(v => (v.Path[0], v.Path[1])).Where(i => i.Item1 != 26241).Concat(StatusObjects.Select(o => (o, 0))).Distinct();
@@ -36,9 +37,9 @@ public static class DcTransmitter
         {
             device.SetResource(path[0], path[1], path[2], Parse(type, value));
         }
-        device.SetResource(26241, 0, 2, variant);
+        device.SetResource(26241, 0, 2, Variant);
         device.SetResource(26241, 0, 4, "FW_DC");
-        device.SetResource(26241, 0, 14, variant);
+        device.SetResource(26241, 0, 14, Variant);
         device.SetResource(27141, 0, 3, device.GetResource(26241, 0, 3)!);
         return device;
     }
