@@ -1,6 +1,8 @@
 using Devices.Stubs;
+using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using LorneNo.Tests.Harness;
+using LorneNo.Tests.Jobs.Dc;
 using Xunit;
 
 namespace LorneNo.Tests.Jobs.Lqt;
@@ -8,13 +10,30 @@ namespace LorneNo.Tests.Jobs.Lqt;
 public class MeasurementTests
 {
     [Theory]
-    [InlineData(LqtModel.Lqt40)]
-    [InlineData(LqtModel.Lqt60F)]
-    [InlineData(LqtModel.Lt10)]
-    public async Task J4_live_measurements_reach_the_measurement_view(LqtModel model)
+    [InlineData("Lqt40")]
+    [InlineData("Lqt60F")]
+    [InlineData("Lt10")]
+    [InlineData("DC")]
+    public async Task J4_live_measurements_reach_the_measurement_view(string family)
     {
         using var app = new TestApp();
         await app.StartAsync();
+        if (family == "DC")
+        {
+            var dc = DcTransmitter.Create("COM9");
+            dc.SetResource(26281, 0, 1, new DcObjectLink(26285, 4));
+            await app.ConnectAsync(dc);
+            var view = app.Resolve<MeasurementDCViewModel>("MeasurementsDCView");
+            view.UpdateModeInfo();
+
+            dc.SetResource(26291, 0, 1, new[] { 0.125f, 0, 0, 21.5f, 22.25f }.SelectMany(BitConverter.GetBytes).ToArray());
+            await TestApp.WaitUntil(() => view.MainMeasuredValue.CurrentValue == 21.5);
+
+            Assert.Equal(MeasurementTypeDCEnum.TC, view.MeasurementTypeDC);
+            Assert.Equal(new[] { ("T", 21.5), ("U", 125.0), ("T_CJ", 22.25) }, view.MeasuredValueInputList.Select(m => (m.InputName, m.CurrentValue)));
+            return;
+        }
+        var model = Enum.Parse<LqtModel>(family);
         var device = new SimulatedLqtDevice("COM7", model);
         device["NominalRangeCurrent"] = 5L * 65536;
         device["PrimaryCurrent"] = 100L * 100_000;
