@@ -3,13 +3,21 @@ namespace LorneNo.Tests.Harness;
 /// <summary>
 /// Stands for the UI thread's synchronization context that the program runs under (the LogView
 /// factory takes a TaskScheduler from it): continuations keep it as the current context.
+/// Like the UI thread, it runs posted callbacks one at a time in the order they were posted.
 /// Use: `UiContext.Install();` at the start of a test.
 /// </summary>
 public sealed class UiContext : SynchronizationContext
 {
+    private Task _last = Task.CompletedTask;
+
     public static void Install() => SetSynchronizationContext(new UiContext());
 
-    public override void Post(SendOrPostCallback d, object? state) => ThreadPool.QueueUserWorkItem(_ =>
+    public override void Post(SendOrPostCallback d, object? state)
+    {
+        lock (this) _last = _last.ContinueWith(_ => Run(d, state), TaskScheduler.Default);
+    }
+
+    private void Run(SendOrPostCallback d, object? state)
     {
         SetSynchronizationContext(this);
         try
@@ -20,7 +28,7 @@ public sealed class UiContext : SynchronizationContext
         {
             SetSynchronizationContext(null);
         }
-    });
+    }
 
     public override SynchronizationContext CreateCopy() => this;
 }
