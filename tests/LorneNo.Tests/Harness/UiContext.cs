@@ -24,6 +24,11 @@ public sealed class UiContext : SynchronizationContext
         {
             d(state);
         }
+        catch (Exception e)
+        {
+            // Unhandled, as on the UI thread: the run fails instead of the exception staying in a task.
+            ThreadPool.QueueUserWorkItem(_ => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw(e));
+        }
         finally
         {
             SetSynchronizationContext(null);
