@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -6,10 +7,12 @@ using LorneNo.Core.Business;
 using LorneNo.Core.Models;
 using LorneNo.Core.Services;
 using LorneNo.Core.ViewModels;
+using LorneNo.BindingConverters;
 using LorneNo.Services;
 using Jalvovio.Devices;
 using Jalvovio.Devices.ObjectModel;
 using Jalvovio.Devices.SerialCommunication;
+using Microsoft.UI.Xaml;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("LorneNo.Tests")]
 
@@ -382,6 +385,37 @@ public class AppBootstrapper
             _modelWarehouse.GetModelFromWarehouse<MeasurementLT10Model>() ?? throw new InvalidOperationException("MeasurementLT10Model should not be null"),
             _modelWarehouse.GetModelFromWarehouse<ProductionSettingsLT10Model>() ?? throw new InvalidOperationException("ProductionSettingsLT10Model should not be null"),
             _localizationService, _currentTimeProvider));
+    }
+
+    /// <summary>
+    /// The scoped views that the menu can show for these models, each once: the menu's views, shown
+    /// by the same converter and parameters as their menu entries, the label and report views of
+    /// the device's family, and the two header slots. The family is told by its measurement view,
+    /// because the device type that the family's menu entries read is set only after the
+    /// application is reinitialized.
+    /// </summary>
+    public static IReadOnlyCollection<string> DeviceScopedViews(List<object> models)
+    {
+        var converter = new NavigationViewVisibilityConverter();
+
+        bool Shown(object value, string parameter) => converter.Convert(value, typeof(Visibility), parameter, null) is Visibility.Visible;
+
+        var views = new List<string>();
+        foreach (var view in new[] { "MeasurementsLQTView", "MeasurementsLQT60FView", "MeasurementsDCView", "MeasurementsLT10View",
+                     "AnalogView", "BinaryLQTView", "FilterSettingsView", "LogView", "ModbusView", "Modbus26322View", "ModbusTcpView",
+                     "EthernetIpView", "ProfibusView", "ProfinetView", "ProductionSettingsLQTView", "ProductionSettingsDCView",
+                     "ProductionSettingsLT10View" })
+        {
+            if (Shown(models, view)) views.Add(view);
+        }
+        foreach (var (measurementViews, familyViews) in new[] { (new[] { "MeasurementsLQTView", "MeasurementsLQT60FView" }, new[] { "LabelViewLQT", "ReportViewLQT" }),
+                     (["MeasurementsLT10View"], ["LabelViewLT10", "ReportViewLT10"]), (["MeasurementsDCView"], ["LabelViewDC", "ReportViewDC"]) })
+        {
+            if (measurementViews.Any(views.Contains)) views.AddRange(familyViews);
+        }
+        if (models.OfType<DcSecurity>().Any()) views.Add("DcSecurityView");
+        if (models.OfType<IMeasurementCommon>().Any()) views.Add("MeasurementInfoView");
+        return views;
     }
 
     public record MainPageDependencies(

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Jalvovio.Devices.ObjectModel;
-using LorneNo.BindingConverters;
 using LorneNo.Core.Business;
-using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -76,22 +74,8 @@ public sealed partial class MainPage : Page, IMainPageController
     public void ReinitializeApplication()
     {
         var locator = _dependencies.VmLocator;
-        var views = DeviceScopedViews();
-        try
-        {
-            locator.BeginScope(views);
-        }
-        catch (Exception)
-        {
-            // A factory refused the device's models (they lack what it needs): the scope keeps
-            // the views whose factories accept them.
-            views = views.Where(view =>
-            {
-                try { locator.BeginScope([view]); return true; }
-                catch (Exception) { return false; }
-            }).ToList();
-            locator.BeginScope(views);
-        }
+        var views = AppBootstrapper.DeviceScopedViews(MainPageVM.AvailableModels);
+        locator.BeginScope(views);
         MainPageVM.ReinitializeApplication();
 
         DcSecurityVM = views.Contains("DcSecurityView") ? locator.Resolve("DcSecurityView") : null;
@@ -153,35 +137,5 @@ public sealed partial class MainPage : Page, IMainPageController
         {
             Navigate(ModeView);
         }
-    }
-
-    /// <summary>
-    /// The scoped views that the device's models support: the menu's views, shown by the same
-    /// converter and parameters as their menu entries, and the two header slots.
-    /// </summary>
-    private IReadOnlyCollection<string> DeviceScopedViews()
-    {
-        var models = MainPageVM.AvailableModels;
-        var deviceType = InfoPanelVM.Device?.DeviceType;
-        var converter = new NavigationViewVisibilityConverter();
-
-        bool Shown(object value, string parameter) => converter.Convert(value, typeof(Visibility), parameter, null) is Visibility.Visible;
-
-        var views = new List<string>();
-        foreach (var view in new[] { "MeasurementsLQTView", "MeasurementsLQT60FView", "MeasurementsDCView", "MeasurementsLT10View",
-                     "AnalogView", "BinaryLQTView", "FilterSettingsView", "LogView", "ModbusView", "Modbus26322View", "ModbusTcpView",
-                     "EthernetIpView", "ProfibusView", "ProfinetView", "ProductionSettingsLQTView", "ProductionSettingsDCView",
-                     "ProductionSettingsLT10View" })
-        {
-            if (Shown(models, view)) views.Add(view);
-        }
-        foreach (var (family, familyViews) in new[] { ("LQTType", new[] { "LabelViewLQT", "ReportViewLQT" }),
-                     ("LT10Type", new[] { "LabelViewLT10", "ReportViewLT10" }), ("LTDCType", new[] { "LabelViewDC", "ReportViewDC" }) })
-        {
-            if (models.Count > 0 && Shown(deviceType, family)) views.AddRange(familyViews);
-        }
-        if (models.OfType<DcSecurity>().Any()) views.Add("DcSecurityView");
-        if (models.OfType<IMeasurementCommon>().Any()) views.Add("MeasurementInfoView");
-        return views;
     }
 }

@@ -7,20 +7,12 @@ namespace LorneNo.Tests.Harness;
 
 /// <summary>
 /// What 002 MainPage does as the program's IMainPageController, without its XAML: a new scope for the
-/// views whose factories accept the device's models (MainPage's fallback path; it picks them by the
-/// menu's visibility converter first), navigation, and the device values set on the models.
+/// views that AppBootstrapper.DeviceScopedViews picks, as MainPage begins it, navigation, and the
+/// device values set on the models.
 /// </summary>
 public sealed class PageController : IMainPageController
 {
     private const string ModeView = "ModeView";
-    private static readonly string[] ScopedViews =
-    [
-        "MeasurementsLQTView", "MeasurementsLQT60FView", "MeasurementsDCView", "MeasurementsLT10View", "AnalogView", "BinaryLQTView",
-        "FilterSettingsView", "LogView", "ModbusView", "Modbus26322View", "ModbusTcpView", "EthernetIpView", "ProfibusView", "ProfinetView",
-        "ProductionSettingsLQTView", "ProductionSettingsDCView", "ProductionSettingsLT10View", "LabelViewLQT", "ReportViewLQT",
-        "LabelViewLT10", "ReportViewLT10", "LabelViewDC", "ReportViewDC", "DcSecurityView", "MeasurementInfoView",
-    ];
-
     private readonly TestApp _app;
 
     public PageController(TestApp app) => _app = app;
@@ -38,11 +30,7 @@ public sealed class PageController : IMainPageController
     public void ReinitializeApplication()
     {
         var locator = _app.Locator;
-        var views = ScopedViews.Where(view =>
-        {
-            try { locator.BeginScope([view]); return true; }
-            catch (Exception) { return false; }
-        }).ToList();
+        var views = AppBootstrapper.DeviceScopedViews(_app.MainPageVm.AvailableModels);
         locator.BeginScope(views);
         ViewsInScope = views;
         _app.MainPageVm.ReinitializeApplication();

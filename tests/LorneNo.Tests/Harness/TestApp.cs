@@ -20,6 +20,8 @@ public sealed class TestApp : IDisposable
 
     public TestApp()
     {
+        // The program runs on the UI thread, whose context the bootstrapper and the LogView factory take.
+        UiContext.Install();
         Controller = new PageController(this);
         _bootstrapper = new AppBootstrapper(Controller, Watcher, new KeyLocalization(), Dialogs, Files);
         _dependencies = _bootstrapper.BootstrapMainPage();
@@ -37,6 +39,16 @@ public sealed class TestApp : IDisposable
     public ViewModelLocator Locator => _dependencies.VmLocator;
 
     public T Resolve<T>(string view) where T : ObservableObject => (T)Locator.Resolve(view);
+
+    /// <summary>
+    /// A view that the menu never shows in this build (the production settings views, which
+    /// NavigationViewVisibilityConverter always hides), so the test begins its scope itself.
+    /// </summary>
+    public T ResolveHiddenView<T>(string view) where T : ObservableObject
+    {
+        Locator.BeginScope([view]);
+        return Resolve<T>(view);
+    }
 
     public T Model<T>() => Warehouse.GetModelFromWarehouse<T>();
 

@@ -4,7 +4,7 @@ namespace LorneNo.Tests.Harness;
 /// Stands for the UI thread's synchronization context that the program runs under (the LogView
 /// factory takes a TaskScheduler from it): continuations keep it as the current context.
 /// Like the UI thread, it runs posted callbacks one at a time in the order they were posted.
-/// Use: `UiContext.Install();` at the start of a test.
+/// TestApp installs it on the test's thread.
 /// </summary>
 public sealed class UiContext : SynchronizationContext
 {

@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
+using Devices.Stubs;
 using LorneNo.BindingConverters;
 using LorneNo.Core.ViewModels;
 using Microsoft.UI.Xaml;
@@ -14,46 +15,37 @@ public class NavigationTests
     private static string Source(string file, [CallerFilePath] string here = "") =>
         File.ReadAllText(Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "..", "..", "002_LorneNo", "src", file));
 
-    [Fact]
-    public async Task J22_the_menu_tags_of_main_page_lead_to_view_models_that_the_app_has_templates_for()
+    [Theory]
+    [InlineData("DC", "LabelViewDC", "ReportViewDC")]
+    [InlineData("LT10", "LabelViewLT10", "ReportViewLT10")]
+    public async Task J22_every_entry_that_the_main_page_menu_shows_leads_to_a_view_model_that_the_app_has_a_template_for(string family, string label, string report)
     {
-        UiContext.Install();
-        var tags = Regex.Matches(Source("MainPage.xaml.cs"), "Tag = \"(\\w+)\"").Select(m => m.Groups[1].Value).Append("SettingsView").ToList();
+        // Each menu item of MainPage: its tag and, where its visibility is bound, the converter parameter and the bound path.
+        var items = Regex.Matches(Source("MainPage.xaml.cs"), "Tag = \"(\\w+)\"((?:(?!Tag = \").)*)", RegexOptions.Singleline)
+            .Select(m => (Tag: m.Groups[1].Value, Visibility: Regex.Match(m.Groups[2].Value, "VisibilityProperty[^\n]*?NavigationViewVisibilityConverter[^\n]*?ConverterParameter = \"(\\w+)\"[^\n]*?new\\[\\] \\{ @\"([\\w.]+)\" \\}")))
+            .Append((Tag: "SettingsView", Visibility: Match.Empty)).ToList();
         var templates = Regex.Matches(Source("LorneNo.Core.App.g.cs"), "Resources\\[\"(\\w+)\"\\]").Select(m => m.Groups[1].Value).ToHashSet();
         using var app = new TestApp();
         await app.StartAsync();
-        await app.ConnectAsync(DcTransmitter.Create("COM9"));
-
-        var shown = new List<string>();
-        foreach (var tag in tags)
-        {
-            try
-            {
-                app.Controller.Navigate(tag);
-            }
-            catch (InvalidOperationException)
-            {
-                continue;
-            }
-            shown.Add(tag);
-            Assert.Contains(app.MainPageVm.CurrentViewModel.GetType().Name, templates);
-        }
+        await app.ConnectAsync(family == "DC" ? DcTransmitter.Create("COM9") : new SimulatedLqtDevice("COM7", LqtModel.Lt10));
 
         var menu = new NavigationViewVisibilityConverter();
-        var menuShows = tags.Where(tag =>
+        var shown = items.Where(item => !item.Visibility.Success || Equals(Visibility.Visible, menu.Convert(item.Visibility.Groups[2].Value switch
         {
-            try { return Equals(menu.Convert(app.MainPageVm.AvailableModels, typeof(Visibility), tag, ""), Visibility.Visible); }
-            catch (NotSupportedException) { return false; }
-        }).ToList();
-        Assert.Equal(["MeasurementsDCView", "FilterSettingsView", "LogView"], menuShows);
-        Assert.Subset(shown.ToHashSet(), menuShows.ToHashSet());
-        Assert.Equal(28, tags.Count);
-        Assert.Superset(new HashSet<string> { "ModeView", "DeviceView", "SupportView", "AboutView", "SettingsView", "MeasurementsDCView", "FilterSettingsView", "LogView",
-            "ProductionSettingsDCView", "LabelViewDC", "ReportViewDC" }, shown.ToHashSet());
-        Assert.DoesNotContain("MeasurementsLQTView", shown);
-        Assert.DoesNotContain("ModbusView", shown);
-        app.Controller.Navigate("LogView");
-        Assert.IsType<LogViewModel>(app.MainPageVm.CurrentViewModel);
+            "MainPageVM.AvailableModels" => app.MainPageVm.AvailableModels,
+            "InfoPanelVM.Device.DeviceType" => app.InfoPanel.Device.DeviceType,
+            "InfoPanelVM.Device.Type" => app.InfoPanel.Device.Type,
+            var path => throw new InvalidOperationException(path),
+        }, typeof(Visibility), item.Visibility.Groups[1].Value, ""))).Select(item => item.Tag).ToList();
+
+        Assert.Equal(28, items.Count);
+        Assert.Superset(new HashSet<string> { "ModeView", "SupportView", "DeviceView", "AboutView", "SettingsView", label, report }, shown.ToHashSet());
+        Assert.DoesNotContain("LabelViewLQT", shown);
+        foreach (var tag in shown)
+        {
+            app.Controller.Navigate(tag);
+            Assert.Contains(app.MainPageVm.CurrentViewModel.GetType().Name, templates);
+        }
 
         await app.InfoPanel.ConnectDisconnectCommand.ExecuteAsync(null);
         Assert.IsType<ModeViewModel>(app.MainPageVm.CurrentViewModel);

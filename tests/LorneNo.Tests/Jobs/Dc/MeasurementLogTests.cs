@@ -35,7 +35,6 @@ public class MeasurementLogTests
     [Fact]
     public async Task J13_the_measurement_log_is_read_into_a_csv_file_and_log_settings_are_applied()
     {
-        UiContext.Install();
         using var app = new TestApp();
         await app.StartAsync();
         var device = DcTransmitter.Create("COM9");
@@ -71,6 +70,8 @@ public class MeasurementLogTests
         await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
         Assert.Equal(90u, device.GetResource(26361, 0, 6));
         Assert.Equal(true, device.GetResource(26361, 0, 4));
+        // 11 input, 5 filter, 5 map and 2 output bytes: the log view model was built once.
+        Assert.Equal(23, Assert.IsType<byte[]>(device.GetResource(26361, 0, 5)).Length);
         Assert.Contains("26241/0/7", device.Executed);
     }
 }

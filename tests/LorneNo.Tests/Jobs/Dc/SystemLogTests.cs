@@ -35,7 +35,7 @@ public class SystemLogTests
         var device = DcTransmitter.Create("COM9");
         device.SetResource(26371, 0, 1, TwoPageLog());
         await app.ConnectAsync(device);
-        var production = app.Resolve<ProductionSettingsDCViewModel>("ProductionSettingsDCView");
+        var production = app.ResolveHiddenView<ProductionSettingsDCViewModel>("ProductionSettingsDCView");
 
         app.Files.CancelSaves = true;
         await production.ReadSystemLogCommand.ExecuteAsync(null);

@@ -13,7 +13,6 @@ public class DeviceActionTests
     [InlineData("LQT60F")]
     public async Task J11_led_test_clock_update_factory_reset_and_reboot_reach_the_device_and_the_reboot_ends_the_session(string model)
     {
-        UiContext.Install();
         using var app = new TestApp();
         await app.StartAsync();
         if (model == "DC")

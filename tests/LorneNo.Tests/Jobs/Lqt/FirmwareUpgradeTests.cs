@@ -10,7 +10,6 @@ public class FirmwareUpgradeTests
     [Fact]
     public async Task J10_a_firmware_file_goes_through_the_bootloader_and_a_wrong_file_is_refused()
     {
-        UiContext.Install();
         using var app = new TestApp();
         await app.StartAsync();
         var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40);

@@ -1,3 +1,4 @@
+using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Devices.Stubs;
 using LorneNo.Core.Models;
@@ -25,7 +26,7 @@ public class ProductionSettingsTests
             var unlockPasswords = new List<object?>();
             dc.ResourceExecuted += (s, path) => { if (path == "27161/0/202") unlockPasswords.Add(dc.GetResource(27161, 0, 1)); };
             await app.ConnectAsync(dc);
-            var settings = app.Resolve<ProductionSettingsDCViewModel>(view);
+            var settings = app.ResolveHiddenView<ProductionSettingsDCViewModel>(view);
             settings.SerialNumber = "SN-4711";
             settings.CalibratedBy = "QA bench 2";
             await settings.ApplyFactoryConfigCommand.ExecuteAsync(null);
@@ -39,7 +40,7 @@ public class ProductionSettingsTests
         }
         var device = new SimulatedLqtDevice("COM7", Enum.Parse<LqtModel>(family));
         await app.ConnectAsync(device);
-        var apply = app.Locator.Resolve(view) switch
+        var apply = app.ResolveHiddenView<ObservableObject>(view) switch
         {
             ProductionSettingsLQTViewModel lqt => Edit(lqt),
             ProductionSettingsLT10ViewModel lt10 => Edit(lt10),
