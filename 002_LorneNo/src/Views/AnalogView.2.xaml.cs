@@ -92,7 +92,7 @@ namespace LorneNo.Views
             // which one the sender belongs to.
             Bind(outputModeComboBox, FrameworkElement.TagProperty, "AnalogOutputTitle", BindingMode.OneWay);
             SetCell(outputModeComboBox, 1, 1, 2);
-            Bind(outputModeComboBox, ItemsControl.ItemsSourceProperty, "OutputModes", BindingMode.OneTime, "TranslationConverter");
+            Bind(outputModeComboBox, ItemsControl.ItemsSourceProperty, "OutputModeEnums", BindingMode.OneTime, "TranslationConverter");
             // The items and the selected item both pass through TranslationConverter, so the
             // selection is compared in the same translated form as the list entries.
             Bind(outputModeComboBox, Selector.SelectedItemProperty, "OutputMode", BindingMode.OneWay, "TranslationConverter");
@@ -190,7 +190,7 @@ namespace LorneNo.Views
             };
             Bind(measuredComboBox, FrameworkElement.TagProperty, "AnalogOutputTitle", BindingMode.OneWay);
             Bind(measuredComboBox, Control.IsEnabledProperty, "UserSettingsUnlocked", BindingMode.OneWay);
-            Bind(measuredComboBox, ItemsControl.ItemsSourceProperty, "InputSources", BindingMode.OneTime);
+            Bind(measuredComboBox, ItemsControl.ItemsSourceProperty, "MeasureValueTypeEnums", BindingMode.OneTime);
             // OneWay: a new choice is not written back by the binding and only reaches the
             // SelectionChanged handler.
             Bind(measuredComboBox, Selector.SelectedItemProperty, "InputSource", BindingMode.OneWay);
@@ -269,7 +269,7 @@ namespace LorneNo.Views
                 Content = GetLocalizedString("ShowGraphButton/Content")
             };
             SetCell(showGraphButton, 5, 1);
-            Bind(showGraphButton, ButtonBase.CommandProperty, "ShowGraphCommand", BindingMode.OneTime);
+            Bind(showGraphButton, ButtonBase.CommandProperty, "HideShowGraphCommand", BindingMode.OneTime);
             Bind(showGraphButton, UIElement.VisibilityProperty, "GraphVisible", BindingMode.OneWay, "VisibilityConverter", "ToggleButtonShowGraph");
             lineOutputGrid.Children.Add(showGraphButton);
 
@@ -282,7 +282,7 @@ namespace LorneNo.Views
             // Occupies the same cell as the show button. The GraphVisible converter with opposite
             // parameters is what keeps only one of the two visible.
             SetCell(hideGraphButton, 5, 1);
-            Bind(hideGraphButton, ButtonBase.CommandProperty, "HideGraphCommand", BindingMode.OneTime);
+            Bind(hideGraphButton, ButtonBase.CommandProperty, "HideShowGraphCommand", BindingMode.OneTime);
             Bind(hideGraphButton, UIElement.VisibilityProperty, "GraphVisible", BindingMode.OneWay, "VisibilityConverter", "ToggleButtonHideGraph");
             lineOutputGrid.Children.Add(hideGraphButton);
 
