@@ -14,17 +14,17 @@ namespace Jalvovio.Devices.LQT.Parameters
             if (value is not string stringValue) throw new ArgumentException("String required", nameof(value));
             var maxBytes = _length;
             // Padding with spaces to _length characters gives exactly _length bytes for ASCII
-            // text.
+            // text of at most _length characters.
             string truncatedString = stringValue.PadRight(maxBytes);
-            // Multibyte UTF-8 characters can exceed the byte limit, so trailing characters are
-            // dropped until it fits. With length 4, "ééé" pads to 7 bytes and is cut to "éé",
-            // which is 4 bytes.
+            // Longer text and multibyte UTF-8 characters can exceed the byte limit, so trailing
+            // characters are dropped until it fits and spaces fill any bytes a cut frees. With
+            // length 4, "ééé" pads to 7 bytes and is cut to "éé", which is 4 bytes.
             while (Encoding.UTF8.GetByteCount(truncatedString) > _length)
             {
-                maxBytes--;
                 truncatedString = truncatedString.Substring(0, maxBytes);
+                maxBytes--;
             }
-            return Encoding.UTF8.GetBytes(truncatedString);
+            return Encoding.UTF8.GetBytes(truncatedString.PadRight(truncatedString.Length + _length - Encoding.UTF8.GetByteCount(truncatedString)));
         }
 
         public DeserializationResult Deserialize(byte[] data, int offset)

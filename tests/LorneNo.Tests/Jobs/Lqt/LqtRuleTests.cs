@@ -21,6 +21,8 @@ public class LqtRuleTests
     [InlineData("uint2", 50000, "C3 50", 50000)]
     [InlineData("string20", "Schaltanlage Süd 1", "53 63 68 61 6C 74 61 6E 6C 61 67 65 20 53 C3 BC 64 20 31 20", "Schaltanlage Süd 1")]
     [InlineData("string4", "ééé", "C3 A9 C3 A9", "éé")]
+    [InlineData("string16", "60F-2026-000815-LINE-3", "36 30 46 2D 32 30 32 36 2D 30 30 30 38 31 35 2D", "60F-2026-000815-")]
+    [InlineData("string4", "aaaé", "61 61 61 20", "aaa")]
     public void Parameters_are_written_big_endian_and_read_in_device_order(string kind, object value, string written, object read)
     {
         IParameterDataType type = kind switch
@@ -28,6 +30,7 @@ public class LqtRuleTests
             "scaled" => new ScaledFloatParameter(ScaledFloatParameter.DeserializationEndianness.LE, 100_000),
             "uint2" => new UnsignedIntegerParameter(2),
             "string20" => new FixedStringParameter(20),
+            "string16" => new FixedStringParameter(16),
             _ => new FixedStringParameter(4),
         };
 
