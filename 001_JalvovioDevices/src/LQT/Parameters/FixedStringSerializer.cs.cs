@@ -24,7 +24,7 @@ namespace Jalvovio.Devices.LQT.Parameters
                 truncatedString = truncatedString.Substring(0, maxBytes);
                 maxBytes--;
             }
-            return Encoding.UTF8.GetBytes(truncatedString.PadRight(truncatedString.Length + _length - Encoding.UTF8.GetByteCount(truncatedString)));
+            return Encoding.UTF8.GetBytes(truncatedString + new string(' ', _length - Encoding.UTF8.GetByteCount(truncatedString)));
         }
 
         public DeserializationResult Deserialize(byte[] data, int offset)
