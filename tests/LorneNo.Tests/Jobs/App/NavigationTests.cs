@@ -18,6 +18,7 @@ public class NavigationTests
     [Theory]
     [InlineData("DC", "LabelViewDC", "ReportViewDC")]
     [InlineData("LT10", "LabelViewLT10", "ReportViewLT10")]
+    [InlineData("LT10-1", "LabelViewLT10", "ReportViewLT10")]
     public async Task J22_every_entry_that_the_main_page_menu_shows_leads_to_a_view_model_that_the_app_has_a_template_for(string family, string label, string report)
     {
         // Each menu item of MainPage: its tag and, where its visibility is bound, the converter parameter and the bound path.
@@ -27,7 +28,18 @@ public class NavigationTests
         var templates = Regex.Matches(Source("LorneNo.Core.App.g.cs"), "Resources\\[\"(\\w+)\"\\]").Select(m => m.Groups[1].Value).ToHashSet();
         using var app = new TestApp();
         await app.StartAsync();
-        await app.ConnectAsync(family == "DC" ? DcTransmitter.Create("COM9") : new SimulatedLqtDevice("COM7", LqtModel.Lt10));
+        if (family == "LT10-1")
+        {
+            // Offline, as the mode view reaches a device model.
+            var mode = app.Resolve<ModeViewModel>("ModeView");
+            mode.SelectedConfigurationMode = SelectedConfigurationModeEnum.Offline;
+            mode.InitializeOfflineConfigurations();
+            await mode.SelectedConfigurationChangedAsync(family);
+        }
+        else
+        {
+            await app.ConnectAsync(family == "DC" ? DcTransmitter.Create("COM9") : new SimulatedLqtDevice("COM7", LqtModel.Lt10));
+        }
 
         var menu = new NavigationViewVisibilityConverter();
         var shown = items.Where(item => !item.Visibility.Success || Equals(Visibility.Visible, menu.Convert(item.Visibility.Groups[2].Value switch
@@ -47,6 +59,7 @@ public class NavigationTests
             Assert.Contains(app.MainPageVm.CurrentViewModel.GetType().Name, templates);
         }
 
+        if (family == "LT10-1") return;
         await app.InfoPanel.ConnectDisconnectCommand.ExecuteAsync(null);
         Assert.IsType<ModeViewModel>(app.MainPageVm.CurrentViewModel);
     }
