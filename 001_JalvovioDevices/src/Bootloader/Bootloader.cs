@@ -129,7 +129,10 @@ namespace Jalvovio.Devices.Bootloader
                 }
 
                 // Wait for confirmation.
-                await WaitForAckAsync(WAIT_FOR_ACK_TIMOUT_MS).ConfigureAwait(false);
+                if (!await WaitForAckAsync(WAIT_FOR_ACK_TIMOUT_MS).ConfigureAwait(false))
+                {
+                    throw new InvalidOperationException("Bootloader did not acknowledge the packet.");
+                }
             }
 
             // Send the last set of bytes
@@ -148,7 +151,10 @@ namespace Jalvovio.Devices.Bootloader
                 progress.Report(percent);
             }
 
-            await WaitForAckAsync(WAIT_FOR_ACK_TIMOUT_MS).ConfigureAwait(false);
+            if (!await WaitForAckAsync(WAIT_FOR_ACK_TIMOUT_MS).ConfigureAwait(false))
+            {
+                throw new InvalidOperationException("Bootloader did not acknowledge the last packet.");
+            }
 
             var endTime = DateTimeOffset.UtcNow;
             double totalMs = endTime.Subtract(startTime).TotalMilliseconds;
@@ -161,7 +167,10 @@ namespace Jalvovio.Devices.Bootloader
             await _device.WriteAsync(new BootloaderTxPacket(new byte[] { BYTE_ETX })).ConfigureAwait(false);              
             
             // Waits for the device's acknowledgement of ETX.
-            await WaitForAckAsync(WAIT_FOR_ACK_TIMOUT_MS).ConfigureAwait(false);
+            if (!await WaitForAckAsync(WAIT_FOR_ACK_TIMOUT_MS).ConfigureAwait(false))
+            {
+                throw new InvalidOperationException("Bootloader did not acknowledge the end of transmission.");
+            }
         }
 
         /// <summary>
