@@ -115,7 +115,16 @@ namespace Jalvovio.Devices
         /// </summary>
         private async void Watcher_Added(object? sender, DeviceAddedEventArgs<ISerialDevice> e)
         {
-            var deviceProtocol = await DetectDeviceProtocolAsync(e.Device).ConfigureAwait(false);
+            DeviceProtocol deviceProtocol;
+            try
+            {
+                deviceProtocol = await DetectDeviceProtocolAsync(e.Device).ConfigureAwait(false);
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine($"Device protocol detection failed: {ex.Message}");
+                return;
+            }
             deviceProtocol.Match(
                 () =>
                     _tqllDeviceWatcher.OnDeviceAdded(e.Id,
