@@ -27,8 +27,8 @@ namespace Jalvovio.Devices
         public bool IsRealeaseVersion() => string.IsNullOrEmpty(AdditionalInformation);
         public bool IsPrereleaseVersion() => !IsRealeaseVersion();
 
-        public static bool operator ==(Firmware v1, Firmware v2) => v1.Equals(v2);
-        public static bool operator !=(Firmware v1, Firmware v2) => !v1.Equals(v2);
+        public static bool operator ==(Firmware v1, Firmware v2) => v1 is null ? v2 is null : v1.Equals(v2);
+        public static bool operator !=(Firmware v1, Firmware v2) => !(v1 == v2);
 
         public static bool operator >(Firmware v1, Firmware v2) => v1.CompareTo(v2) > 0;
         public static bool operator >=(Firmware v1, Firmware v2) => v1.CompareTo(v2) >= 0;
@@ -112,9 +112,10 @@ namespace Jalvovio.Devices
         /// <summary>
         /// The \S+ prefix is greedy and backtracks to the last underscore before the version
         /// marker. For example, "FW_LQT40_V1.02-rc" gives Name "FW_LQT40", Version 1.2 and info
-        /// "rc". Each version part is an integer without leading zeros except a lone 0.
+        /// "rc". The major part is an integer without leading zeros except a lone 0; the minor
+        /// part may have leading zeros.
         /// </summary>
-        private static readonly Regex VERSION_REGEX = new Regex(@"^(?:(\S+)_)?(?:(?:[UuFfEe]?[Vv])|DB)((?:0|[1-9]\d*)\.(?:0|[1-9]\d*))(?:[-_](.+))?$", RegexOptions.Compiled);
+        private static readonly Regex VERSION_REGEX = new Regex(@"^(?:(\S+)_)?(?:(?:[UuFfEe]?[Vv])|DB)((?:0|[1-9]\d*)\.\d+)(?:[-_](.+))?$", RegexOptions.Compiled);
         /// <summary>
         /// File names accept only an optional U before V (no F, E or DB forms) and must end in
         /// ".bin".
@@ -122,6 +123,7 @@ namespace Jalvovio.Devices
         private static readonly Regex FILENAME_REGEX = new Regex(@"^(?:(\S+)_)?[Uu]?[Vv]((?:0|[1-9]\d*)\.(?:0|[1-9]\d*))(?:[-_](.+))?\.bin$", RegexOptions.Compiled);
         private static Maybe<Firmware> FromString(string? candidate, Regex regex)
         {
+            if (candidate is null) return Maybe<Firmware>.None;
             var match = regex.Match(candidate);
             if (!match.Success) return Maybe<Firmware>.None;
 
