@@ -45,6 +45,10 @@ namespace Jalvovio.Devices.LQT
 
                 subPackets.AddRange(SplitIntoSubPackets(MAX_SUB_PACKET_SIZE, new ReadOnlyMemory<byte>(Payload).Slice(payloadLength + subPacket.Payload.Length)));
 
+                // Renumber so ids count down across all chunks and the last chunk has id 0.
+                var subPacketCount = subPackets.Count;
+                subPackets = subPackets.Select((p, i) => p with { SubPacketId = (byte)(subPacketCount - i - 1) }).ToList();
+
                 // Ids already drawn stay with their positions; the generator is only called for
                 // chunks added by the re-split.
                 var missingPacketIds = subPackets.Count - packetIds.Count;
