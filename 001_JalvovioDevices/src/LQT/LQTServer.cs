@@ -117,14 +117,15 @@ namespace Jalvovio.Devices.LQT
         }
 
         /// <summary>
-        /// Async void handler: an exception rethrown here cannot be awaited by the watcher and
-        /// surfaces on the synchronization context or thread pool.
+        /// Async void handler: an exception here cannot be awaited by the watcher, so it is caught
+        /// and the connection is disposed.
         /// </summary>
         private async void DeviceWatcher_Added(object sender, DeviceAddedEventArgs<LQTLLDevice> e)
         {
+            LQTConnection? connection = null;
             try
             {
-                var connection = await LQTConnection.OpenAsync(e.Device).ConfigureAwait(false);
+                connection = await LQTConnection.OpenAsync(e.Device).ConfigureAwait(false);
 
                 // A bootstrap-only device is built first, just to read object 26241 instance 0 for
                 // the firmware name and metadata.
@@ -151,13 +152,14 @@ namespace Jalvovio.Devices.LQT
                 if (_deviceDescriptors.TryAdd(e.Id, info))
                 {
                     _devices[device.Id] = (device, connection);
+                    connection = null;
 
                     OnDeviceConnected(info);
                 }
             }
             catch (Exception _)
             {
-                throw;
+                connection?.Dispose();
             }
         }
 
