@@ -60,10 +60,12 @@ namespace Jalvovio.Devices.LQT.Parameters
                 List<ParameterDefinition> groupParamsInArgs = group.WriteDefinitions.Intersect(defsInArgs).ToList();
                 List<ParameterDefinition> groupParamsNotInArgs = group.WriteDefinitions.Except(groupParamsInArgs).ToList();
 
-                // OfType drops the null entries left by failed or missing reads. Those values are
-                // then absent from the write payload.
-                IEnumerable<Parameter> paramsFromDevice = (await GetByDefinitionAsync(groupParamsNotInArgs).ConfigureAwait(false))
-                    .OfType<Parameter>();
+                // A null entry marks a failed or missing read. The group is then not written,
+                // because the write payload would be incomplete.
+                IReadOnlyCollection<Parameter> readFromDevice = await GetByDefinitionAsync(groupParamsNotInArgs).ConfigureAwait(false);
+                if (readFromDevice.Any(p => p == null))
+                    throw new System.InvalidOperationException($"Parameters of group {group} could not be read from the device.");
+                IEnumerable<Parameter> paramsFromDevice = readFromDevice.OfType<Parameter>();
 
                 IEnumerable<Parameter> defaultParams = groupParamsNotInArgs.Where(param => param.IsWriteOnlyParameter())
                     .Select(Parameter.DefaultFromDefinition);
