@@ -56,7 +56,7 @@ namespace Jalvovio.Devices.LQT.Parameters
             // The length byte is read as unsigned, so 0 gives an empty string and the maximum is
             // 255.
             var length = data[offset];
-            return new DeserializationResult(Encoding.UTF8.GetString(data, offset + 1, length).TrimEnd(), data.Length);
+            return new DeserializationResult(Encoding.UTF8.GetString(data, offset + 1, length).TrimEnd(), 1 + length);
         }
     }
 }
