@@ -32,6 +32,7 @@ namespace Jalvovio.Devices.SerialCommunication
         /// </summary>
         private readonly List<string> _detectedPorts = new List<string>();
         private readonly Dictionary<string, List<IDisposable>> _disposables;
+        private readonly object _portsLock = new object();
 
         private int _isRunning;
         private string _detectionQuery;
@@ -51,8 +52,8 @@ namespace Jalvovio.Devices.SerialCommunication
             _deviceArrivalWatcher = new ManagementEventWatcher(arrivalQuery);
             _deviceRemovalWatcher = new ManagementEventWatcher(removalQuery);
 
-            _deviceArrivalWatcher.EventArrived += (_, __) => AddAttachedPorts(DetectAttachedPorts());
-            _deviceRemovalWatcher.EventArrived += (_, __) => RemoveDetachedPorts(DetectDetachedPorts());
+            _deviceArrivalWatcher.EventArrived += (_, __) => { lock (_portsLock) { AddAttachedPorts(DetectAttachedPorts()); } };
+            _deviceRemovalWatcher.EventArrived += (_, __) => { lock (_portsLock) { RemoveDetachedPorts(DetectDetachedPorts()); } };
 
             _disposables = new Dictionary<string, List<IDisposable>>();
 
@@ -176,7 +177,10 @@ namespace Jalvovio.Devices.SerialCommunication
                 await SelectFastestWmiQueryAsync().ConfigureAwait(false);
                 _deviceArrivalWatcher.Start();
                 _deviceRemovalWatcher.Start();
-                AddAttachedPorts(DetectAttachedPorts());
+                lock (_portsLock)
+                {
+                    AddAttachedPorts(DetectAttachedPorts());
+                }
             }
         }
 
@@ -220,14 +224,17 @@ namespace Jalvovio.Devices.SerialCommunication
         /// </summary>
         private void LostConnection(object sender, EventArgs e)
         {
-            var device = sender as SerialDevice;
-            if (device != null)
+            lock (_portsLock)
             {
-                Trace.WriteLine("Lost connection to device on port: " + device.Id);
-                RemoveDetachedPorts(new List<string>{ device.Id });
-            }
+                var device = sender as SerialDevice;
+                if (device != null)
+                {
+                    Trace.WriteLine("Lost connection to device on port: " + device.Id);
+                    RemoveDetachedPorts(new List<string>{ device.Id });
+                }
 
-            AddAttachedPorts(DetectAttachedPorts());
+                AddAttachedPorts(DetectAttachedPorts());
+            }
         }
 
         /// <summary>
