@@ -56,7 +56,11 @@ namespace Jalvovio.Devices.SerialCommunication
         {
             try
             {
-                await bufferedStream.ReadAsync(receiveBuffer, 0, 1).ConfigureAwait(false);
+                int bytesRead = await bufferedStream.ReadAsync(receiveBuffer, 0, 1).ConfigureAwait(false);
+                if (bytesRead == 0)
+                {
+                    throw new InvalidOperationException("The serial stream returned no data.");
+                }
                 return receiveBuffer[0];
             }
             catch (InvalidOperationException)
