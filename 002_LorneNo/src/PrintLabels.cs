@@ -362,9 +362,9 @@ internal static class PrintLabels
 			// caption.
 			var profibusAnybusDataSet = CreateTextBlock(System.Windows.FontWeights.Normal, viewmodel.Localization.GetDisplayName("Profi_AnybusProcessData/Text") + " " + viewmodel.ProcessDataSetName, 8);
 			fieldBusNetworkStackPanel.Children.Add(profibusAnybusDataSet);
-			fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
+			if (fieldBusNetworkStackPanel.Parent == null) fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
 
-			grid.Children.Add(fieldBusGrid);
+			if (fieldBusGrid.Parent == null) grid.Children.Add(fieldBusGrid);
 			Grid.SetColumn(fieldBusGrid, 1);
 		}
 
@@ -386,9 +386,9 @@ internal static class PrintLabels
 			analogOutputText.Margin = new System.Windows.Thickness(0, 5, 0, 0);
 			fieldBusNetworkStackPanel.Children.Add(analogOutputText);
 
-			fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
+			if (fieldBusNetworkStackPanel.Parent == null) fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
 
-			grid.Children.Add(fieldBusGrid);
+			if (fieldBusGrid.Parent == null) grid.Children.Add(fieldBusGrid);
 			Grid.SetColumn(fieldBusGrid, 1);
 		}
 
@@ -410,9 +410,9 @@ internal static class PrintLabels
 			analogOutputText.Margin = new System.Windows.Thickness(0, 5, 0, 0);
 			fieldBusNetworkStackPanel.Children.Add(analogOutputText);
 
-			fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
+			if (fieldBusNetworkStackPanel.Parent == null) fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
 
-			grid.Children.Add(fieldBusGrid);
+			if (fieldBusGrid.Parent == null) grid.Children.Add(fieldBusGrid);
 			Grid.SetColumn(fieldBusGrid, 1);
 		}
 
@@ -435,9 +435,9 @@ internal static class PrintLabels
 
 			fieldBusNetworkStackPanel.Children.Add(analogOutputText);
 
-			fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
+			if (fieldBusNetworkStackPanel.Parent == null) fieldBusGrid.Children.Add(fieldBusNetworkStackPanel);
 
-			grid.Children.Add(fieldBusGrid);
+			if (fieldBusGrid.Parent == null) grid.Children.Add(fieldBusGrid);
 			Grid.SetColumn(fieldBusGrid, 1);
 		}
 
