@@ -619,8 +619,8 @@ namespace LorneNo
             }
 
             // Builds one framed row for a fieldbus that uses IP settings, with weights 1:3:3. The
-            // label goes in column 0. IP and process-data name are stacked in columns 1–2, and
-            // gateway and subnet mask in the block after them. The addresses are printed with
+            // label goes in column 0. IP and process-data name are stacked in column 1, and
+            // gateway and subnet mask in column 2. The addresses are printed with
             // IPAddress.ToString.
             Grid CreateIpBasedFieldbusSettings(ReportLQTViewModel viewmodel, string fieldbusLabel, System.Net.IPAddress ipAddress, System.Net.IPAddress subnetMask, System.Net.IPAddress gateway)
             {
@@ -650,7 +650,7 @@ namespace LorneNo
 
                 grid.Children.Add(stackPanel);
                 Grid.SetColumn(stackPanel, 1);
-                Grid.SetColumnSpan(stackPanel, 2);
+                Grid.SetColumnSpan(stackPanel, 1);
 
                 stackPanel = new StackPanel();
                 stackPanel.Orientation = Orientation.Vertical;
@@ -668,8 +668,8 @@ namespace LorneNo
                 stackPanel.Children.Add(propertyPanel);
 
                 grid.Children.Add(stackPanel);
-                Grid.SetColumn(stackPanel, 3);
-                Grid.SetColumnSpan(stackPanel, 2);
+                Grid.SetColumn(stackPanel, 2);
+                Grid.SetColumnSpan(stackPanel, 1);
 
                 // The frame spans all three columns and is added after the contents.
                 CreateBorder(grid, 3);
