@@ -79,13 +79,15 @@ public static class UIMethods
                 }
             }
             else if (child is Border border)
-                CheckForTextBoxInput(((StackPanel)border.Child).Children, out hasInput);
+            {
+                CheckForTextBoxInput(((StackPanel)border.Child).Children, out bool borderHasInput);
+                hasInput |= borderHasInput;
+            }
         }
 
         return hasInput;
 
-        // Each call resets the flag, so a later child in the loop overwrites what an earlier child
-        // found.
+        // Each call resets the flag it is given before searching the children.
         static void CheckForTextBoxInput(UIElementCollection children, out bool hasInput)
         {
             hasInput = false;
@@ -115,11 +117,10 @@ public static class UIMethods
         {
             DependencyObject child = VisualTreeHelper.GetChild(obj, i);
 
-            // Only leaf elements with no visual children are yielded, so a TextBox whose template
-            // has parts is passed over and only its descendants are searched.
-            if (VisualTreeHelper.GetChildrenCount(child) == 0)
-                if (child is T childType)
-                    yield return childType;
+            // Every element of the requested type is yielded, and its descendants are searched as
+            // well.
+            if (child is T childType)
+                yield return childType;
 
             foreach (var c in FindVisualChildren<T>(child))
                 yield return c;
