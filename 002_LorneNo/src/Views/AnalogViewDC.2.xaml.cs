@@ -157,8 +157,8 @@ namespace LorneNo.Views
             fixedValuePanel.Children.Add(fixedValueTextBox);
             fixedValuePanel.Children.Add(fixedValueUnit);
             // The fixed value can be typed only when FixedOutputEnabled is true; the unit text
-            // sits in the same panel and is disabled along with it.
-            fixedValuePanel.SetBinding(Control.IsEnabledProperty, ViewModelBinding("FixedOutputEnabled"));
+            // sits in the same panel but stays as it is.
+            fixedValueTextBox.SetBinding(Control.IsEnabledProperty, ViewModelBinding("FixedOutputEnabled"));
 
             var outputSettingsGrid = new Grid();
             AddRow(outputSettingsGrid, outputModeBorder);
