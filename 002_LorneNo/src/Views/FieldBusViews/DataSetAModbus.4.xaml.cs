@@ -9,12 +9,12 @@ public sealed partial class DataSetAModbus : UserControl
     {
         var header = new TextBlock();
         MarkupHelper.SetXUid(header, "DataSet_RegisterAddress");
-        // The header sits at row 8, column 4, beside the last address cell rather than above the
-        // column.
-        AddCell(dataGrid, header, 8, 4);
+        // The header sits at row 1, column 5, beside the other column headings and above the
+        // address cells in that column; row 0 holds the Parameters heading.
+        AddCell(dataGrid, header, 1, 5);
 
-        // Rows 1 to 8 each get one empty address cell in column 5.
-        for (int row = 1; row <= 8; row++)
+        // Rows 2 to 8 each get one empty address cell in column 5.
+        for (int row = 2; row <= 8; row++)
             AddCell(dataGrid, new TextBlock(), row, 5);
     }
 
