@@ -88,7 +88,7 @@ namespace LorneNo.Views
 				FontSize = 20,
 			};
 			Uno.UI.Helpers.MarkupHelper.SetXUid(subTypeLabel, "MeasurementDC_SubType");
-			subTypeLabel.SetBinding(UIElement.VisibilityProperty, CreateViewBinding("ViewModel.MeasureInput.SubType"));
+			subTypeLabel.SetBinding(UIElement.VisibilityProperty, CreateViewBinding("ViewModel.ShowSubtype"));
 
 			var rangeLabel = new TextBlock()
 			{
