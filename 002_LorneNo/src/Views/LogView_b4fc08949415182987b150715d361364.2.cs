@@ -36,7 +36,7 @@ namespace LorneNo.Views
 
             var triggerComboBox = new ComboBox();
             triggerComboBox.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = new PropertyPath(nameof(AlarmLogSettings.LogTriggers)) });
-            triggerComboBox.SetBinding(Selector.SelectedItemProperty, new Binding { Path = new PropertyPath(nameof(AlarmLogSettings.LogTrigger)) });
+            triggerComboBox.SetBinding(Selector.SelectedItemProperty, new Binding { Path = new PropertyPath(nameof(AlarmLogSettings.LogTrigger)), Mode = BindingMode.TwoWay });
 
             var injectLogCheckBox = new CheckBox();
             injectLogCheckBox.SetBinding(ToggleButton.IsCheckedProperty, new Binding
