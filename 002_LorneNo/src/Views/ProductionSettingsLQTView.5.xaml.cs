@@ -1,3 +1,4 @@
+using System;
 using LorneNo.Core.Models;
 using CustomControls;
 using Microsoft.UI.Xaml;
@@ -30,12 +31,19 @@ namespace LorneNo.Views
 
             // SelectedItem is the OutputType name as a string, so BinaryOutputTypeEnums must hold
             // strings for the current type to show as selected. The selection is set once and not
-            // bound, so changing it does not write back to the output.
+            // bound; a handler writes a changed selection back to the output.
             var outputType = new ComboBox
             {
                 Tag = output,
                 ItemsSource = output.BinaryOutputTypeEnums,
                 SelectedItem = output.OutputType.ToString()
+            };
+            outputType.SelectionChanged += (sender, e) =>
+            {
+                if (outputType.SelectedItem is string name)
+                {
+                    output.OutputType = Enum.Parse<BinaryOutputTypeEnum>(name);
+                }
             };
 
             // The panel's Tag is the output's InstanceId rather than the output itself, so code
