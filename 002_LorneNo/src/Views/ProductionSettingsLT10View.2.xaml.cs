@@ -77,7 +77,7 @@ public sealed partial class ProductionSettingsLT10View : UserControl
         // ItemsSource is bound before SelectedItem so the selected value can be matched against a
         // list that is already populated.
         SetViewModelBinding(comboBox, ComboBox.ItemsSourceProperty, itemsPath, BindingMode.OneWay);
-        SetViewModelBinding(comboBox, ComboBox.SelectedItemProperty, selectedPath, BindingMode.OneWay);
+        SetViewModelBinding(comboBox, ComboBox.SelectedItemProperty, selectedPath, BindingMode.TwoWay);
         return comboBox;
     }
 
