@@ -239,7 +239,10 @@ namespace LorneNo.Core.Business
             {
                 // The write goes first because the save command below stores whatever the device
                 // holds at that moment. An empty array is still sent when no user setting matched.
-                await device.WriteAsync(configResources.ToArray(), _requestCts.Token);
+                if (!await device.WriteAsync(configResources.ToArray(), _requestCts.Token))
+                {
+                    return false;
+                }
             }
             catch (NotSupportedException ex)
             {
@@ -257,14 +260,16 @@ namespace LorneNo.Core.Business
             // reset.
             var saveCommand = cmdObject.Resources[new ResourceId(7)];
 
-            await device.ExecuteAsync(cmdObject, saveCommand, _requestCts.Token);
+            if (!await device.ExecuteAsync(cmdObject, saveCommand, _requestCts.Token))
+            {
+                return false;
+            }
 
             //reboot
 
             var rebootCommand = cmdObject.Resources[new ResourceId(9)];
 
-            // The result of the save command is not checked, so the reboot runs even if the save
-            // returned false. Only the reboot result is returned.
+            // The reboot runs only after the save succeeded. Only the reboot result is returned.
             return await device.ExecuteAsync(cmdObject, rebootCommand, _requestCts.Token);
         }
 
@@ -304,7 +309,10 @@ namespace LorneNo.Core.Business
                     // it unlocks the connected device, which may not be the device passed in.
                     await UnlockFactoryConfigAsync();
                 }
-                await device.WriteAsync(configResources.ToArray(), _requestCts.Token);
+                if (!await device.WriteAsync(configResources.ToArray(), _requestCts.Token))
+                {
+                    return false;
+                }
             }
             catch (NotSupportedException ex)
             {
@@ -324,8 +332,8 @@ namespace LorneNo.Core.Business
                 return await device.ExecuteAsync(productionConfigObject, currentFwSettingsResource, _requestCts.Token);
             }
 
-            // Devices that are not DC return true once the write has been sent. The result of
-            // WriteAsync is not checked here.
+            // Devices that are not DC return true once the write has succeeded. A failed write
+            // returns false above.
             return true;
         }
 
