@@ -45,7 +45,7 @@ namespace LorneNo.Core.Business
                         {
                             // Moves to the next 4096-byte page boundary; a tag at offset 4100
                             // leaves i at 4101, skip at 4091, and i becomes 8192.
-                            int skip = PAGE_SIZE - (i % PAGE_SIZE);
+                            int skip = (PAGE_SIZE - (i % PAGE_SIZE)) % PAGE_SIZE;
                             i += skip;
                             break;
                         }
