@@ -56,8 +56,7 @@ public class AnalogOutputDCModel : AnalogOutputBaseModel, IAnalogOutputCommon
             switch (value)
             {
                 case OutputModeEnum.VoltageBipolar10:
-                    // Only the bipolar modes move the validation limits; a unipolar mode keeps
-                    // whatever limits the previous mode left behind.
+                    // Each listed mode sets its own validation limits and unit.
                     OutputLimitLow = -10;
                     OutputLimitHigh = 10;
                     MeasuredOutputValueUnit = "V";
@@ -69,6 +68,21 @@ public class AnalogOutputDCModel : AnalogOutputBaseModel, IAnalogOutputCommon
                     break;
                 case OutputModeEnum.CurrentBipolar5:
                     OutputLimitLow = -5;
+                    OutputLimitHigh = 5;
+                    MeasuredOutputValueUnit = "mA";
+                    break;
+                case OutputModeEnum.VoltageUnipolar10:
+                    OutputLimitLow = 0;
+                    OutputLimitHigh = 10;
+                    MeasuredOutputValueUnit = "V";
+                    break;
+                case OutputModeEnum.CurrentUnipolar20:
+                    OutputLimitLow = 0;
+                    OutputLimitHigh = 20;
+                    MeasuredOutputValueUnit = "mA";
+                    break;
+                case OutputModeEnum.CurrentUnipolar5:
+                    OutputLimitLow = 0;
                     OutputLimitHigh = 5;
                     MeasuredOutputValueUnit = "mA";
                     break;
