@@ -195,9 +195,9 @@ public class AnalogOutputModel : AnalogOutputBaseModel, IAnalogOutputCommon
 
     /// <summary>
     /// Returns the factor that turns a secondary input into a primary one. I/IS use the current
-    /// scale ratio, U uses voltage, and P/Q/S use current times voltage: 1000/5 A and 400/100 V
-    /// give 200 × 4 = 800. Ratios, angles and frequency return 1. A type that doesn't parse, or a
-    /// parsed type with no case, including the P_I1_/Q_I1_ types, throws NotSupportedException.
+    /// scale ratio, U uses voltage, and P/Q/S and the P_I1_/Q_I1_ types use current times voltage:
+    /// 1000/5 A and 400/100 V give 200 × 4 = 800. Ratios, angles and frequency return 1. A type
+    /// that doesn't parse, or a parsed type with no case, throws NotSupportedException.
     /// Keys missing from InputScales throw KeyNotFoundException, and a zero secondary scale gives
     /// Infinity or NaN.
     /// </summary>
@@ -243,6 +243,12 @@ public class AnalogOutputModel : AnalogOutputBaseModel, IAnalogOutputCommon
                 case MeasurementTypeEnum.S1:
                 case MeasurementTypeEnum.S2:
                 case MeasurementTypeEnum.S3:
+                case MeasurementTypeEnum.P_I1_U12:
+                case MeasurementTypeEnum.P_I1_U23:
+                case MeasurementTypeEnum.P_I1_U31:
+                case MeasurementTypeEnum.Q_I1_U12:
+                case MeasurementTypeEnum.Q_I1_U23:
+                case MeasurementTypeEnum.Q_I1_U31:
                     primaryInputScaling = InputScales[SelectedMeasurementTypeEnum.Primary]["Current"].Item1 * InputScales[SelectedMeasurementTypeEnum.Primary]["Voltage"].Item1;
                     secondaryInputScaling = InputScales[SelectedMeasurementTypeEnum.Secondary]["Current"].Item1 * InputScales[SelectedMeasurementTypeEnum.Secondary]["Voltage"].Item1;
                     return primaryInputScaling / secondaryInputScaling;
