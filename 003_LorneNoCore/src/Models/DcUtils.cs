@@ -428,14 +428,14 @@ public static class DcUtils
 
     /// <summary>
     /// Counts the integer digits of |number|. Example: 999.9 gives 3, 1000 gives 4, and anything
-    /// below 1, including 0, gives 0. NaN gives 0, and infinity never leaves the loop.
+    /// below 1, including 0, gives 0. NaN and infinity give 0.
     /// </summary>
     private static int CountDigitsBeforeDecimal(double number)
     {
         double absNumber = Math.Abs(number);
 
         int digitCount = 0;
-        while (absNumber >= 1)
+        while (absNumber >= 1 && !double.IsInfinity(absNumber))
         {
             absNumber /= 10;
             digitCount++;
