@@ -91,6 +91,7 @@ namespace LorneNo.Core.Models
                 e.PropertyName == nameof(MeasurementInputSettings.ResistanceOffset) ||
                 e.PropertyName == nameof(MeasurementInputSettings.ShuntVoltageDrop) ||
                 e.PropertyName == nameof(MeasurementInputSettings.ShuntMeasuringRange) ||
+                e.PropertyName == nameof(MeasurementInputSettings.ThermocoupleType) ||
                 e.PropertyName == nameof(MeasurementInputSettings.Mode))
                 InputSlotRanges = GetInputSlotRanges(MeasurementInputSettings);
         }
