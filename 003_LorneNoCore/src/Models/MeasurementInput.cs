@@ -91,9 +91,8 @@ namespace LorneNo.Core.Models
         /// </summary>
         public bool IsTypeActive
         {
-            // Changing this flag raises no change notice for the three cell properties, so cells
-            // bound to IsL1CellActive and the rest keep their old state until their phase flag is
-            // set.
+            // Changing this flag also raises a change notice for the three cell properties, since
+            // each depends on it.
             get => isTypeActive;
             set
             {
@@ -101,6 +100,9 @@ namespace LorneNo.Core.Models
                 // raises it again, even when the value is unchanged.
                 SetProperty(ref isTypeActive, value);
                 OnPropertyChanged(nameof(IsTypeActive));
+                OnPropertyChanged(nameof(IsL1CellActive));
+                OnPropertyChanged(nameof(IsL2CellActive));
+                OnPropertyChanged(nameof(IsL3CellActive));
             }
         }
 
