@@ -61,31 +61,31 @@ namespace LorneNo.Core.Models
         [LWM2M("27081/{0}/1", null)]
         public ADCSampleRatesEnum AdcSampleRate { get => adcSampleRate; set => SetProperty(ref adcSampleRate, value); }
         [LWM2M("27081/{0}/2", null)]
-        public byte AdcSampleRateBitmask { get => adcSampleRateBitmask; set { SetProperty(ref adcSampleRateBitmask, value); UpdateActiveADCSampleRates(); } }
+        public byte AdcSampleRateBitmask { get => adcSampleRateBitmask; set { SetProperty(ref adcSampleRateBitmask, value); UpdateActiveADCSampleRates(); ActiveADCSampleRates = new List<string>(activeADCSampleRates); } }
         [LWM2M("27081/{0}/3", null)]
         public ACMeasureUpdateRatesEnum AcMeasureUpdateRate { get => acMeasureUpdateRate; set => SetProperty(ref acMeasureUpdateRate, value); }
         [LWM2M("27081/{0}/4", null)]
-        public ushort AcMeasureUpdateRateBitmask { get => acMeasureUpdateRateBitmask; set { SetProperty(ref acMeasureUpdateRateBitmask, value); UpdateActiveACMeasureUpdateRates(); } }
+        public ushort AcMeasureUpdateRateBitmask { get => acMeasureUpdateRateBitmask; set { SetProperty(ref acMeasureUpdateRateBitmask, value); UpdateActiveACMeasureUpdateRates(); ActiveAcMeasureUpdateRates = new List<string>(activeAcMeasureUpdateRates); } }
         [LWM2M("27081/{0}/5", null)]
         public AnalogOutputUpdateRatesEnum AnalogOutputUpdateRate { get => analogOutputUpdateRate; set => SetProperty(ref analogOutputUpdateRate, value); }
         [LWM2M("27081/{0}/6", null)]
-        public byte AnalogOutputUpdateRateBitmask { get => analogOutputUpdateRateBitmask; set { SetProperty(ref analogOutputUpdateRateBitmask, value); UpdateActiveAnalogOutputUpdateRates(); } }
+        public byte AnalogOutputUpdateRateBitmask { get => analogOutputUpdateRateBitmask; set { SetProperty(ref analogOutputUpdateRateBitmask, value); UpdateActiveAnalogOutputUpdateRates(); ActiveAnalogOutputUpdateRates = new List<string>(activeAnalogOutputUpdateRates); } }
         [LWM2M("27081/{0}/7", null)]
         public OutputInterfacesSCOMEnum OutputInterfaceSCOM { get => outputInterfaceSCOM; set => SetProperty(ref outputInterfaceSCOM, value); }
         [LWM2M("27081/{0}/8", null)]
-        public byte OutputInterfaceSCOMBitmask { get => outputInterfaceSCOMBitmask; set { SetProperty(ref outputInterfaceSCOMBitmask, value); UpdateActiveOutputInterfaceSCOM(); } }
+        public byte OutputInterfaceSCOMBitmask { get => outputInterfaceSCOMBitmask; set { SetProperty(ref outputInterfaceSCOMBitmask, value); UpdateActiveOutputInterfaceSCOM(); ActiveOutputInterfaceSCOM = new List<string>(activeOutputInterfaceSCOM); } }
         [LWM2M("27081/{0}/9", null)]
         public OutputInterfacesAnalogEnum OutputInterfaceAnalog { get => outputInterfaceAnalog; set => SetProperty(ref outputInterfaceAnalog, value); }        
         [LWM2M("27081/{0}/10", null)]
-        public byte OutputInterfaceAnalogBitmask { get => outputInterfaceAnalogBitmask; set { SetProperty(ref outputInterfaceAnalogBitmask, value); UpdateActiveOutputInterfacesAnalog(); } }
+        public byte OutputInterfaceAnalogBitmask { get => outputInterfaceAnalogBitmask; set { SetProperty(ref outputInterfaceAnalogBitmask, value); UpdateActiveOutputInterfacesAnalog(); ActiveOutputInterfacesAnalog = new List<string>(activeOutputInterfacesAnalog); } }
         [LWM2M("27081/{0}/11", null)]
         public OutputInterfacesBinaryEnum OutputInterfaceBinary { get => outputInterfaceBinary; set => SetProperty(ref outputInterfaceBinary, value); }
         [LWM2M("27081/{0}/12", null)]
-        public byte OutputInterfaceBinaryBitmask { get => outputInterfaceBinaryBitmask; set { SetProperty(ref outputInterfaceBinaryBitmask, value); UpdateActiveOutputInterfacesBinary(); } }
+        public byte OutputInterfaceBinaryBitmask { get => outputInterfaceBinaryBitmask; set { SetProperty(ref outputInterfaceBinaryBitmask, value); UpdateActiveOutputInterfacesBinary(); ActiveOutputInterfacesBinary = new List<string>(activeOutputInterfacesBinary); } }
         [LWM2M("27081/{0}/13", null)]
         public LedProfilesEnum LedProfile { get => ledProfile; set => SetProperty(ref ledProfile, value); }
         [LWM2M("27081/{0}/14", null)]
-        public byte LedProfileBitmask { get => ledProfileBitmask; set { SetProperty(ref ledProfileBitmask, value); UpdateActiveLedProfiles(); } }
+        public byte LedProfileBitmask { get => ledProfileBitmask; set { SetProperty(ref ledProfileBitmask, value); UpdateActiveLedProfiles(); ActiveLedProfiles = new List<string>(activeLedProfiles); } }
 
         [LWM2M("27081/{0}/15", null)]
         public int LowerLimitOne { get => lowerLimitOne; set => SetProperty(ref lowerLimitOne, value); }
