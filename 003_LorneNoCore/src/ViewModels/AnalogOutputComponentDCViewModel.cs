@@ -77,7 +77,9 @@ public class AnalogOutputComponentDCViewModel : AnalogOutputComponentBaseViewMod
         AnalogOutput.AnalogOutputCalibrationPoints.ToList().ForEach(x => x.PropertyChanged -= SetPoint_PropertyChanged);
 
         measurement.PropertyChanged -= Model_ForceUpdate;
+        measurement.MeasurementInputSettings.PropertyChanged -= Model_ForceUpdate;
         measurement.Monitor.PropertyChanged -= Monitor_PropertyChanged;
+        Device.PropertyChanged -= Model_ForceUpdate;
     }
     private void Model_ForceUpdate(object? sender, PropertyChangedEventArgs e)
     {
