@@ -400,13 +400,12 @@ namespace LorneNo.Core.ViewModels
             ArgumentNullException.ThrowIfNull(sender, nameof(sender));
             OnPropertyChanged("AnalogOutputCalibrationPointsLineGraph");
             OnPropertyChanged("MeasuredOutputValueResult");
-            AnalogOutputCalibrationPoint point = (AnalogOutputCalibrationPoint)sender;
-            // Any edited property records this point's current errors under a per-output key. With
-            // no edits, the key is removed. The outcome depends only on the point that raised the
-            // event, not on its sibling points.
-            if (point.EditedProperties.Count > 0)
+            // The current errors of every edited point of this output are recorded under a
+            // per-output key. With no edited points, the key is removed.
+            var editedPoints = AnalogOutput.AnalogOutputCalibrationPoints.Where(p => p.EditedProperties.Count > 0).ToList();
+            if (editedPoints.Count > 0)
             {
-                Device.ConfigEdited = Validation.UpdateValidationDictionary(point.GetErrors(null), Device.ConfigEdited, AnalogOutputTitle + "AnalogPoints");
+                Device.ConfigEdited = Validation.UpdateValidationDictionary(editedPoints.SelectMany(p => p.GetErrors(null)), Device.ConfigEdited, AnalogOutputTitle + "AnalogPoints");
             }
             else
             {
