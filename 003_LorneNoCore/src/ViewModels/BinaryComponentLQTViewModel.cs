@@ -425,9 +425,9 @@ namespace LorneNo.Core.ViewModels
             get { return Alarm.BinaryPulseLength; }
             set
             {
-                // The value is written to the pulse frequency on the model, while the getter reads
-                // BinaryPulseLength.
-                Alarm.BinaryPulseFrequency = value;
+                // The value is written to the pulse length on the model, which the getter reads
+                // back.
+                Alarm.BinaryPulseLength = value;
                 OnPropertyChanged();
             }
         }
