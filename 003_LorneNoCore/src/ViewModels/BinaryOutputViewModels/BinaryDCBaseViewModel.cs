@@ -227,7 +227,7 @@ public class BinaryDCBaseViewModel<TModel> : ObservableObject
                 int inputSlotIndex = GetInputSlotIndex();
                 ModeRange modeRange = _measurement.GetModeRange(inputSlotIndex);
                 if (objectInstanceLink.Id == 0x668E)
-                    return $"{Math.Round(_measurement.Monitor.GetInputValue(modeRange.Prefix, _measurement.MeasurementInputSettings.InputIndex), 3)} {modeRange.FormatUnit()}";
+                    return $"{Math.Round(_measurement.Monitor.GetInputValue(modeRange.Prefix, inputSlotIndex), 3)} {modeRange.FormatUnit()}";
                 if (objectInstanceLink.Id == 26261)
                     return Math.Round(_measurement.Monitor.GetMappingOutputValue((int)objectInstanceLink.Instance), 3).ToString();
                 if (objectInstanceLink.Id == 26271)
