@@ -265,16 +265,18 @@ public class DcReportAndLabelBaseViewModel : ObservableObject
 
 
         foreach (var item in AnalogOutputDCModels
-            .Where(model => model.ChannelAvailable)
-            .Select((model, index) =>
+            .Select((model, index) => (model, index))
+            .Where(entry => entry.model.ChannelAvailable)
+            .Select(entry =>
             {
+                var (model, index) = entry;
+
                 // update calibration values of output model depending on secondary value update
                 model.UpdateDCCalibrationPoints();
 
                 // A duplicated channel takes its data from the preceding position, so the first
-                // available channel must not be a duplicate or the index becomes -1. The index
-                // counts only available channels, yet it indexes the full model, map and filter
-                // lists, so the lists must line up with that filtered order.
+                // channel must not be a duplicate or the index becomes -1. The index is the
+                // channel's position in the full model list, which the map and filter lists share.
                 var inernalCounter = model.Duplicate ? index - 1 : index;
 
                 var outputCounterModel = AnalogOutputDCModels[inernalCounter];
@@ -315,9 +317,15 @@ public class DcReportAndLabelBaseViewModel : ObservableObject
         int instanceCounter = 2;
 
         BinaryOutputModels
-            .Where(x => x.ChannelAvailable).ToList()
+            .ToList()
             .ForEach(model =>
             {
+                if (!model.ChannelAvailable)
+                {
+                    instanceCounter++;
+                    return;
+                }
+
                 // StateModeDC
                 string stateModeDCString = model.BinaryMode switch
                 {
@@ -359,8 +367,8 @@ public class DcReportAndLabelBaseViewModel : ObservableObject
                 FilterData filterData = GetFilterData(filters[instanceCounter], model.InputSource, maps[instanceCounter]);
                 outputSettings.Add(new OutputSettingsBinary(binaryOutputDcData, mapData, filterData, GetInputData(GetActiveInput(model.InputSource, maps[instanceCounter], filters[instanceCounter]))));
 
-                // The counter advances only for available channels, so a skipped binary channel
-                // shifts every later output onto the next map and filter.
+                // The counter advances for every channel, so each output keeps its own map and
+                // filter.
                 instanceCounter++;
             });
 
