@@ -240,7 +240,7 @@ public sealed class FilterSettingsViewModel : ObservableObject
 
     private double GetCurrentInputValue()
     {
-        if (SelectedConfiguration == null)
+        if (SelectedConfiguration?.SelectedInputSource == null)
             return 0;
         // Throws KeyNotFoundException if the selected input source name is not a key of
         // InputSlotNameToIndex.
