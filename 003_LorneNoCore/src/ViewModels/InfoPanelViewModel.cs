@@ -181,25 +181,29 @@ public class InfoPanelViewModel : ObservableObject, IInfoPanelVM
         {
             ShowLoadingIndication = true;
             var result = await communicator.ApplyUserConfigurationAsync();
-            // If the apply returns false, the loading indication stays on. It is turned off only
-            // on success or in the catch.
+            // The loading indication is turned off whether the apply succeeds or not.
             if (result)
             {
                 this.UpdateInitialConfigurationValues();
 
                 this._controller.ReloadView();
-                ShowLoadingIndication = false;
             }
+            ShowLoadingIndication = false;
         }
         catch (Exception exception)
         {
-            // Only NotSupportedException gets a dialog. Any other exception is swallowed here,
-            // apart from clearing the loading indication.
+            // NotSupportedException gets a dialog naming the invalid configuration. Any other
+            // exception gets a general dialog that the configuration was not applied.
             switch (exception)
             {
                 case NotSupportedException ns:
                     await dialogService.ShowInfoDialogAsync(localizationService.GetDisplayName("InvalidConfiguration"),
                         localizationService.GetDisplayName(ns.Message) + Environment.NewLine + localizationService.GetDisplayName("ConfigurationNotAppliedCorrect"),
+                        "OK");
+                    break;
+                default:
+                    await dialogService.ShowInfoDialogAsync(localizationService.GetDisplayName("ApplyFailed"),
+                        localizationService.GetDisplayName("ConfigurationNotAppliedCorrect"),
                         "OK");
                     break;
             }
@@ -351,6 +355,7 @@ public class InfoPanelViewModel : ObservableObject, IInfoPanelVM
             {
                 await dialogService.ShowInfoDialogAsync(localizationService.GetDisplayName("Unsupported_device"),
                     localizationService.GetDisplayName("Unsupported_device_description"), "Ok");
+                this.ConnectionStatus = ConnectionStatusEnum.Offline;
             });
     }
 
@@ -442,10 +447,14 @@ public class InfoPanelViewModel : ObservableObject, IInfoPanelVM
                 localizationService.GetDisplayName(ex.Message),
                 "OK");
 
-            // The device stays usable even though its configuration could not be mapped. The
-            // current values become the baseline so it is not shown as edited.
-            ConnectionStatus = ConnectionStatusEnum.Connected;
-            this.UpdateInitialConfigurationValues();
+            // A connected device stays usable even though its configuration could not be mapped.
+            // The current values become the baseline so it is not shown as edited.
+            var deviceConnected = communicator.ConnectedDevice.Match(_ => true, () => false);
+            ConnectionStatus = deviceConnected ? ConnectionStatusEnum.Connected : ConnectionStatusEnum.Offline;
+            if (deviceConnected)
+            {
+                this.UpdateInitialConfigurationValues();
+            }
         }
         catch (InvalidOperationException)
         {
