@@ -160,14 +160,13 @@ namespace LorneNo.Core.ViewModels
                 if (setting.Map.Active)
                 {
                     qRCodeText += "\n[" + setting.Map.MapName + "]\n";
-                    // When a map is active the arrays are replaced, so the calibration loop
-                    // further down prints the map's points again rather than the analog output's
-                    // own points.
-                    tabPointIndex = setting.Map.SetPoints.PointIndex.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                    tabInput = setting.Map.SetPoints.SetPointInputs.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                    tabOutput = setting.Map.SetPoints.SetPointOutputs.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                    // The map uses its own arrays, so the calibration loop further down prints
+                    // the analog output's own points.
+                    string[] mapPointIndex = setting.Map.SetPoints.PointIndex.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] mapInput = setting.Map.SetPoints.SetPointInputs.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] mapOutput = setting.Map.SetPoints.SetPointOutputs.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
 
-                    for (int i = 0; i < tabPointIndex.Length; i++)
+                    for (int i = 0; i < mapPointIndex.Length; i++)
                     {
                         // Points beyond the cap are skipped silently, but the loop keeps running;
                         // every point printed from any output counts towards the one 90-point
@@ -178,7 +177,7 @@ namespace LorneNo.Core.ViewModels
                             // Only the first character of each map input line is printed, so an
                             // empty input line would throw here; empty lines are already removed
                             // by the split.
-                            qRCodeText += $"{tabPointIndex[i]}: {tabInput[i][0]}={tabOutput[i]}\n";
+                            qRCodeText += $"{mapPointIndex[i]}: {mapInput[i][0]}={mapOutput[i]}\n";
                         }
                     }
 
