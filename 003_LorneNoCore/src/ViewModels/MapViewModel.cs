@@ -39,6 +39,10 @@ public sealed class MapViewModel : ObservableObject
 		Map.PropertyChanged += Model_PropertyChanged;
 		Map.PropertyChanged += Model_ForceUpdate;
 		Map.Map.CollectionChanged += SetPoints_CollectionChanged;
+		foreach (MapPoint point in Map.Map)
+		{
+			point.PropertyChanged += SetPoint_PropertyChanged;
+		}
 
 		measurement.MeasurementInputSettings.PropertyChanged += Model_ForceUpdate;
 		measurement.PropertyChanged += Model_ForceUpdate;
@@ -78,11 +82,12 @@ public sealed class MapViewModel : ObservableObject
 		MapPoint point = (MapPoint)sender;
 		if (point.EditedProperties.Count > 0)
 		{
-			// Any pending edit on a point folds its errors into the device-wide dictionary under
-			// this map's model name; with no edits left, that entry is dropped.
-			_device.ConfigEdited = Validation.UpdateValidationDictionary(point.GetErrors(), _device.ConfigEdited, Map.ModelName);
+			// Any pending edit on a point folds the errors of all the map's points into the
+			// device-wide dictionary under this map's model name; with no edits left on any point,
+			// that entry is dropped.
+			_device.ConfigEdited = Validation.UpdateValidationDictionary(Map.Map.SelectMany(p => p.GetErrors()), _device.ConfigEdited, Map.ModelName);
 		}
-		else if (_device.ConfigEdited.ContainsKey(Map.ModelName))
+		else if (_device.ConfigEdited.ContainsKey(Map.ModelName) && !Map.Map.Any(p => p.EditedProperties.Count > 0))
 		{
 			_device.ConfigEdited = _device.ConfigEdited.Remove(Map.ModelName);
 		}
