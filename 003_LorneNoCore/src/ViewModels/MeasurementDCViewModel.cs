@@ -396,9 +396,8 @@ namespace LorneNo.Core.ViewModels
                 activeInputSlots[index] = true;
             }
 
-            // The loop stops one short of the list, so the slot at the highest index is never
-            // listed even when it is marked active.
-            for (int i = 0; i < activeInputSlots.Count-1; i++)//-1 since the Pt400/3W measurement type contains two true rows
+            // Every slot marked active is listed, including the one at the highest index.
+            for (int i = 0; i < activeInputSlots.Count; i++)
             {
                 if (activeInputSlots[i])
                 {
