@@ -55,6 +55,10 @@ public sealed class MeasurementInfoViewModel : ObservableObject {
             OnPropertyChanged(nameof(MeasurementPrimarySecondary));
             OnPropertyChanged(nameof(MeasurementPrimarySecondaryUnits));
         }
+        if (e.PropertyName == nameof(measurement.InputScaleVoltageUnitPrimary) ||
+            e.PropertyName == nameof(measurement.InputScaleCurrentUnitPrimary)) {
+            OnPropertyChanged(nameof(MeasurementPrimarySecondaryUnits));
+        }
         if (e.PropertyName == nameof(measurement.MeasurementMode)) {
             OnPropertyChanged(nameof(MeasurementMode));
         }
