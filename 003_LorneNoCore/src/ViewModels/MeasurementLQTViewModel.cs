@@ -105,6 +105,10 @@ namespace LorneNo.Core.ViewModels
             if (e.PropertyName == "Type")
             {
                 availableSystemConnections = GetAvailableSystemConnections();
+                var connection = availableSystemConnections.Any(d => d.Connection == Measurement.SystemConnection)
+                    ? Measurement.SystemConnection
+                    : availableSystemConnections.First().Connection;
+                CurrentSystemConnection = SystemConnectionDescriptor.Create(connection, Device.Type, localizationService);
             }
 
             if (e.PropertyName == "SystemConnection")
