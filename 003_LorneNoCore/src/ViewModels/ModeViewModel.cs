@@ -51,7 +51,7 @@ namespace LorneNo.Core.ViewModels
             this.LoadOnlineConfigurationCommand = new AsyncRelayCommand(this.LoadConfigurationAsync, ()=> this.CanExecuteOnlineLoadSave);
             this.LoadOfflineConfigurationCommand = new AsyncRelayCommand(this.LoadConfigurationAsync, () => this.CanExecuteOfflineLoadSave);
             this.SaveOnlineConfigurationCommand = new AsyncRelayCommand(_infoPanelVM.SaveToFileAsync, () => this.CanExecuteOnlineLoadSave);
-            this.SaveAsOnlineConfigurationCommand = new AsyncRelayCommand(_infoPanelVM.SaveToFileAsync, () => this.CanExecuteOnlineLoadSave);
+            this.SaveAsOnlineConfigurationCommand = new AsyncRelayCommand(this.SaveAsToFileAsync, () => this.CanExecuteOnlineLoadSave);
             this.SaveAsOfflineConfigurationCommand = new AsyncRelayCommand(_infoPanelVM.SaveToFileAsync, () => this.CanExecuteOfflineLoadSave);
          }
 
@@ -141,6 +141,25 @@ namespace LorneNo.Core.ViewModels
         public async Task DisconnectAsync()
         {
             await communicator.DisconnectAsync();
+        }
+
+        private async Task SaveAsToFileAsync()
+        {
+            // Clearing the stored path makes the save ask for a new file; the previous path is
+            // kept when no new one was chosen.
+            var previousPath = _infoPanelVM.StoredSavePath;
+            _infoPanelVM.StoredSavePath = null;
+            try
+            {
+                await _infoPanelVM.SaveToFileAsync();
+            }
+            finally
+            {
+                if (_infoPanelVM.StoredSavePath == null)
+                {
+                    _infoPanelVM.StoredSavePath = previousPath;
+                }
+            }
         }
         async Task LoadConfigurationAsync()
         {
