@@ -25,8 +25,8 @@ public class ProfibusComponentViewModel : ObservableObject
         // input.
         ResetToDefaultCommand = new RelayCommand(() => ProfibusAddress = "42");
         _device = deviceModel;
-        // The device subscription is never removed in Unsubscribe, so the device keeps this view
-        // model alive.
+        // The device subscription is removed in Unsubscribe, so the device releases this view
+        // model.
         _device.PropertyChanged += Model_PropertyChanged;
         ProductionSettings = productionSettings;
         ProductionSettings.PropertyChanged += Model_ForceUpdate;
@@ -36,6 +36,7 @@ public class ProfibusComponentViewModel : ObservableObject
     public void Unsubscribe()
     {
         Profibus.PropertyChanged -= Model_PropertyChanged;
+        _device.PropertyChanged -= Model_PropertyChanged;
         ProductionSettings.PropertyChanged -= Model_ForceUpdate;
     }
 
