@@ -120,7 +120,7 @@ namespace Jalvovio.Devices
         /// File names accept only an optional U before V (no F, E or DB forms) and must end in
         /// ".bin".
         /// </summary>
-        private static readonly Regex FILENAME_REGEX = new Regex(@"^(?:(\S+)_)?[Uu]?[Vv]((?:0|[1-9]\d*)\.(?:0|[1-9]\d*))(?:[-_](.+))?\.bin$", RegexOptions.Compiled);
+        private static readonly Regex FILENAME_REGEX = new Regex(@"^(?:(\S+)_)?[Uu]?[Vv]((?:0|[1-9]\d*)\.\d+)(?:[-_](.+))?\.bin$", RegexOptions.Compiled);
         private static Maybe<Firmware> FromString(string? candidate, Regex regex)
         {
             if (candidate is null) return Maybe<Firmware>.None;
