@@ -85,6 +85,8 @@ public class LqtRuleTests
     [Theory]
     [InlineData("FW_LQT40_V1.20", "FW_LQT40_V1.30.bin", "Upgrade")]
     [InlineData("FW_LQT40_V1.20", "FW_LQT40-NoUSB_V1.10.bin", "Downgrade")]
+    [InlineData("FW_LQT40_V1.05", "FW_LQT40_V1.30.bin", "Upgrade")]
+    [InlineData("FW_LQT40_V1.20", "FW_LQT40_V1.05.bin", "Downgrade")]
     [InlineData("FW_LQT40_V1.20", "FW_LQT400R_V1.30.bin", "Incompatible")]
     [InlineData("FW60F_UV1.40", "FW60F_UV1.60.bin", "HwSupportsAtMost")]
     [InlineData("FW60F_UV1.60", "FW60F_UV1.40.bin", "HwRequiresAtLeast")]
