@@ -1,3 +1,4 @@
+using Jalvovio.Devices.LQT;
 using Jalvovio.Devices.SerialCommunication.Framing;
 using Jalvovio.Devices.SerialCommunication.LQTLL;
 using Jalvovio.Devices.SerialCommunication.TQLL;
@@ -39,6 +40,18 @@ public class FramingTests
 
         var broken = new byte[] { 0xAA, 0x01, 0xCC, 0x11, 0x02, 0xBB };
         Assert.All(broken.Select(decoder.Decode), frame => Assert.Null(frame));
+    }
+
+    [Fact]
+    public void An_LQT_message_re_split_around_an_escaped_byte_counts_its_sub_packet_ids_down_to_0_on_the_last()
+    {
+        var payload = Enumerable.Range(0, 53).Select(i => i == 10 ? (byte)0xAA : (byte)0x01).ToArray();
+        ushort id = 0;
+
+        var packets = new LQTMessage(LQTFunction.CORE_SETTINGS_UPDATE, payload).Serialize(() => id++).Packets;
+
+        Assert.Equal(new byte[] { 1, 0 }, packets.Select(p => p.SubPacketId));
+        Assert.Equal(payload, packets.SelectMany(p => p.Payload.ToArray()));
     }
 
     [Fact]
