@@ -75,9 +75,8 @@ namespace Jalvovio.Devices.LWM2M {
         }
 
         /// <summary>
-        /// async void, so a failure in the device read is rethrown on the event's context and is
-        /// not observed by any caller. The device is stored and announced only after its descriptor
-        /// read succeeds.
+        /// async void, so a failure in the device read is caught here, as no caller could observe
+        /// it. The device is stored and announced only after its descriptor read succeeds.
         /// </summary>
         async void ServerApi_ClientConnected(object sender, Imagination.LWM2M.ClientEventArgs e) {
             try {
@@ -92,7 +91,6 @@ namespace Jalvovio.Devices.LWM2M {
                     OnDeviceConnected(deviceInfo);
                 }
             } catch(System.Exception) {
-                throw;
             }
         }
 
