@@ -90,4 +90,18 @@ public class LogParsingRuleTests
 
         Assert.Equal(records, string.Join(" ", parsed.Select(r => r is UnknownRecord u ? u.RecordType + "?" : r.GetType().Name)));
     }
+
+    [Fact]
+    public void A_padding_tag_on_the_last_byte_of_a_page_ends_only_that_page()
+    {
+        byte[] boot = [0xBB, 11, 1, 0, 0, 0, 0, 0, 0, 0, 0];
+        byte[] error = [0xEE, 12, 1, 0, 0, 0, 0, 0, 1, 2, 3, 4];
+        // 9 boot and 333 error records fill 4095 bytes, so the padding tag is the page's last byte.
+        byte[] log = [.. Enumerable.Repeat(boot, 9).Concat(Enumerable.Repeat(error, 333)).SelectMany(r => r), 0x55, .. boot];
+
+        var parsed = SysLogParser.ParseRecords(log);
+
+        Assert.Equal(343, parsed.Count);
+        Assert.IsType<BootRecord>(parsed[^1]);
+    }
 }
