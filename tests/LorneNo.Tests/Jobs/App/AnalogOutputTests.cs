@@ -81,4 +81,26 @@ public class AnalogOutputTests
             if (outputs > 1) Assert.Equal(0L, device["AO2Active"]);
         }
     }
+
+    [Fact]
+    public async Task J17_a_dc_output_switched_to_a_unipolar_mode_refuses_a_negative_fixed_value()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var device = DcTransmitter.Create("COM9");
+        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
+        await app.ConnectAsync(device);
+        var first = app.Resolve<FilterSettingsViewModel>("FilterSettingsView").AnalogOutputViewModels[0];
+
+        first.OutputMode = OutputModeEnum.VoltageUnipolar10;
+        first.AnalogOutputTypeSetter = "Fixed";
+        first.FixedValueOutput = -2;
+        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+        Assert.Contains("ApplyFailed", app.Dialogs.Titles);
+
+        first.FixedValueOutput = 7.5;
+        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+        Assert.Equal((int)OutputModeEnum.VoltageUnipolar10, device.GetResource(26251, 0, 1));
+        Assert.Equal(7.5, device.GetResource(26251, 0, 4));
+    }
 }
