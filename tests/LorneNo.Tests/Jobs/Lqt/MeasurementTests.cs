@@ -58,4 +58,20 @@ public class MeasurementTests
         Assert.Equal(100, scale);
         Assert.Equal(50, current, 3);
     }
+
+    [Fact]
+    public async Task J4_a_power_measurement_shows_the_power_as_its_main_value()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var dc = DcTransmitter.Create("COM9");
+        dc.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
+        await app.ConnectAsync(dc);
+        var view = app.Resolve<MeasurementDCViewModel>("MeasurementsDCView");
+
+        view.MeasurementTypeDC = MeasurementTypeDCEnum.POWER;
+
+        Assert.Equal("P", view.SelectedInput);
+        Assert.Equal(["P", "U", "I"], view.MeasuredValueInputList.Select(m => m.InputName));
+    }
 }
