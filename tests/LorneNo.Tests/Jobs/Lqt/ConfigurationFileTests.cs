@@ -48,6 +48,21 @@ public class ConfigurationFileTests
     }
 
     [Fact]
+    public async Task J6_save_as_asks_for_a_new_file_after_a_save()
+    {
+        using var app = await ConnectedAsync(_ => { });
+        var mode = app.Resolve<ModeViewModel>("ModeView");
+        await mode.SaveOnlineConfigurationCommand.ExecuteAsync(null);
+
+        app.Files.CancelSaves = true;
+        await mode.SaveAsOnlineConfigurationCommand.ExecuteAsync(null);
+        Assert.Single(app.Dialogs.Titles, "ConfigurationSaved");
+
+        await mode.SaveOnlineConfigurationCommand.ExecuteAsync(null);
+        Assert.Equal(2, app.Dialogs.Titles.Count(t => t == "ConfigurationSaved"));
+    }
+
+    [Fact]
     public async Task J7_load_puts_the_file_values_into_the_models_and_a_wrong_file_is_refused()
     {
         using var app = await ConnectedAsync(_ => { });
