@@ -52,7 +52,7 @@ namespace LorneNo.Core.ViewModels
             this.LoadOfflineConfigurationCommand = new AsyncRelayCommand(this.LoadConfigurationAsync, () => this.CanExecuteOfflineLoadSave);
             this.SaveOnlineConfigurationCommand = new AsyncRelayCommand(_infoPanelVM.SaveToFileAsync, () => this.CanExecuteOnlineLoadSave);
             this.SaveAsOnlineConfigurationCommand = new AsyncRelayCommand(this.SaveAsToFileAsync, () => this.CanExecuteOnlineLoadSave);
-            this.SaveAsOfflineConfigurationCommand = new AsyncRelayCommand(_infoPanelVM.SaveToFileAsync, () => this.CanExecuteOfflineLoadSave);
+            this.SaveAsOfflineConfigurationCommand = new AsyncRelayCommand(this.SaveAsToFileAsync, () => this.CanExecuteOfflineLoadSave);
          }
 
         private void Warehouse_DeviceUpdated(object? sender, EventArgs e)
