@@ -91,6 +91,8 @@ namespace LorneNo.Core.ViewModels
 
             ProductionSettings.PropertyChanged -= Model_ForceUpdate;
             ProductionSettings.AcInputConfig.PropertyChanged -= Model_ForceUpdate;
+
+            Device.PropertyChanged -= Model_ForceUpdate;
         }
 
         private void Model_PropertyChanged(object? sender, PropertyChangedEventArgs e)
