@@ -34,10 +34,11 @@ namespace LorneNo.Core.ViewModels
             _infoPanelVM = infoPanelVM;
         }
         /// <summary>
-        /// Detaches only the measurement handlers; the Device handler stays attached.
+        /// Detaches the measurement and Device handlers.
         /// </summary>
         public void Unsubscribe()
         {
+            Device.PropertyChanged -= Model_ForceUpdate;
             MeasurementBase.PropertyChanged -= Model_PropertyChanged;
             MeasurementBase.PropertyChanged -= Model_ForceUpdate;
             MeasurementBase.MeasurementInputSettings.PropertyChanged -= Model_ForceUpdate;
