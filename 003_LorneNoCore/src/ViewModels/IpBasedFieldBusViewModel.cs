@@ -55,12 +55,12 @@ public class IpBasedFieldBusViewModel<TModel> : ObservableValidator where TModel
         }
     }
     /// <summary>
-    /// The device subscription is not removed here, so the device keeps referencing this view model
-    /// after Unsubscribe.
+    /// The device subscription is removed here too, so the device releases this view model.
     /// </summary>
     public void Unsubscribe()
     {
         Model.PropertyChanged -= Model_PropertyChanged;
+        _device.PropertyChanged -= Model_PropertyChanged;
         productionSettings.PropertyChanged -= Model_ForceUpdate;
     }
 
