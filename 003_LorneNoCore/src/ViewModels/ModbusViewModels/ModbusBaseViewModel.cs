@@ -42,11 +42,11 @@ public class ModbusBaseViewModel<TModel>
     }
 
     /// <summary>
-    /// Detaches from the model only; the device subscription stays, so the device keeps this
-    /// instance reachable and can still push start values into the model.
+    /// Detaches from the model and the device.
     /// </summary>
     public void Unsubscribe()
     {
+        _device.PropertyChanged -= Model_ForceUpdate;
         Model.PropertyChanged -= Model_PropertyChanged;
         Model.PropertyChanged -= Model_ForceUpdate;
     }
