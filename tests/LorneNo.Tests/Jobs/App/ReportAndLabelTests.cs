@@ -73,4 +73,27 @@ public class ReportAndLabelTests
             Assert.False(report.HasAnalogOutput);
         }
     }
+
+    [Fact]
+    public async Task J19_label_of_an_output_with_a_map_lists_the_map_and_the_output_points()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var device = DcTransmitter.Create("COM9");
+        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
+        device.SetResource(26251, 0, 3, new DcObjectLink(26261, 0));
+        device.SetResource(26261, 0, 1, new DcObjectLink(26254, 0));
+        device.SetResource(26261, 0, 2, new[] { 0f, 0f, 8f, 2f, 9f, 3f }.SelectMany(BitConverter.GetBytes).ToArray());
+        device.SetResource(26251, 0, 5, new[] { 0f, 4f, 7f, 20f }.SelectMany(BitConverter.GetBytes).ToArray());
+        await app.ConnectAsync(device);
+
+        var label = app.Resolve<LabelDCViewModel>("LabelViewDC");
+        label.GetMeasurementData();
+        label.GetOutputSettingsAnalog();
+        label.GetOutputSettingsBinary();
+        label.GetQRCodeData();
+
+        Assert.Contains("[SetPointsTitle1]\n1: 0=0\n2: 8=2\n3: 9=3\n", label.QRCodeText);
+        Assert.Contains(" V] \n1: 0=4\n2: 7=20\n", label.QRCodeText);
+    }
 }
