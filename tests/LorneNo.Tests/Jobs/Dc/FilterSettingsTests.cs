@@ -48,4 +48,20 @@ public class FilterSettingsTests
         Assert.Equal(24, points.Length);
         Assert.Equal([50f, 10f], new[] { BitConverter.ToSingle(points, 16), BitConverter.ToSingle(points, 20) });
     }
+
+    [Fact]
+    public async Task J16_an_edited_map_point_stays_marked_while_another_point_is_put_back()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        await app.ConnectAsync(DcTransmitter.Create("COM9"));
+        var map = app.Resolve<FilterSettingsViewModel>("FilterSettingsView").MapViewModels[0].Map;
+        var y = map.Map[1].YValue;
+
+        map.Map[0].XValue = 0.5;
+        map.Map[1].YValue = y + 1;
+        map.Map[1].YValue = y;
+
+        Assert.True(app.Warehouse.Device.ConfigEdited.ContainsKey(map.ModelName));
+    }
 }
