@@ -192,7 +192,7 @@ public class AnalogOutputComponentDCViewModel : AnalogOutputComponentBaseViewMod
                 // Determine display type
                 if ((int)InputSource.Id == MeasurementDCInputObjectId)
                 {
-                    var inputMonitorValue = measurement.Monitor.GetInputValue(modeRange.Prefix, measurement.MeasurementInputSettings.InputIndex);
+                    var inputMonitorValue = measurement.Monitor.GetInputValue(modeRange.Prefix, InputSlotIndex);
                     return $"{Math.Round(inputMonitorValue, 3)} {modeRange.FormatUnit()}";
                 }
                 else if ((int)InputSource.Id == DCMappingObjectId)
