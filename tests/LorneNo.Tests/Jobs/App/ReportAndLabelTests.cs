@@ -96,4 +96,24 @@ public class ReportAndLabelTests
         Assert.Contains("[SetPointsTitle1]\n1: 0=0\n2: 8=2\n3: 9=3\n", label.QRCodeText);
         Assert.Contains(" V] \n1: 0=4\n2: 7=20\n", label.QRCodeText);
     }
+
+    [Fact]
+    public async Task J19_an_unavailable_channel_leaves_each_later_output_its_own_map_and_filter()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var device = DcTransmitter.Create("COM9");
+        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 0));
+        device.SetResource(26251, 0, 101, false);
+        device.SetResource(26301, 0, 101, false);
+        await app.ConnectAsync(device);
+
+        var report = app.Resolve<ReportDCViewModel>("ReportViewDC");
+        report.GetOutputSettingsAnalog();
+        report.GetOutputSettingsBinary();
+
+        var (analog, binary) = (report.AnalogOutputSettings.Single(), report.BinaryOutputSettings.Single());
+        Assert.Equal(["SetPointsTitle2", "Filter #2"], new[] { analog.Map!.MapName, analog.Filter!.FilterName });
+        Assert.Equal(["SetPointsTitle4", "Filter #4"], new[] { binary.Map!.MapName, binary.Filter!.FilterName });
+    }
 }
