@@ -81,6 +81,24 @@ public class BinaryOutputTests
         }
     }
 
+    [Fact]
+    public async Task J18_a_dc_binary_output_shows_the_value_of_its_linked_input_not_the_selected_one()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var device = DcTransmitter.Create("COM9");
+        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 4));
+        device.SetResource(26301, 0, 3, new DcObjectLink(26254, 0));
+        await app.ConnectAsync(device);
+        var settings = app.Resolve<FilterSettingsViewModel>("FilterSettingsView");
+
+        settings.SelectedConfiguration = settings.FilterConfigurations[1];
+        settings.SelectedConfiguration.SelectedInputSource = "T_CJ";
+        settings.Measurement.Monitor.InputSlotValues = Enumerable.Range(0, 11).SelectMany(i => BitConverter.GetBytes(i + 0.5f)).ToArray();
+
+        Assert.Equal("500 mV", settings.BinaryOutputViewModels[0].MeasuredValueResult);
+    }
+
     private static float[] Floats(object? bytes) =>
         Enumerable.Range(0, ((byte[])bytes!).Length / 4).Select(i => BitConverter.ToSingle((byte[])bytes!, 4 * i)).ToArray();
 }
