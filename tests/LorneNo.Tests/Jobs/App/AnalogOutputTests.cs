@@ -103,4 +103,22 @@ public class AnalogOutputTests
         Assert.Equal((int)OutputModeEnum.VoltageUnipolar10, device.GetResource(26251, 0, 1));
         Assert.Equal(7.5, device.GetResource(26251, 0, 4));
     }
+
+    [Fact]
+    public async Task J17_a_dc_analog_output_shows_the_value_of_its_linked_input_not_the_selected_one()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var device = DcTransmitter.Create("COM9");
+        device.SetResource(26281, 0, 1, new DcObjectLink(26285, 4));
+        device.SetResource(26251, 0, 3, new DcObjectLink(26254, 0));
+        await app.ConnectAsync(device);
+        var settings = app.Resolve<FilterSettingsViewModel>("FilterSettingsView");
+
+        settings.SelectedConfiguration = settings.FilterConfigurations[1];
+        settings.SelectedConfiguration.SelectedInputSource = "T_CJ";
+        settings.Measurement.Monitor.InputSlotValues = Enumerable.Range(0, 11).SelectMany(i => BitConverter.GetBytes(i + 0.5f)).ToArray();
+
+        Assert.Equal("500 mV", settings.AnalogOutputViewModels[0].MeasureValueResult);
+    }
 }
