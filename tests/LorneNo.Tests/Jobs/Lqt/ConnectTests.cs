@@ -40,4 +40,16 @@ public class ConnectTests
         Assert.Equal(ConnectionStatusEnum.Disconnected, panel.ConnectionStatus);
         Assert.Null(panel.SelectedDevice);
     }
+
+    [Fact]
+    public async Task J2_connecting_an_unsupported_device_ends_offline()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+
+        await app.ConnectAsync(new SimulatedLegacyDevice("COM7"));
+
+        Assert.Contains("Unsupported_device", app.Dialogs.Titles);
+        Assert.Equal(ConnectionStatusEnum.Offline, app.InfoPanel.ConnectionStatus);
+    }
 }
