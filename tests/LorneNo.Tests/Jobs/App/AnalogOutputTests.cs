@@ -121,4 +121,28 @@ public class AnalogOutputTests
 
         Assert.Equal("500 mV", settings.AnalogOutputViewModels[0].MeasureValueResult);
     }
+
+    [Fact]
+    public async Task J17_an_out_of_range_point_still_refuses_the_apply_after_a_sibling_point_is_edited_and_set_back()
+    {
+        using var app = new TestApp();
+        await app.StartAsync();
+        var device = new SimulatedLqtDevice("COM7", LqtModel.Lqt40)
+        {
+            ["NominalRangeCurrent"] = 5L * 65536, ["NominalRangeVoltage"] = 100L * 65536,
+            ["AO1Polarity"] = "UP", ["AO1Unit"] = "mA", ["AO1NominalRange"] = 20L * 65536, ["AO1Active"] = 1L,
+            ["AO1Point0Active"] = 1L, ["AO1Point0Out"] = 4L * 1048576,
+            ["AO1Point1Active"] = 1L, ["AO1Point1In"] = 1L * 262144, ["AO1Point1Out"] = 20L * 1048576,
+        };
+        await app.ConnectAsync(device);
+        var points = app.Resolve<AnalogOutputViewModel>("AnalogView").AnalogOutputList[0].AnalogOutputCalibrationPointsList;
+
+        points[1].Point.OutputValue = 25;
+        points[0].Point.OutputValue += 1;
+        points[0].Point.OutputValue -= 1;
+        await app.InfoPanel.ApplyConfigurationCommand.ExecuteAsync(null);
+
+        Assert.Contains("ApplyFailed", app.Dialogs.Titles);
+        Assert.Equal(20L * 1048576, device["AO1Point1Out"]);
+    }
 }
