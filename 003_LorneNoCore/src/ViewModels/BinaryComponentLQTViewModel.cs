@@ -59,11 +59,11 @@ namespace LorneNo.Core.ViewModels
         }
 
         /// <summary>
-        /// Detaches from the alarm model and the production settings. The device subscription made
-        /// in the constructor is not removed here.
+        /// Detaches from the device, the alarm model and the production settings.
         /// </summary>
         public void Unsubscribe()
         {
+            _device.PropertyChanged -= Model_ForceUpdate;
             Alarm.PropertyChanged -= Model_PropertyChanged;
             Alarm.PropertyChanged -= Model_ForceUpdate;
             productionSettings.PropertyChanged -= ProductionSettings_Changed;
