@@ -150,6 +150,7 @@ public class AnalogOutputComponentViewModel : AnalogOutputComponentBaseViewModel
         // method, not the instance.
         AnalogOutput.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(Model_PropertyChanged);
         AnalogOutput.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.Model_ForceUpdate);
+        Device.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.Model_ForceUpdate);
         AnalogOutput.AnalogOutputCalibrationPoints.ToList().ForEach(x =>
         {
             x.PropertyChanged -= this.SetPoint_PropertyChanged;
@@ -169,6 +170,7 @@ public class AnalogOutputComponentViewModel : AnalogOutputComponentBaseViewModel
             this.measurementLT10.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(Measurement_PropertyChanged);
             this.productionSettingsLT10.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(ProductionSettings_Changed);
             this.productionSettingsLT10.AcInputConfig.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(ProductionSettings_Changed);
+            this.measurementLT10.MeasurementLT10Input.CollectionChanged -= MeasurementLT10Input_CollectionChanged;
             this.measurementLT10.MeasurementLT10Input.ToList().ForEach(x =>
             {
                 x.PropertyChanged -= this.MeasurementInput_MeasuredValueChanged;
