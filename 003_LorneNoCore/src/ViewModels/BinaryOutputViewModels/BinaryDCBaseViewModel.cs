@@ -57,6 +57,9 @@ public class BinaryDCBaseViewModel<TModel> : ObservableObject
         this.Model.PropertyChanged -= Model_PropertyChanged;
         this.Model.PropertyChanged -= Model_ForceUpdate;
         this._measurement.PropertyChanged -= Model_ForceUpdate;
+        this._device.PropertyChanged -= Model_ForceUpdate;
+        this._measurement.MeasurementInputSettings.PropertyChanged -= Model_InputUpdate;
+        this._measurement.Monitor.PropertyChanged -= Model_ForceUpdate;
     }
     void HideShowAlarmMode()
     {
