@@ -45,8 +45,7 @@ namespace LorneNo.Core.ViewModels
         }
         public void Unsubscribe()
         {
-            // The device model subscription made in the constructor is not removed here, so the
-            // device still holds a reference to this instance.
+            _deviceModel.PropertyChanged -= Model_ForceUpdate;
             AnalogOutputList.ForEach(x => x.PropertyChanged -= Model_ForceUpdate);
             AnalogOutputList.ForEach(x => x.Unsubscribe());
             if (_measurementLQT != null)
