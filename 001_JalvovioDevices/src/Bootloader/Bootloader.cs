@@ -161,7 +161,7 @@ namespace Jalvovio.Devices.Bootloader
             // Bytes per millisecond equals kilobytes (1000 bytes) per second. For example, 8192
             // bytes in 2000 ms gives 4.096.
             Trace.WriteLine(
-                $"Transferred {fwBinary.Length} bytes in {totalMs} ms. {((double)fwBinary.Length / totalMs)} kB/s.");
+                $"Transferred {fwBinary.Length} bytes in {totalMs} ms. {fwBinary.Length / totalMs} kB/s.");
 
             // Send the 'End of Transmission' character.
             await _device.WriteAsync(new BootloaderTxPacket(new byte[] { BYTE_ETX })).ConfigureAwait(false);              

@@ -54,7 +54,7 @@ public class FilterModel : ValidationModel
             {
                 if (value is ObjectLink.ObjectInstanceLink objectLinkOption)
                 {
-                    SetProperty(ref inputSource, (ObjectLink)objectLinkOption, validate: true);
+                    SetProperty(ref inputSource, objectLinkOption, validate: true);
                 }
             },
             (ObjectLink.ObjectInstanceLink currentLink) =>
@@ -65,12 +65,12 @@ public class FilterModel : ValidationModel
                     if (currentLink.Id != objectLinkOption.Id ||
                         currentLink.Instance != objectLinkOption.Instance)
                     {
-                        SetProperty(ref inputSource, (ObjectLink)objectLinkOption, validate: true);
+                        SetProperty(ref inputSource, objectLinkOption, validate: true);
                     }
                 }
                 else
                 {
-                    SetProperty(ref inputSource, (ObjectLink)value, validate: true);
+                    SetProperty(ref inputSource, value, validate: true);
                 }
             }
         );

@@ -61,7 +61,7 @@ public sealed class LogSettings : ValidationModel
 
         // Packs value, min, max and average into bits 0 to 3; for example only min and average
         // give 10.
-        return (byte)((IEnumerable<bool>)IncludeResult).Select((b, index) => b ? (1 << index) : 0).Sum();
+        return (byte)IncludeResult.Select((b, index) => b ? (1 << index) : 0).Sum();
     }
 
     public void DeactivateLogSettings()

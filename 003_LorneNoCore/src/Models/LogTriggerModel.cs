@@ -102,7 +102,7 @@ public sealed class LogTriggerModel : Alarm
 
             // Entries missing from the payload stay zero, so the list is always four long before
             // filling.
-            AlarmThresholds = [(double)0, (double)0, (double)0, (double)0];
+            AlarmThresholds = [0, 0, 0, 0];
 
             // More than sixteen bytes would index past the four slots and throw.
             for (int i = 0; i < byteCount; i++)

@@ -80,7 +80,7 @@ public class MapModel : ValidationModel
             {
                 if (value is ObjectLink.ObjectInstanceLink objectLinkOption)
                 {
-                    SetProperty(ref inputSource, (ObjectLink)objectLinkOption, validate: true);
+                    SetProperty(ref inputSource, objectLinkOption, validate: true);
                 }
             },
             (ObjectLink.ObjectInstanceLink currentLink) =>
@@ -91,12 +91,12 @@ public class MapModel : ValidationModel
                     if (currentLink.Id != objectLinkOption.Id ||
                         currentLink.Instance != objectLinkOption.Instance)
                     {
-                        SetProperty(ref inputSource, (ObjectLink)objectLinkOption, validate: true);
+                        SetProperty(ref inputSource, objectLinkOption, validate: true);
                     }
                 }
                 else
                 {
-                    SetProperty(ref inputSource, (ObjectLink)value, validate: true);
+                    SetProperty(ref inputSource, value, validate: true);
                 }
             }
         );

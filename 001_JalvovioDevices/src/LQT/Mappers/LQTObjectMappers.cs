@@ -42,7 +42,7 @@ namespace Jalvovio.Devices.LQT.Mappers
         {
             inst => new AOModeMapper(new ResourceId(1), new ParameterPath("AnalogProdConfigurationSettings", $"AO{inst.Value+1}NominalRange"),new ParameterPath("AnalogProdConfigurationSettings", $"AO{inst.Value+1}Polarity"), new ParameterPath("AnalogProdConfigurationSettings", $"AO{inst.Value+1}Unit")),
             inst => new AOStateMapper(new ResourceId(2), new ParameterPath("AnalogUserSettings", $"AO{inst.Value + 1}Active"), new ParameterPath("AnalogUserSettings", $"AO{inst.Value + 1}ForcedMode")),
-            inst => new ObjectLinkMapper(new ResourceId(3), new ParameterPath("AnalogUserSettings", $"AO{inst.Value + 1}Type"), new ObjectId(26254), obj => new ObjectInstanceId((int)Convert.ToInt32(obj)), a=> (object)Convert.ToByte(a.Value)),
+            inst => new ObjectLinkMapper(new ResourceId(3), new ParameterPath("AnalogUserSettings", $"AO{inst.Value + 1}Type"), new ObjectId(26254), obj => new ObjectInstanceId(Convert.ToInt32(obj)), a=> (object)Convert.ToByte(a.Value)),
             inst => new AOForcedDataMapper(new ResourceId(4), new ParameterPath("AnalogUserSettings", $"AO{inst.Value+1}ForcedData"), new ParameterPath("AnalogProdConfigurationSettings", $"AO{inst.Value+1}NominalRange"), new ParameterPath("AnalogProdConfigurationSettings", $"AO{inst.Value+1}Polarity")),
             inst => new AOPointsMapper<Parameters.AnalogUserSettings>(new ResourceId(5), new ParameterPath("AnalogUserSettings", $"AO{inst.Value + 1}Type"), 
                 new ParameterPath("AcInputConfigSettings", "NominalRangeVoltage"), 

@@ -35,7 +35,7 @@ namespace Jalvovio.Devices.LQT.Parameters
         /// changes all seven. It is computed at type initialization and must stay above
         /// _parameters, which reads it.
         /// </summary>
-        private static float SCALE_FACTOR_U = SCALE_FACTOR_100K * (float) Math.Sqrt((double) 3);
+        private static float SCALE_FACTOR_U = SCALE_FACTOR_100K * (float) Math.Sqrt(3);
         /// <summary>
         /// Equals 1,000,000 × π/180 (0.017453293 × 1,000,000). Only the PA group at read position 9
         /// uses it. Like SCALE_FACTOR_U it is a non-const static field, so it must be set before

@@ -34,7 +34,7 @@ namespace Jalvovio.Devices.SerialCommunication.LQTLL
 
             // The first field is the whole packet length, header and CRC included, and must equal
             // the buffer length exactly.
-            var nextPacketSize = (ushort)BigEndianBitConverter.ToUInt16(data, 0);
+            var nextPacketSize = BigEndianBitConverter.ToUInt16(data, 0);
             if (nextPacketSize != data.Length)
             {
                 return default;
@@ -48,8 +48,8 @@ namespace Jalvovio.Devices.SerialCommunication.LQTLL
                 return default;
             }
 
-            var id = (ushort)BigEndianBitConverter.ToUInt16(data, sizeof(ushort));
-            var function = (ushort)BigEndianBitConverter.ToUInt16(data, sizeof(ushort) * 2);
+            var id = BigEndianBitConverter.ToUInt16(data, sizeof(ushort));
+            var function = BigEndianBitConverter.ToUInt16(data, sizeof(ushort) * 2);
             // Example: a 10-byte packet carries 10 - 6 - 2 = 2 payload bytes.
             var payloadLength = nextPacketSize - HEADER_LENGTH - CRC_LENGTH;
 
