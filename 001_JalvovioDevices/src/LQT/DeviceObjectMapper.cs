@@ -289,9 +289,7 @@ namespace Jalvovio.Devices.LQT
         {
             // ToArray makes the lazy chain from InstantiateDynamicObjects run here, once. Mapping
             // lambdas and definition lookups are not run again when the result is enumerated.
-            var instances = objectInstanceList.Select(entry => new LQTDynamicObjectInstance(_objectDefinitionsService.GetObjectDefinition(entry.Id.ObjectId, entry.Id.ObjectVersion), entry.Instance, entry.IsActive)).ToArray();
-            
-            return instances;
+            return objectInstanceList.Select(entry => new LQTDynamicObjectInstance(_objectDefinitionsService.GetObjectDefinition(entry.Id.ObjectId, entry.Id.ObjectVersion), entry.Instance, entry.IsActive)).ToArray();
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ public class NavigationViewVisibilityConverter : IValueConverter
                 // The non-list value is cast to DeviceEnum, except for DeviceSelected, which
                 // compares its text with "-". An LQT entry is also shown when the device is
                 // Unknown.
-                bool v2 = parameter.ToString() switch
+                v = parameter.ToString() switch
                 {
                     ("LQTType") => (DeviceEnum)value == DeviceEnum.LQT || (DeviceEnum)value == DeviceEnum.Unknown,
                     ("LT10Type") => (DeviceEnum)value == DeviceEnum.LT10I || (DeviceEnum)value == DeviceEnum.LT10U,
@@ -69,7 +69,6 @@ public class NavigationViewVisibilityConverter : IValueConverter
                     ("DeviceSelected") => value.ToString() != "-",
                     _ => throw new NotSupportedException($"Could not find parameter: {parameter}"),
                 };
-                v = v2;
             }
             // Any non-null value that is neither a list nor a handled case has already thrown, so
             // only a known result gets here.

@@ -28,11 +28,10 @@ public class FileService : IFileService
 
     public async Task<Stream> OpenFileAsync(string path)
     {
-        StorageFile file = await StorageFile.GetFileFromPathAsync(path.ToString());
+        StorageFile file = await StorageFile.GetFileFromPathAsync(path);
         // The stream is opened for writing even though the method is named Open, so callers get a
         // writable stream and own its disposal.
-        Stream stream = await file.OpenStreamForWriteAsync();
-        return stream;
+        return await file.OpenStreamForWriteAsync();
     }
 
     public async Task<string> GetFileContentAsStringAsync(string filePath)
@@ -44,8 +43,7 @@ public class FileService : IFileService
         uint length = buffer.Length;
         // The whole buffer is read as one string using the reader's default encoding, which is
         // UTF-8, so an empty file yields an empty string.
-        string text = reader.ReadString(length);
-        return text;
+        return reader.ReadString(length);
     }
 
     public async Task DeleteFileAsync(string filePath)

@@ -44,9 +44,8 @@ public sealed class EditedAttribute : ValidationAttribute
             throw new InvalidOperationException($"Failed to get property value from: {instance}");
         }
 
-        var initialConfigValue = ((List<InitialConfiguration>)initialConfigList)
+        return ((List<InitialConfiguration>)initialConfigList)
             .FirstOrDefault(x => x.PropertyName == propertyName)?.Value;
-        return initialConfigValue;
     }
 
     protected override ValidationResult IsValid(object? newValue, ValidationContext validationContext)

@@ -81,8 +81,7 @@ namespace LorneNo.Core.Business
         {
             // A new list is returned, so callers can add or remove items without changing the
             // warehouse.
-            List<object> filteredList = new List<object>(AvailableModels.FindAll(e => e is TModel));
-            return filteredList;
+            return new List<object>(AvailableModels.FindAll(e => e is TModel));
         }
 
         /// <summary>

@@ -226,8 +226,7 @@ public class AnalogOutputComponentDCViewModel : AnalogOutputComponentBaseViewMod
         }
         else if (map.InputSource is ObjectLink.ObjectInstanceLink mapInputSource && (int)mapInputSource.Id == MeasurementDCInputObjectId)
         {
-            var sr = (int)mapInputSource.Instance;
-            return sr;
+            return (int)mapInputSource.Instance;
         }
         else if (filter.InputSource is ObjectLink.ObjectInstanceLink filterInputSource && (int)filterInputSource.Id == MeasurementDCInputObjectId)
         {

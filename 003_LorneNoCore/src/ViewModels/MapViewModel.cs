@@ -281,8 +281,7 @@ public sealed class MapViewModel : ObservableObject
 	{
 		get
 		{
-			List<string> myList = Enum.GetNames(typeof(LowEndEnum)).ToList();
-			return myList;
+			return Enum.GetNames(typeof(LowEndEnum)).ToList();
 		}
 	}
 
@@ -290,8 +289,7 @@ public sealed class MapViewModel : ObservableObject
 	{
 		get
 		{
-			List<string> myList = Enum.GetNames(typeof(HighEndEnum)).ToList();
-			return myList;
+			return Enum.GetNames(typeof(HighEndEnum)).ToList();
 		}
 	}
 

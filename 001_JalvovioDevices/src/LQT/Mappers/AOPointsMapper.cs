@@ -99,8 +99,7 @@ namespace Jalvovio.Devices.LQT.Mappers
                 rv.Add(outB);
             }
 
-            var rvv = rv.SelectMany(a => a).ToArray();
-            return rvv;
+            return rv.SelectMany(a => a).ToArray();
         }
 
         /// <summary>

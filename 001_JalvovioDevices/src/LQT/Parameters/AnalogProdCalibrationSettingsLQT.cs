@@ -53,10 +53,8 @@ namespace Jalvovio.Devices.LQT.Parameters
         {
             // Prefixes run from AO1 to AO6. Channel numbers start at 1 so the first output gets
             // offset 0.
-            IEnumerable<(ParameterDefinition, ReadWritePositions)> channelParameters = Enumerable.Range(1, NUMBER_OF_CHANNELS)
+            return Enumerable.Range(1, NUMBER_OF_CHANNELS)
                         .SelectMany(i => GenerateChannelDefinitions($"AO{i}", i));
-
-            return channelParameters;
         }
 
         private static IEnumerable<(ParameterDefinition, ReadWritePositions)> GenerateChannelDefinitions(string channelPrefix, int channelNumber)

@@ -40,8 +40,7 @@ internal class ParameterCache :
 
             if (_cache.ContainsKey(key))
             {
-                var v = _cache[key];
-                return v;
+                return _cache[key];
             }
 
             // Returns null when the generator did not produce the requested key.
