@@ -104,10 +104,10 @@ public class TranslationConverter : IValueConverter
                 suffix = value2.Substring(value2.Length - 3);
                 value2 = value2.Substring(0, value2.Length - 2);
             }
-            var car = resourceLoader.GetString(value2.ToString());
+            var translation = resourceLoader.GetString(value2.ToString());
             // Unlike the short path below, an untranslated value shows its key, not an empty
             // string.
-            return car != "" ? car + suffix : value2;
+            return translation != "" ? translation + suffix : value2;
         }
 
         string valueString = value.ToString() ?? throw new InvalidOperationException();

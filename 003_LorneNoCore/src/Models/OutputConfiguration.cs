@@ -119,7 +119,7 @@ public class OutputConfiguration: ObservableObject
     public string OutputName => OutputModel switch
     {
         AnalogOutputDCModel model => $"{Localization.GetDisplayName("AnalogOutputTitle")}{model.InstanceId + 1}",
-        BinaryDCModel model1 => $"{Localization.GetDisplayName("BinaryOutputTitle")}{model1.InstanceId + 1}",
+        BinaryDCModel model => $"{Localization.GetDisplayName("BinaryOutputTitle")}{model.InstanceId + 1}",
         LogTriggerModel => Localization.GetDisplayName("LogTriggerTitle"),
         _ => throw new InvalidOperationException()
     };

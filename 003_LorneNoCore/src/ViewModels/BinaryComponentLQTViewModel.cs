@@ -439,13 +439,13 @@ namespace LorneNo.Core.ViewModels
                 // Item1 holds the scale value. Primary divided by secondary gives the transformer
                 // ratio, for example 10000/100 V and 500/5 A give 100 × 100 = 10000. A zero
                 // secondary value makes the ratio infinite.
-                var q = measurement.InputScales[SelectedMeasurementTypeEnum.Primary][MeasurementTypeLQTEnum.Voltage.ToString()].Item1;
-                var ql = measurement.InputScales[SelectedMeasurementTypeEnum.Secondary][MeasurementTypeLQTEnum.Voltage.ToString()].Item1;
-                var i = measurement.InputScales[SelectedMeasurementTypeEnum.Primary][MeasurementTypeLQTEnum.Current.ToString()].Item1;
-                var il = measurement.InputScales[SelectedMeasurementTypeEnum.Secondary][MeasurementTypeLQTEnum.Current.ToString()].Item1;
-                var u = q / ql;
+                var primaryVoltage = measurement.InputScales[SelectedMeasurementTypeEnum.Primary][MeasurementTypeLQTEnum.Voltage.ToString()].Item1;
+                var secondaryVoltage = measurement.InputScales[SelectedMeasurementTypeEnum.Secondary][MeasurementTypeLQTEnum.Voltage.ToString()].Item1;
+                var primaryCurrent = measurement.InputScales[SelectedMeasurementTypeEnum.Primary][MeasurementTypeLQTEnum.Current.ToString()].Item1;
+                var secondaryCurrent = measurement.InputScales[SelectedMeasurementTypeEnum.Secondary][MeasurementTypeLQTEnum.Current.ToString()].Item1;
+                var voltageRatio = primaryVoltage / secondaryVoltage;
 
-                return i / il * u;
+                return primaryCurrent / secondaryCurrent * voltageRatio;
             }
         }
         public string BinaryPulseLengthScaleFactorUnitVoltage

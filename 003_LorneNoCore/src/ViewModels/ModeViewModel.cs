@@ -248,15 +248,15 @@ namespace LorneNo.Core.ViewModels
             controller.ReinitializeApplication();
             warehouse.Device.Type = configuration;
 
-            var parameters1 = this.configurationLoader.GetConfigurationParameters(modelDeviceSettings, deviceSettings, modifiedDeviceSettings, warehouse.LWM2MAttributesInModel.ToList())
+            var parameters = this.configurationLoader.GetConfigurationParameters(modelDeviceSettings, deviceSettings, modifiedDeviceSettings, warehouse.LWM2MAttributesInModel.ToList())
                 .Match(p =>
                     p,
                 msg =>
                     throw new InvalidOperationException(msg));
 
-            if (await VerifyParameterUpdateAsync(parameters1.UnknownParameters))
+            if (await VerifyParameterUpdateAsync(parameters.UnknownParameters))
             {
-                parameters1.ApplyKnownParameters();
+                parameters.ApplyKnownParameters();
             }
         }
         public OfflineConfiguration SelectedConfiguration

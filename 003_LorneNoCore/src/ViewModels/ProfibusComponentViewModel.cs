@@ -86,9 +86,9 @@ public class ProfibusComponentViewModel : ObservableObject
     {
         // Uses a fixed "Profibus" substring rather than the type name, so any ModelName containing
         // it is included.
-        List<InitialConfiguration> filterConfigs = _device.InitialConfigValues.Where(x => x.ModelName.Contains("Profibus")).ToList();
+        List<InitialConfiguration> profibusConfigs = _device.InitialConfigValues.Where(x => x.ModelName.Contains("Profibus")).ToList();
 
-        Profibus.InitialConfigValues = filterConfigs;
+        Profibus.InitialConfigValues = profibusConfigs;
     }
 
     public string ProfibusAddress
