@@ -86,12 +86,12 @@ namespace Jalvovio.Devices.SerialCommunication.LQTLL
             BigEndianBitConverter.GetBytes(Id).CopyTo(packet, 2);
             BigEndianBitConverter.GetBytes(Function).CopyTo(packet, 4);
             packet[6] = SubPacketId;
-            Payload.Span.CopyTo(packet.AsSpan(7));
+            Payload.Span.CopyTo(packet.AsSpan(HEADER_LENGTH));
             // The CRC-16 covers everything before its own field. For a 14-byte packet it covers
             // bytes 0–11 and is stored big-endian in bytes 12–13.
             BigEndianBitConverter.GetBytes(Crc16.Calculate(packet, 0, packetLength - CRC_LENGTH)).CopyTo(
                 packet,
-                packetLength - 2);
+                packetLength - CRC_LENGTH);
             return packet;
         }
 

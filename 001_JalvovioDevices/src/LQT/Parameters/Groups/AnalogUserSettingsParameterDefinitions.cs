@@ -147,8 +147,7 @@ namespace Jalvovio.Devices.LQT.Parameters.Groups
 
         private static uint GetChannelOffsetRead(int channelNumber) 
         { 
-            // The factor 5 must stay equal to NUMBER_OF_POINTS_PER_CHANNEL.
-            var sizePointsPerChannel = (uint)(_pointParameters.Where(x => x.Item4.ReadPosition != null).ToList().Count * 5);
+            var sizePointsPerChannel = (uint)(_pointParameters.Where(x => x.Item4.ReadPosition != null).ToList().Count * NUMBER_OF_POINTS_PER_CHANNEL);
             // The read stride per channel is the channel parameters plus five of each readable
             // point parameter. Channel 1 always starts at 0.
             return (uint)((_channelParameters.ToList().Count + sizePointsPerChannel) * (channelNumber - 1));
@@ -159,7 +158,7 @@ namespace Jalvovio.Devices.LQT.Parameters.Groups
             // k and m have one point fewer each, which removes two slots from the write layout.
             int numMissingPointsPerChannel = 2;
             // With six writable point parameters this gives 6 * 5 - 2 = 28 slots per channel.
-            var sizePointsPerChannel = (uint)(_pointParameters.Where(x => x.Item4.WritePosition != null).ToList().Count * 5) - numMissingPointsPerChannel;
+            var sizePointsPerChannel = (uint)(_pointParameters.Where(x => x.Item4.WritePosition != null).ToList().Count * NUMBER_OF_POINTS_PER_CHANNEL) - numMissingPointsPerChannel;
 
             return (uint)((_channelParameters.Where(x => x.Item3.WritePosition != null).ToList().Count + sizePointsPerChannel) * (channelNumber - 1));
         }
