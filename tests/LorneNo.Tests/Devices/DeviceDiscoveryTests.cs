@@ -6,7 +6,7 @@ using Xunit;
 namespace LorneNo.Tests.Devices;
 
 /// <summary>
-/// J1: a plugged-in transmitter is classified by DeviceDiscoveryService and announced by the
+/// A plugged-in transmitter is classified by DeviceDiscoveryService and announced by the
 /// service that AppBootstrapper's DeviceServiceBuilder chain composes.
 /// </summary>
 public class DeviceDiscoveryTests
@@ -23,7 +23,7 @@ public class DeviceDiscoveryTests
 
     [Theory]
     [MemberData(nameof(Devices))]
-    public async Task J1_a_plugged_in_device_is_discovered_as_its_kind(string kind, string name, string firmware)
+    public async Task A_plugged_in_device_is_discovered_as_its_kind(string kind, string name, string firmware)
     {
         SimulatedSerialDevice device = kind switch
         {

@@ -13,7 +13,7 @@ public class AnalogOutputTests
     [InlineData("LQT40", 2)]
     [InlineData("LT10", 1)]
     [InlineData("DC", 2)]
-    public async Task J17_analog_outputs_are_set_to_a_fixed_value_and_off_or_duplicated(string model, int outputs)
+    public async Task Analog_outputs_are_set_to_a_fixed_value_and_off_or_duplicated(string model, int outputs)
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -83,7 +83,7 @@ public class AnalogOutputTests
     }
 
     [Fact]
-    public async Task J17_a_dc_output_switched_to_a_unipolar_mode_refuses_a_negative_fixed_value()
+    public async Task A_dc_output_switched_to_a_unipolar_mode_refuses_a_negative_fixed_value()
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -105,7 +105,7 @@ public class AnalogOutputTests
     }
 
     [Fact]
-    public async Task J17_a_dc_analog_output_shows_the_value_of_its_linked_input_not_the_selected_one()
+    public async Task A_dc_analog_output_shows_the_value_of_its_linked_input_not_the_selected_one()
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -123,7 +123,7 @@ public class AnalogOutputTests
     }
 
     [Fact]
-    public async Task J17_an_out_of_range_point_still_refuses_the_apply_after_a_sibling_point_is_edited_and_set_back()
+    public async Task An_out_of_range_point_still_refuses_the_apply_after_a_sibling_point_is_edited_and_set_back()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -12,7 +12,7 @@ public class BinaryOutputTests
     [Theory]
     [InlineData("LQT40")]
     [InlineData("DC")]
-    public async Task J18_binary_outputs_and_log_trigger_are_set_to_fixed_pulse_and_alarm_mode(string model)
+    public async Task Binary_outputs_and_log_trigger_are_set_to_fixed_pulse_and_alarm_mode(string model)
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -82,7 +82,7 @@ public class BinaryOutputTests
     }
 
     [Fact]
-    public async Task J18_a_dc_binary_output_shows_the_value_of_its_linked_input_not_the_selected_one()
+    public async Task A_dc_binary_output_shows_the_value_of_its_linked_input_not_the_selected_one()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -7,8 +7,8 @@ using Xunit;
 namespace LorneNo.Tests.Jobs.App;
 
 /// <summary>
-/// The rules of 002's converters that decide what the menu (J22), the info panel and the security
-/// header (J2, J14) offer.
+/// The rules of 002's converters that decide what the menu, the info panel and the security
+/// header offer.
 /// </summary>
 public class ConverterRuleTests
 {

@@ -17,7 +17,7 @@ public class FieldbusTests
     [InlineData("ProfinetView", 2L)]
     [InlineData("ModbusTcpView", 3L)]
     [InlineData("EthernetIpView", 4L)]
-    public async Task J15_fieldbus_settings_edited_in_their_view_reach_the_device(string view, long networkType)
+    public async Task Fieldbus_settings_edited_in_their_view_reach_the_device(string view, long networkType)
     {
         using var app = new TestApp();
         await app.StartAsync();

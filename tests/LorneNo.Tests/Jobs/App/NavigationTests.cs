@@ -19,7 +19,7 @@ public class NavigationTests
     [InlineData("DC", "LabelViewDC", "ReportViewDC")]
     [InlineData("LT10", "LabelViewLT10", "ReportViewLT10")]
     [InlineData("LT10-1", "LabelViewLT10", "ReportViewLT10")]
-    public async Task J22_every_entry_that_the_main_page_menu_shows_leads_to_a_view_model_that_the_app_has_a_template_for(string family, string label, string report)
+    public async Task Every_entry_that_the_main_page_menu_shows_leads_to_a_view_model_that_the_app_has_a_template_for(string family, string label, string report)
     {
         // Each menu item of MainPage: its tag and, where its visibility is bound, the converter parameter and the bound path.
         var items = Regex.Matches(Source("MainPage.xaml.cs"), "Tag = \"(\\w+)\"((?:(?!Tag = \").)*)", RegexOptions.Singleline)

@@ -19,7 +19,7 @@ public class ReportAndLabelTests
     [Theory]
     [InlineData("DC")]
     [InlineData("LQT40")]
-    public async Task J19_label_and_report_describe_the_device_and_its_outputs_and_a_long_mapping_is_cut(string model)
+    public async Task Label_and_report_describe_the_device_and_its_outputs_and_a_long_mapping_is_cut(string model)
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -75,7 +75,7 @@ public class ReportAndLabelTests
     }
 
     [Fact]
-    public async Task J19_label_of_an_output_with_a_map_lists_the_map_and_the_output_points()
+    public async Task Label_of_an_output_with_a_map_lists_the_map_and_the_output_points()
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -98,7 +98,7 @@ public class ReportAndLabelTests
     }
 
     [Fact]
-    public async Task J19_an_unavailable_channel_leaves_each_later_output_its_own_map_and_filter()
+    public async Task An_unavailable_channel_leaves_each_later_output_its_own_map_and_filter()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -9,7 +9,7 @@ namespace LorneNo.Tests.Jobs.App;
 public class SettingsAndAboutTests
 {
     [Fact]
-    public void J21_the_language_is_chosen_by_name_and_the_about_view_shows_the_version()
+    public void The_language_is_chosen_by_name_and_the_about_view_shows_the_version()
     {
         using var app = new TestApp();
         var settings = app.Resolve<SettingsViewModel>("SettingsView");

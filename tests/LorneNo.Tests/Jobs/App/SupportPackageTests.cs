@@ -10,7 +10,7 @@ namespace LorneNo.Tests.Jobs.App;
 public class SupportPackageTests
 {
     [Fact]
-    public async Task J20_a_support_package_is_exported_as_zip_and_imported_back_into_the_models()
+    public async Task A_support_package_is_exported_as_zip_and_imported_back_into_the_models()
     {
         using var app = new TestApp();
         await app.StartAsync();

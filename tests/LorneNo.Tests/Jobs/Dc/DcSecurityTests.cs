@@ -8,7 +8,7 @@ namespace LorneNo.Tests.Jobs.Dc;
 public class DcSecurityTests
 {
     [Fact]
-    public async Task J14_lock_unlock_and_permanent_lock_reach_the_device_and_come_back_as_its_status()
+    public async Task Lock_unlock_and_permanent_lock_reach_the_device_and_come_back_as_its_status()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -9,7 +9,7 @@ namespace LorneNo.Tests.Jobs.Dc;
 public class FilterSettingsTests
 {
     [Fact]
-    public async Task J16_filter_and_map_chained_before_an_output_reach_the_device()
+    public async Task Filter_and_map_chained_before_an_output_reach_the_device()
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -50,7 +50,7 @@ public class FilterSettingsTests
     }
 
     [Fact]
-    public async Task J16_an_edited_map_point_stays_marked_while_another_point_is_put_back()
+    public async Task An_edited_map_point_stays_marked_while_another_point_is_put_back()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -4,7 +4,7 @@ using Xunit;
 namespace LorneNo.Tests.Jobs.Dc;
 
 /// <summary>
-/// The rules the log jobs (J12, J13) rest on: which recording of a measurement log is kept, and how
+/// The rules the log jobs rest on: which recording of a measurement log is kept, and how
 /// damaged or unknown records of either log are passed on.
 /// </summary>
 public class LogParsingRuleTests

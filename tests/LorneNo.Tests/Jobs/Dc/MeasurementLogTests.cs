@@ -33,7 +33,7 @@ public class MeasurementLogTests
     }
 
     [Fact]
-    public async Task J13_the_measurement_log_is_read_into_a_csv_file_and_log_settings_are_applied()
+    public async Task The_measurement_log_is_read_into_a_csv_file_and_log_settings_are_applied()
     {
         using var app = new TestApp();
         await app.StartAsync();

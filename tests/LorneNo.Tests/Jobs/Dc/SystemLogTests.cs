@@ -28,7 +28,7 @@ public class SystemLogTests
     }
 
     [Fact]
-    public async Task J12_the_system_log_is_read_from_the_device_into_a_json_file()
+    public async Task The_system_log_is_read_from_the_device_into_a_json_file()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -9,7 +9,7 @@ namespace LorneNo.Tests.Jobs.Lqt;
 public class ApplyConfigurationTests
 {
     [Fact]
-    public async Task J5_applied_user_settings_are_stored_in_the_device_and_an_out_of_range_value_is_refused()
+    public async Task Applied_user_settings_are_stored_in_the_device_and_an_out_of_range_value_is_refused()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -20,7 +20,7 @@ public class ConfigurationFileTests
     }
 
     [Fact]
-    public async Task J6_save_writes_the_user_settings_to_an_lqt_file()
+    public async Task Save_writes_the_user_settings_to_an_lqt_file()
     {
         using var app = await ConnectedAsync(d =>
         {
@@ -48,7 +48,7 @@ public class ConfigurationFileTests
     }
 
     [Fact]
-    public async Task J6_save_as_asks_for_a_new_file_after_a_save()
+    public async Task Save_as_asks_for_a_new_file_after_a_save()
     {
         using var app = await ConnectedAsync(_ => { });
         var mode = app.Resolve<ModeViewModel>("ModeView");
@@ -63,7 +63,7 @@ public class ConfigurationFileTests
     }
 
     [Fact]
-    public async Task J7_load_puts_the_file_values_into_the_models_and_a_wrong_file_is_refused()
+    public async Task Load_puts_the_file_values_into_the_models_and_a_wrong_file_is_refused()
     {
         using var app = await ConnectedAsync(_ => { });
         var mode = app.Resolve<ModeViewModel>("ModeView");

@@ -8,7 +8,7 @@ namespace LorneNo.Tests.Jobs.Lqt;
 public class ConnectTests
 {
     [Fact]
-    public async Task J2_connect_shows_the_device_info_and_disconnect_ends_the_session()
+    public async Task Connect_shows_the_device_info_and_disconnect_ends_the_session()
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -42,7 +42,7 @@ public class ConnectTests
     }
 
     [Fact]
-    public async Task J2_connecting_an_unsupported_device_ends_offline()
+    public async Task Connecting_an_unsupported_device_ends_offline()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -11,7 +11,7 @@ public class DeviceActionTests
     [Theory]
     [InlineData("DC")]
     [InlineData("LQT60F")]
-    public async Task J11_led_test_clock_update_factory_reset_and_reboot_reach_the_device_and_the_reboot_ends_the_session(string model)
+    public async Task Led_test_clock_update_factory_reset_and_reboot_reach_the_device_and_the_reboot_ends_the_session(string model)
     {
         using var app = new TestApp();
         await app.StartAsync();

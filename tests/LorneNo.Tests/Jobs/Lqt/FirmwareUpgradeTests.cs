@@ -8,7 +8,7 @@ namespace LorneNo.Tests.Jobs.Lqt;
 public class FirmwareUpgradeTests
 {
     [Fact]
-    public async Task J10_a_firmware_file_goes_through_the_bootloader_and_a_wrong_file_is_refused()
+    public async Task A_firmware_file_goes_through_the_bootloader_and_a_wrong_file_is_refused()
     {
         using var app = new TestApp();
         await app.StartAsync();

@@ -14,7 +14,7 @@ public class MeasurementTests
     [InlineData("Lqt60F")]
     [InlineData("Lt10")]
     [InlineData("DC")]
-    public async Task J4_live_measurements_reach_the_measurement_view(string family)
+    public async Task Live_measurements_reach_the_measurement_view(string family)
     {
         using var app = new TestApp();
         await app.StartAsync();
@@ -60,7 +60,7 @@ public class MeasurementTests
     }
 
     [Fact]
-    public async Task J4_a_power_measurement_shows_the_power_as_its_main_value()
+    public async Task A_power_measurement_shows_the_power_as_its_main_value()
     {
         using var app = new TestApp();
         await app.StartAsync();

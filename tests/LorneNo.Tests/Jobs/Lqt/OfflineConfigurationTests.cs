@@ -8,7 +8,7 @@ namespace LorneNo.Tests.Jobs.Lqt;
 public class OfflineConfigurationTests
 {
     [Fact]
-    public async Task J8_choosing_a_device_model_offline_builds_its_models_from_the_default_configuration()
+    public async Task Choosing_a_device_model_offline_builds_its_models_from_the_default_configuration()
     {
         using var app = new TestApp();
         var mode = app.Resolve<ModeViewModel>("ModeView");

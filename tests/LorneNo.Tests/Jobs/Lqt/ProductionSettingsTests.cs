@@ -16,7 +16,7 @@ public class ProductionSettingsTests
     [InlineData("Lqt40", "ProductionSettingsLQTView")]
     [InlineData("Lt10", "ProductionSettingsLT10View")]
     [InlineData("DC", "ProductionSettingsDCView")]
-    public async Task J9_applied_production_settings_are_stored_in_the_device(string family, string view)
+    public async Task Applied_production_settings_are_stored_in_the_device(string family, string view)
     {
         using var app = new TestApp();
         await app.StartAsync();

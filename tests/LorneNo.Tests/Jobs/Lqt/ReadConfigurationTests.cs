@@ -8,7 +8,7 @@ namespace LorneNo.Tests.Jobs.Lqt;
 public class ReadConfigurationTests
 {
     [Fact]
-    public async Task J3_read_configuration_brings_the_device_values_back_into_the_models()
+    public async Task Read_configuration_brings_the_device_values_back_into_the_models()
     {
         using var app = new TestApp();
         await app.StartAsync();
