@@ -136,7 +136,7 @@ namespace Jalvovio.Devices.Configuration
 				// comma-separated byte list, so "Byte Array" and every other accepted label share
 				// this branch.
 				case ResourceType.Opaque:
-					return Try<byte[]>(ba => ParseArray(ba, XmlConvert.ToByte));
+					return Try<byte[]>(s => ParseArray(s, XmlConvert.ToByte));
 				default:
 					return None;
 			}

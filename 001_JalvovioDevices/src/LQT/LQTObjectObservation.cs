@@ -8,7 +8,7 @@ namespace Jalvovio.Devices.LQT
 {
     class LQTObjectObservation : IObjectObservation
     {
-        private const int OBSERVATION_UPDATE_FREQUENCY = 1000; // ms
+        private const int OBSERVATION_UPDATE_INTERVAL_MS = 1000;
 
         private readonly LQTDevice _device;
         private readonly Task _observationTask;
@@ -50,7 +50,7 @@ namespace Jalvovio.Devices.LQT
                     // Raised on every poll, whether or not the values changed.
                     OnNotification(values);
 
-                    await Task.Delay(OBSERVATION_UPDATE_FREQUENCY, token).ConfigureAwait(false);
+                    await Task.Delay(OBSERVATION_UPDATE_INTERVAL_MS, token).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)

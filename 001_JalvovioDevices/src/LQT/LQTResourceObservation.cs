@@ -7,7 +7,7 @@ namespace Jalvovio.Devices.LQT
 {
     class LQTResourceObservation : IResourceObservation
     {
-        private const int OBSERVATION_UPDATE_FREQUENCY = 1000; // ms
+        private const int OBSERVATION_UPDATE_INTERVAL_MS = 1000;
 
         private readonly LQTDevice _device;
         private readonly Task _observationTask;
@@ -55,7 +55,7 @@ namespace Jalvovio.Devices.LQT
 
                     // The delay follows the read, so the period is one second plus the read time.
                     // Cancelling during the delay throws, and that is also reported through Error.
-                    await Task.Delay(OBSERVATION_UPDATE_FREQUENCY, token).ConfigureAwait(false);
+                    await Task.Delay(OBSERVATION_UPDATE_INTERVAL_MS, token).ConfigureAwait(false);
                 }
             }
             catch (Exception ex)
