@@ -1,7 +1,0 @@
-using Microsoft.UI.Xaml.Controls;
-
-namespace LorneNo.Views.FieldBusViews;
-
-public sealed partial class DataSetDModbus : UserControl
-{
-}

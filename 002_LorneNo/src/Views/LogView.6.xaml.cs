@@ -1,7 +1,0 @@
-using Microsoft.UI.Xaml.Controls;
-
-namespace LorneNo.Views;
-
-public sealed partial class LogView : UserControl
-{
-}
