@@ -13,7 +13,7 @@ namespace LorneNo.Tests.Jobs.App;
 public class NavigationTests
 {
     private static string Source(string file, [CallerFilePath] string here = "") =>
-        File.ReadAllText(Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "..", "..", "002_LorneNo", "src", file));
+        File.ReadAllText(Path.Combine(Path.GetDirectoryName(here)!, "..", "..", "..", "..", "LorneNo.Skia.Wpf", "src", file));
 
     [Theory]
     [InlineData("DC", "LabelViewDC", "ReportViewDC")]
