@@ -57,13 +57,13 @@ namespace LorneNo
 				__that._component_12 = @c26;
 				// The name is registered in the name scope before the page field is assigned.
 				// Lookups by name and direct field access therefore refer to the same instance.
-				bvv.__nameScope.RegisterName("NavigationViewItemProfiBus", @c26);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemProfiBus", @c26);
 				__that.NavigationViewItemProfiBus = @c26;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c26, "NavigationViewItem_ProfiBus");
 				// The FallbackValue of "Collapsed" keeps the entry hidden whenever no value can be
 				// obtained. For example, the context is not a MainPage or the view model chain
 				// cannot be resolved yet. Menu entries therefore start hidden rather than visible.
-				@c26.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ProfibusView", FallbackValue = (global::System.Object)@"Collapsed"}, @bwi ?? (@bwi = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_38_Binding))));
+				@c26.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ProfibusView", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_38_BindingHandler ?? (@ApplyXamlBindings_38_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_38_Binding))));
 				// Relative resource URIs on this item resolve against the page's base URI.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c26, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				// CreationComplete comes last so the item sees its localisation key, binding and
@@ -107,10 +107,10 @@ namespace LorneNo
 			internal void ApplyXamlBindings_46_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c28)
 			{
 				__that._component_13 = @c28;
-				bvv.__nameScope.RegisterName("NavigationViewItemProfiNet", @c28);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemProfiNet", @c28);
 				__that.NavigationViewItemProfiNet = @c28;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c28, "NavigationViewItem_ProfiNet");
-				@c28.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ProfinetView", FallbackValue = (global::System.Object)@"Collapsed"}, @bwj ?? (@bwj = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_47_Binding))));
+				@c28.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ProfinetView", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_47_BindingHandler ?? (@ApplyXamlBindings_47_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_47_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c28, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c28.CreationComplete();
 			}
@@ -138,9 +138,9 @@ namespace LorneNo
 			internal void ApplyXamlBindings_57_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c30)
 			{
 				__that._component_14 = @c30;
-				bvv.__nameScope.RegisterName("NavigationViewItemModbusTcp", @c30);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemModbusTcp", @c30);
 				__that.NavigationViewItemModbusTcp = @c30;
-				@c30.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ModbusTcpView", FallbackValue = (global::System.Object)@"Collapsed"}, @bwk ?? (@bwk = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_58_Binding))));
+				@c30.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ModbusTcpView", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_58_BindingHandler ?? (@ApplyXamlBindings_58_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_58_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c30, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c30.CreationComplete();
 			}
@@ -171,9 +171,9 @@ namespace LorneNo
 			internal void ApplyXamlBindings_68_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c32)
 			{
 				__that._component_15 = @c32;
-				bvv.__nameScope.RegisterName("NavigationViewItemEthernetIp", @c32);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemEthernetIp", @c32);
 				__that.NavigationViewItemEthernetIp = @c32;
-				@c32.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"EthernetIpView", FallbackValue = (global::System.Object)@"Collapsed"}, @bwl ?? (@bwl = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_69_Binding))));
+				@c32.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"EthernetIpView", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_69_BindingHandler ?? (@ApplyXamlBindings_69_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_69_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c32, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c32.CreationComplete();
 			}
@@ -201,10 +201,10 @@ namespace LorneNo
 			internal void ApplyXamlBindings_79_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c34)
 			{
 				__that._component_16 = @c34;
-				bvv.__nameScope.RegisterName("NavigationViewItemModbus", @c34);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemModbus", @c34);
 				__that.NavigationViewItemModbus = @c34;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c34, "NavigationViewItem_Modbus");
-				@c34.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ModbusView", FallbackValue = (global::System.Object)@"Collapsed"}, @bwm ?? (@bwm = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_80_Binding))));
+				@c34.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"ModbusView", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_80_BindingHandler ?? (@ApplyXamlBindings_80_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_80_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c34, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c34.CreationComplete();
 			}
@@ -239,7 +239,7 @@ namespace LorneNo
 				// show the same text. The ConverterParameter is what tells them apart: the
 				// converter gets "Modbus26322View" here and "ModbusView" there. Keep the parameter
 				// string exactly as the converter expects it, or the item stays collapsed.
-				@c36.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"Modbus26322View", FallbackValue = (global::System.Object)@"Collapsed"}, @bwn ?? (@bwn = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_90_Binding))));
+				@c36.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"Modbus26322View", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_90_BindingHandler ?? (@ApplyXamlBindings_90_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_90_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c36, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c36.CreationComplete();
 			}
@@ -266,7 +266,7 @@ namespace LorneNo
 			internal void ApplyXamlBindings_103_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c39)
 			{
 				__that._component_18 = @c39;
-				bvv.__nameScope.RegisterName("NavigationViewItemReportViewLQT40", @c39);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemReportViewLQT40", @c39);
 				__that.NavigationViewItemReportViewLQT40 = @c39;
 				// The three report items share one localisation key, so they always carry the same
 				// caption. Which one appears depends only on the converter parameter.
@@ -275,7 +275,7 @@ namespace LorneNo
 				// of available models. Their binding watches "InfoPanelVM.Device.DeviceType". Each
 				// model family (LQTType, LT10Type, LTDCType) has its own item with its own
 				// parameter.
-				@c39.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LQTType", FallbackValue = (global::System.Object)@"Collapsed"}, @bwo ?? (@bwo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_104_Binding))));
+				@c39.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LQTType", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_104_BindingHandler ?? (@ApplyXamlBindings_104_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_104_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c39, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c39.CreationComplete();
 			}
@@ -305,10 +305,10 @@ namespace LorneNo
 			internal void ApplyXamlBindings_110_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c40)
 			{
 				__that._component_19 = @c40;
-				bvv.__nameScope.RegisterName("NavigationViewItemReportViewLT10", @c40);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemReportViewLT10", @c40);
 				__that.NavigationViewItemReportViewLT10 = @c40;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c40, "NavigationViewItem_GenerateReport");
-				@c40.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LT10Type", FallbackValue = (global::System.Object)@"Collapsed"}, @bwp ?? (@bwp = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_111_Binding))));
+				@c40.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LT10Type", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_111_BindingHandler ?? (@ApplyXamlBindings_111_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_111_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c40, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c40.CreationComplete();
 			}
@@ -338,10 +338,10 @@ namespace LorneNo
 			internal void ApplyXamlBindings_117_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c41)
 			{
 				__that._component_20 = @c41;
-				bvv.__nameScope.RegisterName("NavigationViewItemReportViewLTDC", @c41);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemReportViewLTDC", @c41);
 				__that.NavigationViewItemReportViewLTDC = @c41;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c41, "NavigationViewItem_GenerateReport");
-				@c41.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LTDCType", FallbackValue = (global::System.Object)@"Collapsed"}, @bwq ?? (@bwq = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_118_Binding))));
+				@c41.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LTDCType", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_118_BindingHandler ?? (@ApplyXamlBindings_118_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_118_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c41, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c41.CreationComplete();
 			}
@@ -369,13 +369,13 @@ namespace LorneNo
 			internal void ApplyXamlBindings_124_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c42)
 			{
 				__that._component_21 = @c42;
-				bvv.__nameScope.RegisterName("NavigationViewItemPrintLabelLQT40", @c42);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemPrintLabelLQT40", @c42);
 				__that.NavigationViewItemPrintLabelLQT40 = @c42;
 				// The three print-label items share one localisation key in the same way as the
 				// report items. Their visibility parameters match the report items' parameters one
 				// for one.
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c42, "NavigationViewItem_PrintLabel");
-				@c42.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LQTType", FallbackValue = (global::System.Object)@"Collapsed"}, @bwr ?? (@bwr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_125_Binding))));
+				@c42.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LQTType", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_125_BindingHandler ?? (@ApplyXamlBindings_125_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_125_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c42, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c42.CreationComplete();
 			}
@@ -403,10 +403,10 @@ namespace LorneNo
 			internal void ApplyXamlBindings_131_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c43)
 			{
 				__that._component_22 = @c43;
-				bvv.__nameScope.RegisterName("NavigationViewItemPrintLabelLT10", @c43);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemPrintLabelLT10", @c43);
 				__that.NavigationViewItemPrintLabelLT10 = @c43;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c43, "NavigationViewItem_PrintLabel");
-				@c43.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LT10Type", FallbackValue = (global::System.Object)@"Collapsed"}, @bws ?? (@bws = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_132_Binding))));
+				@c43.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LT10Type", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_132_BindingHandler ?? (@ApplyXamlBindings_132_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_132_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c43, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c43.CreationComplete();
 			}
@@ -434,10 +434,10 @@ namespace LorneNo
 			internal void ApplyXamlBindings_138_NavigationViewItem(global::Microsoft.UI.Xaml.Controls.NavigationViewItem @c44)
 			{
 				__that._component_23 = @c44;
-				bvv.__nameScope.RegisterName("NavigationViewItemPrintLabelLTDC", @c44);
+				nameScopeOwner2.__nameScope.RegisterName("NavigationViewItemPrintLabelLTDC", @c44);
 				__that.NavigationViewItemPrintLabelLTDC = @c44;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c44, "NavigationViewItem_PrintLabel");
-				@c44.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LTDCType", FallbackValue = (global::System.Object)@"Collapsed"}, @bwt ?? (@bwt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_139_Binding))));
+				@c44.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LTDCType", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_139_BindingHandler ?? (@ApplyXamlBindings_139_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_139_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c44, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c44.CreationComplete();
 			}
@@ -467,7 +467,7 @@ namespace LorneNo
 			{
 				__that._component_24 = @c45;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(@c45, "NavigationViewItem_Log");
-				@c45.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LogView", FallbackValue = (global::System.Object)@"Collapsed"}, @bwu ?? (@bwu = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_146_Binding))));
+				@c45.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"NavigationViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (global::System.Object)@"LogView", FallbackValue = (global::System.Object)@"Collapsed"}, @ApplyXamlBindings_146_BindingHandler ?? (@ApplyXamlBindings_146_BindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ApplyXamlBindings_146_Binding))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(@c45, global::LorneNo.MainPage.__baseUri_MainPage_0c68f0c04181dfdc22486c3152a1c484);
 				@c45.CreationComplete();
 			}

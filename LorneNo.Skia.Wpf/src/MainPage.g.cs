@@ -631,21 +631,21 @@ namespace LorneNo
 		private sealed partial class @at
 		{
 			internal global::LorneNo.MainPage __that;
-			internal global::LorneNo.MainPage bvv;
+			internal global::LorneNo.MainPage nameScopeOwner2;
 			// The binding-apply handlers, created on first use and reused by each later apply.
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwi;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwj;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwk;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwl;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwm;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwn;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwo;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwp;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwq;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwr;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bws;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwt;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bwu;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_38_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_47_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_58_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_69_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_80_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_90_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_104_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_111_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_118_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_125_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_132_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_139_BindingHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyXamlBindings_146_BindingHandler;
 		}
 	}
 }
