@@ -7,30 +7,30 @@ namespace LorneNo.Views
         /// <summary>
         /// Provides bindings attachment infrastructure for x:Bind expressions
         /// </summary>
-        private sealed partial class ajf
+        private sealed partial class AnalogViewDCBindings
         {
             internal global::LorneNo.Views.AnalogViewDC __that;
             /// <summary>The view whose name scope registers the named elements.</summary>
-            internal global::LorneNo.Views.AnalogViewDC ktf;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktp;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktq;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktr;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kts;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktt;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktu;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktv;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktw;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktx;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kty;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ktz;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kua;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kub;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler kuc;
+            internal global::LorneNo.Views.AnalogViewDC nameScopeOwner2;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputTitleHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputTypeOnValueHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputTitleHandler2;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputTypeFixedValueHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler2;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputTitleHandler3;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputTypeOffValueHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler3;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler4;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_FixedValueOutputHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_MeasuredOutputValueUnitHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_FixedOutputEnabledHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_NotDuplicatedHandler;
 
             /// <summary>
             /// The panel shown while the output is not duplicated (ViewModel.NotDuplicated, binding 23).
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kxe(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_NotDuplicated(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.AnalogViewDC ___owner && TryGetInstance_xBind_23(___owner, out var value) ? (true, value) : (false, null), null, new[] { "ViewModel.NotDuplicated" });
             }
@@ -40,17 +40,17 @@ namespace LorneNo.Views
             /// registered in the name scope so it can be found by name, and given its x:Uid and
             /// bindings before it is marked complete.
             /// </summary>
-            internal void kwh(global::Microsoft.UI.Xaml.Controls.RadioButton c30)
+            internal void Setup_On(global::Microsoft.UI.Xaml.Controls.RadioButton c30)
             {
                 // The Checked handler lives on this separate helper object. The helper holds only
                 // a weak reference to the view, so the button's event does not keep the view alive
                 // on its own.
-                var that = new ajh();
+                var that = new Checked_HandleCheck_Forwarder();
                 this.__that._component_6 = c30;
 
                 // Of the three radio buttons, only this one is registered in the name scope here.
                 // A name lookup for "Fixed" or "Off" in this scope finds nothing from this class.
-                ktf.__nameScope.RegisterName("On", c30);
+                nameScopeOwner2.__nameScope.RegisterName("On", c30);
                 this.__that.On = c30;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(c30, "Analog_RadioOn");
                 // This must be set before the handler is attached. The handler reaches the view
@@ -58,7 +58,7 @@ namespace LorneNo.Views
                 // been collected.
                 that.Checked_HandleCheck_That = (this.__that as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
                 {
-                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)c30).Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(that.kzw);
+                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)c30).Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(that.Forward_HandleCheck);
                 }
                 // The group name is bound OneTime and its provider lists no property paths, so the
                 // value is read once and never refreshed. Changing the group later on the source
@@ -68,7 +68,7 @@ namespace LorneNo.Views
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
-                    }, ktp ?? (ktp = kwi))
+                    }, XBind_ViewModel_AnalogOutputTitleHandler ?? (XBind_ViewModel_AnalogOutputTitleHandler = XBind_ViewModel_AnalogOutputTitle))
                 );
                 // IsChecked is OneWay from ViewModel.AnalogOutputTypeOnValue. When the user checks
                 // the button, the value goes back only through the Checked handler, not through
@@ -78,7 +78,7 @@ namespace LorneNo.Views
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, ktq ?? (ktq = kwj))
+                    }, XBind_ViewModel_AnalogOutputTypeOnValueHandler ?? (XBind_ViewModel_AnalogOutputTypeOnValueHandler = XBind_ViewModel_AnalogOutputTypeOnValue))
                 );
                 // The base URI is set before CreationComplete, so relative resource paths resolve
                 // against this view's XAML.
@@ -92,7 +92,7 @@ namespace LorneNo.Views
             /// the instance cannot be obtained. The binding then receives no value instead of a
             /// wrong one.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwi(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputTitle(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -112,7 +112,7 @@ namespace LorneNo.Views
             /// binding. If "ViewModel.AnalogOutputTypeOnValue" is renamed on the view model and not
             /// here, the button stops updating.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwj(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputTypeOnValue(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -132,7 +132,7 @@ namespace LorneNo.Views
             /// This border highlights the "On" option when that setting has been edited. It sits in
             /// row 1, column 0, under the first radio button's column.
             /// </summary>
-            internal void kwk(global::Microsoft.UI.Xaml.Controls.Border c31)
+            internal void Setup_component_7(global::Microsoft.UI.Xaml.Controls.Border c31)
             {
 
                 this.__that._component_7 = c31;
@@ -148,7 +148,7 @@ namespace LorneNo.Views
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = (object)@"OutputTypeOn",
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, ktr ?? (ktr = kwl))
+                    }, XBind_ViewModel_EditedPropertiesHandler ?? (XBind_ViewModel_EditedPropertiesHandler = XBind_ViewModel_EditedProperties))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c31, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c31).CreationComplete();
@@ -160,7 +160,7 @@ namespace LorneNo.Views
             /// that property itself raises a change; a change made inside the collection without
             /// that notification leaves the highlight stale.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwl(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -180,30 +180,30 @@ namespace LorneNo.Views
             /// Sets up the "Fixed" radio button the same way as "On", with its own helper and
             /// handler, and IsChecked bound to ViewModel.AnalogOutputTypeFixedValue.
             /// </summary>
-            internal void kwm(global::Microsoft.UI.Xaml.Controls.RadioButton c32)
+            internal void Setup_Fixed(global::Microsoft.UI.Xaml.Controls.RadioButton c32)
             {
-                var that = new aji();
+                var that = new Checked_HandleCheck_Forwarder2();
                 this.__that._component_8 = c32;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(c32, "Analog_RadioFixed");
                 this.__that.Fixed = c32;
 
                 that.Checked_HandleCheck_That = (this.__that as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
                 {
-                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)c32).Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(that.kzx);
+                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)c32).Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(that.Forward_HandleCheck);
                 }
                 c32.SetBinding(
                     global::Microsoft.UI.Xaml.Controls.RadioButton.GroupNameProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
-                    }, kts ?? (kts = kwn))
+                    }, XBind_ViewModel_AnalogOutputTitleHandler2 ?? (XBind_ViewModel_AnalogOutputTitleHandler2 = XBind_ViewModel_AnalogOutputTitle2))
                 );
                 c32.SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, ktt ?? (ktt = kwo))
+                    }, XBind_ViewModel_AnalogOutputTypeFixedValueHandler ?? (XBind_ViewModel_AnalogOutputTypeFixedValueHandler = XBind_ViewModel_AnalogOutputTypeFixedValue))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c32, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c32).CreationComplete();
@@ -213,7 +213,7 @@ namespace LorneNo.Views
             /// <summary>
             /// This provider has no watched paths, to match the OneTime group name binding.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwn(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputTitle2(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -232,7 +232,7 @@ namespace LorneNo.Views
             /// Watches ViewModel.AnalogOutputTypeFixedValue so the Fixed button follows the view
             /// model.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwo(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputTypeFixedValue(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -252,7 +252,7 @@ namespace LorneNo.Views
             /// This is the edited-highlight border for "Fixed", in row 1, column 1. The parameter
             /// "OutputTypeFixed" selects the key that the converter tests.
             /// </summary>
-            internal void kwp(global::Microsoft.UI.Xaml.Controls.Border c33)
+            internal void Setup_component_9(global::Microsoft.UI.Xaml.Controls.Border c33)
             {
 
                 this.__that._component_9 = c33;
@@ -265,14 +265,14 @@ namespace LorneNo.Views
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = (object)@"OutputTypeFixed",
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, ktu ?? (ktu = kwq))
+                    }, XBind_ViewModel_EditedPropertiesHandler2 ?? (XBind_ViewModel_EditedPropertiesHandler2 = XBind_ViewModel_EditedProperties2))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c33, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c33).CreationComplete();
             }
 
 
-            internal global::Microsoft.UI.Xaml.Data.Binding kwq(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties2(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -292,37 +292,37 @@ namespace LorneNo.Views
             /// Sets up the "Off" radio button, with IsChecked bound OneWay to
             /// ViewModel.AnalogOutputTypeOffValue and its own Checked handler.
             /// </summary>
-            internal void kwr(global::Microsoft.UI.Xaml.Controls.RadioButton c34)
+            internal void Setup_Off(global::Microsoft.UI.Xaml.Controls.RadioButton c34)
             {
-                var that = new ajj();
+                var that = new Checked_HandleCheck_Forwarder3();
                 this.__that._component_10 = c34;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(c34, "Analog_RadioOff");
                 this.__that.Off = c34;
 
                 that.Checked_HandleCheck_That = (this.__that as global::Uno.UI.DataBinding.IWeakReferenceProvider).WeakReference;
                 {
-                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)c34).Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(that.kzy);
+                    ((global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)c34).Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(that.Forward_HandleCheck);
                 }
                 c34.SetBinding(
                     global::Microsoft.UI.Xaml.Controls.RadioButton.GroupNameProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
-                    }, ktv ?? (ktv = kws))
+                    }, XBind_ViewModel_AnalogOutputTitleHandler3 ?? (XBind_ViewModel_AnalogOutputTitleHandler3 = XBind_ViewModel_AnalogOutputTitle3))
                 );
                 c34.SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, ktw ?? (ktw = kwt))
+                    }, XBind_ViewModel_AnalogOutputTypeOffValueHandler ?? (XBind_ViewModel_AnalogOutputTypeOffValueHandler = XBind_ViewModel_AnalogOutputTypeOffValue))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c34, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c34).CreationComplete();
             }
 
 
-            internal global::Microsoft.UI.Xaml.Data.Binding kws(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputTitle3(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -340,7 +340,7 @@ namespace LorneNo.Views
             /// <summary>
             /// Watches ViewModel.AnalogOutputTypeOffValue so the Off button follows the view model.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwt(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputTypeOffValue(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -360,7 +360,7 @@ namespace LorneNo.Views
             /// This is the edited-highlight border for "Off", in row 1, column 2. So the three
             /// borders fill columns 0 to 2 in the same order as On, Fixed and Off.
             /// </summary>
-            internal void kwu(global::Microsoft.UI.Xaml.Controls.Border c35)
+            internal void Setup_component_11(global::Microsoft.UI.Xaml.Controls.Border c35)
             {
 
                 this.__that._component_11 = c35;
@@ -373,14 +373,14 @@ namespace LorneNo.Views
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = (object)@"OutputTypeOff",
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, ktx ?? (ktx = kwv))
+                    }, XBind_ViewModel_EditedPropertiesHandler3 ?? (XBind_ViewModel_EditedPropertiesHandler3 = XBind_ViewModel_EditedProperties3))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c35, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c35).CreationComplete();
             }
 
 
-            internal global::Microsoft.UI.Xaml.Data.Binding kwv(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties3(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -400,7 +400,7 @@ namespace LorneNo.Views
             /// Sets up the fixed-value entry box. Its background marks the value as edited, and its
             /// Value is bound TwoWay so that typing updates the view model.
             /// </summary>
-            internal void kww(global::CustomControls.NumericTextBox c37)
+            internal void Setup_component_12(global::CustomControls.NumericTextBox c37)
             {
 
                 this.__that._component_12 = c37;
@@ -412,21 +412,21 @@ namespace LorneNo.Views
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = (object)@"FixedValueOutput",
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, kty ?? (kty = kwx))
+                    }, XBind_ViewModel_EditedPropertiesHandler4 ?? (XBind_ViewModel_EditedPropertiesHandler4 = XBind_ViewModel_EditedProperties4))
                 );
                 c37.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty, 
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay
-                    }, ktz ?? (ktz = kwy))
+                    }, XBind_ViewModel_FixedValueOutputHandler ?? (XBind_ViewModel_FixedValueOutputHandler = XBind_ViewModel_FixedValueOutput))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c37, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c37).CreationComplete();
             }
 
 
-            internal global::Microsoft.UI.Xaml.Data.Binding kwx(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties4(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -445,7 +445,7 @@ namespace LorneNo.Views
             /// Of all the providers here, this is the only one with a setter, because it serves the
             /// only TwoWay binding.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding kwy(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_FixedValueOutput(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -474,7 +474,7 @@ namespace LorneNo.Views
             /// The unit label shows ViewModel.MeasuredOutputValueUnit next to the fixed value. It
             /// is OneWay, so the label cannot change the unit.
             /// </summary>
-            internal void kwz(global::Microsoft.UI.Xaml.Controls.TextBlock c38)
+            internal void Setup_component_13(global::Microsoft.UI.Xaml.Controls.TextBlock c38)
             {
 
                 this.__that._component_13 = c38;
@@ -484,14 +484,14 @@ namespace LorneNo.Views
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, kua ?? (kua = kxa))
+                    }, XBind_ViewModel_MeasuredOutputValueUnitHandler ?? (XBind_ViewModel_MeasuredOutputValueUnitHandler = XBind_ViewModel_MeasuredOutputValueUnit))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c38, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c38).CreationComplete();
             }
 
 
-            internal global::Microsoft.UI.Xaml.Data.Binding kxa(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_MeasuredOutputValueUnit(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -512,7 +512,7 @@ namespace LorneNo.Views
             /// ViewModel.FixedOutputEnabled through VisibilityConverter, with the parameter
             /// "ShowAnalogOutputFixed" as the key.
             /// </summary>
-            internal void kxb(global::Microsoft.UI.Xaml.Controls.StackPanel c39)
+            internal void Setup_component_14(global::Microsoft.UI.Xaml.Controls.StackPanel c39)
             {
 
                 this.__that._component_14 = c39;
@@ -526,14 +526,14 @@ namespace LorneNo.Views
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"VisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), (object)global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
                         ConverterParameter = (object)@"ShowAnalogOutputFixed",
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, kub ?? (kub = kxc))
+                    }, XBind_ViewModel_FixedOutputEnabledHandler ?? (XBind_ViewModel_FixedOutputEnabledHandler = XBind_ViewModel_FixedOutputEnabled))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c39, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c39).CreationComplete();
             }
 
 
-            internal global::Microsoft.UI.Xaml.Data.Binding kxc(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_FixedOutputEnabled(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that, ___ctx => {
                     var ___castedCtx = ___ctx as global::LorneNo.Views.AnalogViewDC;
@@ -554,7 +554,7 @@ namespace LorneNo.Views
             /// which one shows depends on their visibility bindings. No column is set, so it starts
             /// at column 0.
             /// </summary>
-            internal void kxd(global::Microsoft.UI.Xaml.Controls.Grid c40)
+            internal void Setup_component_15(global::Microsoft.UI.Xaml.Controls.Grid c40)
             {
 
                 this.__that._component_15 = c40;
@@ -567,7 +567,7 @@ namespace LorneNo.Views
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                    }, kuc ?? (kuc = kxe))
+                    }, XBind_ViewModel_NotDuplicatedHandler ?? (XBind_ViewModel_NotDuplicatedHandler = XBind_ViewModel_NotDuplicated))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c40, __baseUri_AnalogViewDC_35e2aed38664ff36a7a0671804b5c77f);
                 ((global::Microsoft.UI.Xaml.FrameworkElement)c40).CreationComplete();
@@ -577,11 +577,11 @@ namespace LorneNo.Views
             /// <summary>
         /// Forwards the event to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
         /// </summary>
-        private sealed class ajh
+        private sealed class Checked_HandleCheck_Forwarder
         {
             public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
 
-            public void kzw(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            public void Forward_HandleCheck(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
             {
                 (Checked_HandleCheck_That?.Target as global::LorneNo.Views.AnalogViewDC)?.HandleCheck(sender, e);
             }
@@ -589,11 +589,11 @@ namespace LorneNo.Views
         /// <summary>
         /// Forwards the event to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
         /// </summary>
-        private sealed class aji
+        private sealed class Checked_HandleCheck_Forwarder2
         {
             public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
 
-            public void kzx(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            public void Forward_HandleCheck(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
             {
                 (Checked_HandleCheck_That?.Target as global::LorneNo.Views.AnalogViewDC)?.HandleCheck(sender, e);
             }
@@ -601,11 +601,11 @@ namespace LorneNo.Views
         /// <summary>
         /// Forwards the event to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
         /// </summary>
-        private sealed class ajj
+        private sealed class Checked_HandleCheck_Forwarder3
         {
             public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
 
-            public void kzy(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            public void Forward_HandleCheck(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
             {
                 (Checked_HandleCheck_That?.Target as global::LorneNo.Views.AnalogViewDC)?.HandleCheck(sender, e);
             }

@@ -51,7 +51,7 @@ namespace LorneNo.Views
                 // The Checked handler object holds only a weak reference to the view, so
                 // subscribing it to the radio button does not keep the view alive through the
                 // event.
-                BinaryDCView.ake echeckedHandlecheckThat;
+                BinaryDCView.Checked_HandleCheck_Forwarder echeckedHandlecheckThat;
 
                 this.__that._component_1 = c11;
 
@@ -60,9 +60,9 @@ namespace LorneNo.Views
                 // and bindings so it is already set when the first Checked event fires.
                 this.__that.FixedMode = c11;
 
-                echeckedHandlecheckThat = new BinaryDCView.ake();
+                echeckedHandlecheckThat = new BinaryDCView.Checked_HandleCheck_Forwarder();
                 echeckedHandlecheckThat.Checked_HandleCheck_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-                c11.Checked += echeckedHandlecheckThat.lth;
+                c11.Checked += echeckedHandlecheckThat.Forward_HandleCheck;
                 // OneTime because the group name is read once when the control is built. Both
                 // radio buttons must resolve to the same name for checking one to uncheck the
                 // other.
@@ -107,7 +107,7 @@ namespace LorneNo.Views
             }
             internal void BuildAlarmModeRadioButton(global::Microsoft.UI.Xaml.Controls.RadioButton c13)
             {
-                BinaryDCView.akf echeckedHandlecheckThat;
+                BinaryDCView.Checked_HandleCheck_Forwarder2 echeckedHandlecheckThat;
 
                 this.__that._component_3 = c13;
 
@@ -118,9 +118,9 @@ namespace LorneNo.Views
                 // Same weak-reference pattern as the fixed-mode button. Mode changes on the radio
                 // buttons reach the view only through this handler, because their IsChecked
                 // bindings are OneWay.
-                echeckedHandlecheckThat = new BinaryDCView.akf();
+                echeckedHandlecheckThat = new BinaryDCView.Checked_HandleCheck_Forwarder2();
                 echeckedHandlecheckThat.Checked_HandleCheck_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-                c13.Checked += echeckedHandlecheckThat.lti;
+                c13.Checked += echeckedHandlecheckThat.Forward_HandleCheck;
                 // Must yield the same group name as the fixed-mode button, otherwise both buttons
                 // could be checked at once.
                 c13.SetBinding(global::Microsoft.UI.Xaml.Controls.RadioButton.GroupNameProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, alarmModeGroupNameHandler ??= BindAlarmModeGroupName));
@@ -188,11 +188,11 @@ namespace LorneNo.Views
             /// <summary>
         /// Forwards Checked to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
         /// </summary>
-        private sealed class ake
+        private sealed class Checked_HandleCheck_Forwarder
         {
             public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
 
-            public void lth(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            public void Forward_HandleCheck(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
             {
                 (Checked_HandleCheck_That?.Target as global::LorneNo.Views.BinaryDCView)?.HandleCheck(sender, e);
             }
@@ -200,11 +200,11 @@ namespace LorneNo.Views
         /// <summary>
         /// Forwards Checked to the view's HandleCheck through a weak reference, so the subscription does not keep the view alive.
         /// </summary>
-        private sealed class akf
+        private sealed class Checked_HandleCheck_Forwarder2
         {
             public global::Uno.UI.DataBinding.ManagedWeakReference Checked_HandleCheck_That;
 
-            public void lti(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+            public void Forward_HandleCheck(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
             {
                 (Checked_HandleCheck_That?.Target as global::LorneNo.Views.BinaryDCView)?.HandleCheck(sender, e);
             }

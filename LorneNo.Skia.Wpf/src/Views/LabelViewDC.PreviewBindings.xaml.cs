@@ -1,12 +1,12 @@
 namespace LorneNo.Views {
     public sealed partial class LabelViewDC : Microsoft.UI.Xaml.Controls.UserControl {
-        private sealed partial class akl {
+        private sealed partial class LabelViewDCBindings {
             internal LabelViewDC __that;
             /// <summary>The view whose name scope registers the named elements.</summary>
-            internal LabelViewDC lyp;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lzm;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lzn;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler lzo;
+            internal LabelViewDC nameScopeOwner;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetShowShuntBindingHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetLimitPointsBindingHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetQrCodeTextBindingHandler;
             /// <summary>
             /// Builds the x:Bind provider for the shunt voltage drop path; the lambda reports
             /// failure instead of throwing when the context is not a LabelViewDC or the instance
@@ -22,7 +22,7 @@ namespace LorneNo.Views {
             internal void InitShuntPanel(global::Microsoft.UI.Xaml.Controls.StackPanel panel)
             {
                 __that._component_21 = panel;
-                (panel).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, lzm ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetShowShuntBinding)));
+                (panel).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, GetShowShuntBindingHandler ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetShowShuntBinding)));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_LabelViewDC_9ddf85e90dd0cf1344b6c91290df99ab);
                 (panel).CreationComplete();
             }
@@ -38,7 +38,7 @@ namespace LorneNo.Views {
                 __that._component_22 = textBlock;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, "LabelDc_LimitPoints");
                 textBlock.SetValue(global::Microsoft.UI.Xaml.Controls.Grid.RowProperty, 2);
-                (textBlock).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, lzn ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetLimitPointsBinding)));
+                (textBlock).SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, GetLimitPointsBindingHandler ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetLimitPointsBinding)));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_LabelViewDC_9ddf85e90dd0cf1344b6c91290df99ab);
                 (textBlock).CreationComplete();
             }
@@ -53,7 +53,7 @@ namespace LorneNo.Views {
             {
                 // Registering the name lets code and element lookups find the preview grid by
                 // "labelPreviewGrid"; the field assignment below must match that registration.
-                lyp.__nameScope.RegisterName("labelPreviewGrid", grid);
+                nameScopeOwner.__nameScope.RegisterName("labelPreviewGrid", grid);
                 __that.labelPreviewGrid = grid;
                 // Places the preview in row 1 of the parent grid; the limit-points text sits in
                 // row 2 beneath it.
@@ -75,7 +75,7 @@ namespace LorneNo.Views {
             internal void InitQrCodeText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
             {
                 __that._component_23 = textBlock;
-                (textBlock).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, lzo ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetQrCodeTextBinding)));
+                (textBlock).SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, GetQrCodeTextBindingHandler ??= new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetQrCodeTextBinding)));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_LabelViewDC_9ddf85e90dd0cf1344b6c91290df99ab);
                 (textBlock).CreationComplete();
             }

@@ -3,16 +3,16 @@ namespace LorneNo.Views
 	public sealed partial class LogTriggerDcView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
 
-		private sealed partial class agz
+		private sealed partial class LogTriggerDcViewBindings
 		{
 			/// <summary>
 			/// IsChecked is bound OneWay, so checking this button never writes
 			/// BinaryAlarmModeActive back; the Checked subscription below is the only path from the
 			/// user's click to the view.
 			/// </summary>
-			internal void ihx(global::Microsoft.UI.Xaml.Controls.RadioButton c11)
+			internal void Setup_AlarmMode(global::Microsoft.UI.Xaml.Controls.RadioButton c11)
 			{
-				LogTriggerDcView.ahb checkedHandler = new LogTriggerDcView.ahb();
+				LogTriggerDcView.Checked_HandleCheck_Forwarder2 checkedHandler = new LogTriggerDcView.Checked_HandleCheck_Forwarder2();
 				this.__that._component_2 = c11;
 				// The x:Uid lets localized resources keyed by "Binary_ModeAlarm" fill in the
 				// control's text; renaming it breaks that lookup.
@@ -22,7 +22,7 @@ namespace LorneNo.Views
 				// subscription on the control does not by itself keep the view alive. Set this
 				// before attaching the handler, or the first Checked event finds no target.
 				checkedHandler.Checked_HandleCheck_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.__that).WeakReference;
-				c11.Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(checkedHandler.ilo);
+				c11.Checked += new global::Microsoft.UI.Xaml.RoutedEventHandler(checkedHandler.Forward_HandleCheck);
 				global::Microsoft.UI.Xaml.Controls.RadioButton radioButton = c11;
 				global::Microsoft.UI.Xaml.DependencyProperty dependencyProperty = global::Microsoft.UI.Xaml.Controls.RadioButton.GroupNameProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -32,20 +32,20 @@ namespace LorneNo.Views
 				// Each BindingApplyHandler delegate is created on first use and kept in its field,
 				// so applying the template again reuses the same delegate instead of allocating a
 				// new one.
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg = this.ifk;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg = this.XBind_ViewModel_Has24VOutputHandler;
 				if (arg == null)
 				{
-					this.ifk = arg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ihy);
+					this.XBind_ViewModel_Has24VOutputHandler = arg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_Has24VOutput);
 				}
 				radioButton.SetBinding(dependencyProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, arg));
 				global::Microsoft.UI.Xaml.Controls.RadioButton radioButton2 = c11;
 				global::Microsoft.UI.Xaml.DependencyProperty dependencyProperty2 = global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding2.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg2 = this.ifl;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg2 = this.XBind_ViewModel_SelectedConfiguration_SelectedInputSourceHandler;
 				if (arg2 == null)
 				{
-					this.ifl = arg2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ihz);
+					this.XBind_ViewModel_SelectedConfiguration_SelectedInputSourceHandler = arg2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_SelectedConfiguration_SelectedInputSource);
 				}
 				radioButton2.SetBinding(dependencyProperty2, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, arg2));
 				// The base URI is set before CreationComplete so that relative resource references
@@ -60,7 +60,7 @@ namespace LorneNo.Views
 			/// Provider for GroupName. With no property paths passed, nothing triggers a refresh
 			/// after the first read.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding ihy(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_Has24VOutput(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -79,7 +79,7 @@ namespace LorneNo.Views
 			/// Re-evaluated whenever ViewModel.BinaryAlarmModeActive changes; any other view model
 			/// change leaves IsChecked as it is.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding ihz(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_SelectedInputSource(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -94,7 +94,7 @@ namespace LorneNo.Views
 				});
 			}
 
-			internal void iia(global::Microsoft.UI.Xaml.Controls.Border c12)
+			internal void Setup_component_3(global::Microsoft.UI.Xaml.Controls.Border c12)
 			{
 				this.__that._component_3 = c12;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c12, 2);
@@ -104,7 +104,7 @@ namespace LorneNo.Views
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "BinaryModeFixedMode",
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ifm ?? (this.ifm = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iib))));
+				}, this.XBind_ViewModel_MeasurementSubtypeHandler ?? (this.XBind_ViewModel_MeasurementSubtypeHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_MeasurementSubtype))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c12, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c12.CreationComplete();
 			}
@@ -113,7 +113,7 @@ namespace LorneNo.Views
 			/// Refreshes when ViewModel.EditedProperties changes. EditedValidationConverter gets
 			/// "BinaryModeFixedMode" as its parameter and turns that into the border background.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding iib(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_MeasurementSubtype(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -132,7 +132,7 @@ namespace LorneNo.Views
 			/// Row 4 spanning both columns. Visibility follows ViewModel.BinaryFixedModeActive
 			/// through VisibilityConverter, so the whole panel appears and disappears as a unit.
 			/// </summary>
-			internal void iic(global::Microsoft.UI.Xaml.Controls.Grid c13)
+			internal void Setup_component_4(global::Microsoft.UI.Xaml.Controls.Grid c13)
 			{
 				this.__that._component_4 = c13;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c13, 4);
@@ -142,12 +142,12 @@ namespace LorneNo.Views
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "BinaryFixedModeActive",
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ifn ?? (this.ifn = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iid))));
+				}, this.XBind_ViewModel_ShowSubtypeHandler ?? (this.XBind_ViewModel_ShowSubtypeHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShowSubtype))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c13, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c13.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iid(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShowSubtype(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -167,7 +167,7 @@ namespace LorneNo.Views
 			/// path on the view itself rather than on ViewModel, so it refreshes only when the view
 			/// raises a change for InputName.
 			/// </summary>
-			internal void iie(global::Microsoft.UI.Xaml.Controls.TextBlock c27)
+			internal void Setup_component_5(global::Microsoft.UI.Xaml.Controls.TextBlock c27)
 			{
 				this.__that._component_5 = c27;
 				// The x:Uid "MeasurementDC_MeasuredValue" is the localization key. Keep it matched
@@ -178,12 +178,12 @@ namespace LorneNo.Views
 				c27.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ifo ?? (this.ifo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iif))));
+				}, this.XBind_ViewModel_MeasurementRangeHandler ?? (this.XBind_ViewModel_MeasurementRangeHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_MeasurementRange))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c27, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c27.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iif(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_MeasurementRange(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -203,18 +203,18 @@ namespace LorneNo.Views
 			/// unless it sits inside a container that places it. The text refreshes on
 			/// ViewModel.MeasuredValueResult.
 			/// </summary>
-			internal void iig(global::Microsoft.UI.Xaml.Controls.TextBlock c28)
+			internal void Setup_component_6(global::Microsoft.UI.Xaml.Controls.TextBlock c28)
 			{
 				this.__that._component_6 = c28;
 				c28.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ifp ?? (this.ifp = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iih))));
+				}, this.XBind_ViewModel_ReferenceResistanceHandler ?? (this.XBind_ViewModel_ReferenceResistanceHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ReferenceResistance))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c28, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c28.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iih(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ReferenceResistance(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -234,9 +234,9 @@ namespace LorneNo.Views
 			/// SelectedItem binding: that binding is OneWay, so picking an entry never writes
 			/// AlarmThresholdMode directly.
 			/// </summary>
-			internal void iii(global::Microsoft.UI.Xaml.Controls.ComboBox c32)
+			internal void Setup_component_7(global::Microsoft.UI.Xaml.Controls.ComboBox c32)
 			{
-				LogTriggerDcView.ahc selectionHandler = new LogTriggerDcView.ahc();
+				LogTriggerDcView.SelectionChanged_AlarmModeSelection_Forwarder selectionHandler = new LogTriggerDcView.SelectionChanged_AlarmModeSelection_Forwarder();
 				this.__that._component_7 = c32;
 				global::Microsoft.UI.Xaml.Controls.ComboBox comboBox = c32;
 				// Tag carries ViewModel.AlarmTitle and updates OneWay; the combo box does not
@@ -244,10 +244,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty dependencyProperty = global::Microsoft.UI.Xaml.FrameworkElement.TagProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg = this.ifq;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg = this.XBind_ViewModel_ShowReferenceResistanceHandler;
 				if (arg == null)
 				{
-					this.ifq = arg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iij);
+					this.XBind_ViewModel_ShowReferenceResistanceHandler = arg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShowReferenceResistance);
 				}
 				comboBox.SetBinding(dependencyProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, arg));
 				global::Microsoft.UI.Xaml.Controls.ComboBox comboBox2 = c32;
@@ -260,10 +260,10 @@ namespace LorneNo.Views
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 				};
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg2 = this.ifr;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg2 = this.XBind_ViewModel_ResistanceOffsetHandler;
 				if (arg2 == null)
 				{
-					this.ifr = arg2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iik);
+					this.XBind_ViewModel_ResistanceOffsetHandler = arg2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ResistanceOffset);
 				}
 				comboBox2.SetBinding(dependencyProperty2, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, arg2));
 				global::Microsoft.UI.Xaml.Controls.ComboBox comboBox3 = c32;
@@ -271,21 +271,21 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding3 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding3.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding3.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg3 = this.ifs;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler arg3 = this.XBind_ViewModel_ShowResistanceOffsetHandler;
 				if (arg3 == null)
 				{
-					this.ifs = arg3 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iil);
+					this.XBind_ViewModel_ShowResistanceOffsetHandler = arg3 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShowResistanceOffset);
 				}
 				comboBox3.SetBinding(dependencyProperty3, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding3, arg3));
 				// Same pattern as the radio button: assign the weak reference before subscribing,
 				// so a SelectionChanged raised during setup already has a target.
 				selectionHandler.SelectionChanged_AlarmModeSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.__that).WeakReference;
-				c32.SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.ilp);
+				c32.SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.Forward_AlarmModeSelection);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c32, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c32.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iij(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShowReferenceResistance(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -303,7 +303,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Provider for ItemsSource. It lists no paths, which matches the OneTime mode.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding iik(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ResistanceOffset(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -315,7 +315,7 @@ namespace LorneNo.Views
 				}), null, null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iil(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShowResistanceOffset(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -334,7 +334,7 @@ namespace LorneNo.Views
 			/// Shares row 2, column 1 with the other EditedValidationConverter border but passes
 			/// "AlarmThresholdMode", so only edits to that property change its background.
 			/// </summary>
-			internal void iim(global::Microsoft.UI.Xaml.Controls.Border c33)
+			internal void Setup_component_8(global::Microsoft.UI.Xaml.Controls.Border c33)
 			{
 				this.__that._component_8 = c33;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c33, 2);
@@ -344,12 +344,12 @@ namespace LorneNo.Views
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "AlarmThresholdMode",
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ift ?? (this.ift = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iin))));
+				}, this.XBind_ViewModel_ShuntVoltageDropHandler ?? (this.XBind_ViewModel_ShuntVoltageDropHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShuntVoltageDrop))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c33, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c33.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iin(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShuntVoltageDrop(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -369,7 +369,7 @@ namespace LorneNo.Views
 			/// "ToggleButtonShowAlarmMode" and "ToggleButtonHideAlarmMode" on the same
 			/// ViewModel.AlarmModeVisible, keeps them from being drawn over each other.
 			/// </summary>
-			internal void iio(global::Microsoft.UI.Xaml.Controls.Button c34)
+			internal void Setup_component_9(global::Microsoft.UI.Xaml.Controls.Button c34)
 			{
 				this.__that._component_9 = c34;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c34, "Binary_ShowAlarmModeButton");
@@ -378,18 +378,18 @@ namespace LorneNo.Views
 				c34.SetBinding(global::Microsoft.UI.Xaml.Controls.Button.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
-				}, this.ifu ?? (this.ifu = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iip))));
+				}, this.XBind_ViewModel_ShowShuntHandler ?? (this.XBind_ViewModel_ShowShuntHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShowShunt))));
 				c34.SetBinding(global::Microsoft.UI.Xaml.Controls.Button.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "ToggleButtonShowAlarmMode",
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ifv ?? (this.ifv = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iiq))));
+				}, this.XBind_ViewModel_ShuntMeasuringRangeHandler ?? (this.XBind_ViewModel_ShuntMeasuringRangeHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShuntMeasuringRange))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c34, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c34.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding iip(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShowShunt(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -405,7 +405,7 @@ namespace LorneNo.Views
 			/// Both visibility bindings listen to ViewModel.AlarmModeVisible, so one change updates
 			/// the show and the hide button together.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding iiq(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShuntMeasuringRange(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{
@@ -424,7 +424,7 @@ namespace LorneNo.Views
 			/// The hide counterpart of the show button, in the same cell. Its command is also
 			/// OneTime, so the same caveat about replacing the command applies.
 			/// </summary>
-			internal void iir(global::Microsoft.UI.Xaml.Controls.Button c35)
+			internal void Setup_component_10(global::Microsoft.UI.Xaml.Controls.Button c35)
 			{
 				this.__that._component_10 = c35;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(c35, "Binary_HideAlarmModeButton");
@@ -433,13 +433,13 @@ namespace LorneNo.Views
 				c35.SetBinding(global::Microsoft.UI.Xaml.Controls.Button.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
-				}, this.ifw ?? (this.ifw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iis))));
+				}, this.XBind_ViewModel_ShowShuntHandler2 ?? (this.XBind_ViewModel_ShowShuntHandler2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_ShowShunt2))));
 				c35.SetBinding(global::Microsoft.UI.Xaml.Controls.Button.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 					ConverterParameter = "ToggleButtonHideAlarmMode",
 					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-				}, this.ifx ?? (this.ifx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.iit))));
+				}, this.XBind_ViewModel_AlarmModeVisibleHandler ?? (this.XBind_ViewModel_AlarmModeVisibleHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.XBind_ViewModel_AlarmModeVisible))));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c35, global::LorneNo.Views.LogTriggerDcView.__baseUri_LogTriggerDcView_ee517977ca120850f8a89ccab56def28);
 				c35.CreationComplete();
 			}
@@ -447,7 +447,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Provider for the hide button's command. It lists no paths and is read once.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding iis(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ShowShunt2(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, this.__that, new global::System.Func<object, System.ValueTuple<bool, object>>(___ctx =>
 				{

@@ -109,32 +109,32 @@ namespace LorneNo.Views
             public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1) => BuildLogConfigurationItem();
         }
 
-        private sealed partial class anx
+        private sealed partial class LogViewBindings
         {
             internal global::LorneNo.Views.LogView __that;
             /// <summary>The view whose name scope registers the named elements.</summary>
-            internal global::LorneNo.Views.LogView vbu;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcg;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vch;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vci;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcj;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vck;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcl;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcm;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcn;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vco;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcp;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcq;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcr;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcs;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vct;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcu;
-            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler vcv;
+            internal global::LorneNo.Views.LogView nameScopeOwner;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindCheckBoxBackgroundHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindCheckBoxIsCheckedHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDatePickerIsEnabledHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDatePickerSelectedDateHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindTimePickerIsEnabledHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindTimePickerSelectedTimeHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSelectedTimeTextHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSynchronizationPanelVisibilityHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindRtcGridVisibilityHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSaveMeasurementLogCommandHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindReadLogProgressHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindReadingLogPanelVisibilityHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAlarmLogItemsSourceHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindBinaryOutputsVisibilityHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindInputLogItemsSourceHandler;
+            private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_OutputLogConfigurationsHandler;
 
             /// <summary>
             /// The output log repeater lists ViewModel.OutputLogConfigurations.
             /// </summary>
-            internal global::Microsoft.UI.Xaml.Data.Binding veq(global::Microsoft.UI.Xaml.Data.Binding ___b)
+            internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_OutputLogConfigurations(global::Microsoft.UI.Xaml.Data.Binding ___b)
             {
                 return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LogView ___owner && ___owner.ViewModel is { } ___vm ? (true, ___vm.OutputLogConfigurations) : (false, null), null, new[] { @"ViewModel.OutputLogConfigurations" });
             }

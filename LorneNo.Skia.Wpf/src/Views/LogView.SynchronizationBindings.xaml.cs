@@ -2,7 +2,7 @@ namespace LorneNo.Views
 {
     public sealed partial class LogView : Microsoft.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class anx
+        private sealed partial class LogViewBindings
         {
             internal void ConnectSynchronizeLogCheckBox(Microsoft.UI.Xaml.Controls.CheckBox checkBox)
             {
@@ -27,7 +27,7 @@ namespace LorneNo.Views
                 // through this binding.
                 backgroundBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay;
                 ((Microsoft.UI.Xaml.FrameworkElement)backgroundTarget).SetBinding(backgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
-                    backgroundBinding, vcg ?? (vcg = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxBackground))));
+                    backgroundBinding, BindCheckBoxBackgroundHandler ?? (BindCheckBoxBackgroundHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxBackground))));
                 Microsoft.UI.Xaml.Controls.CheckBox checkedTarget = checkBox;
                 Microsoft.UI.Xaml.DependencyProperty checkedProperty = Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty;
                 Microsoft.UI.Xaml.Data.Binding checkedBinding = new Microsoft.UI.Xaml.Data.Binding();
@@ -35,7 +35,7 @@ namespace LorneNo.Views
                 // works because BindCheckBoxIsChecked supplies a setter. With a null setter, a
                 // TwoWay binding has nowhere to push the value.
                 checkedBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-                ((Microsoft.UI.Xaml.FrameworkElement)checkedTarget).SetBinding(checkedProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(checkedBinding, vch ?? (vch = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxIsChecked))));
+                ((Microsoft.UI.Xaml.FrameworkElement)checkedTarget).SetBinding(checkedProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(checkedBinding, BindCheckBoxIsCheckedHandler ?? (BindCheckBoxIsCheckedHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindCheckBoxIsChecked))));
                 // All elements in this view share one base URI, so relative resource URIs resolve
                 // against this view's markup. Keep them identical.
                 Uno.UI.FrameworkElementHelper.SetBaseUri(checkBox, __baseUri_LogView_b4fc08949415182987b150715d361364);
@@ -96,7 +96,7 @@ namespace LorneNo.Views
                 __that._component_8 = picker;
                 // Of the controls wired here, only the date picker is registered by name and also
                 // assigned to a named field. Lookups by "datePicker" depend on this registration.
-                vbu.__nameScope.RegisterName("datePicker", picker);
+                nameScopeOwner.__nameScope.RegisterName("datePicker", picker);
                 __that.datePicker = picker;
                 Microsoft.UI.Xaml.Controls.DatePicker enabledTarget = picker;
                 Microsoft.UI.Xaml.DependencyProperty enabledProperty = Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
@@ -105,14 +105,14 @@ namespace LorneNo.Views
                 // it never writes that flag.
                 enabledBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay;
                 ((Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
-                    enabledBinding, vci ?? (vci = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerIsEnabled))));
+                    enabledBinding, BindDatePickerIsEnabledHandler ?? (BindDatePickerIsEnabledHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerIsEnabled))));
                 Microsoft.UI.Xaml.Controls.DatePicker dateTarget = picker;
                 Microsoft.UI.Xaml.DependencyProperty dateProperty = Microsoft.UI.Xaml.Controls.DatePicker.SelectedDateProperty;
                 Microsoft.UI.Xaml.Data.Binding dateBinding = new Microsoft.UI.Xaml.Data.Binding();
                 // TwoWay, so a date the user picks is written to ViewModel.SynchronizationDate. It
                 // relies on the setter in BindDatePickerSelectedDate.
                 dateBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-                ((Microsoft.UI.Xaml.FrameworkElement)dateTarget).SetBinding(dateProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(dateBinding, vcj ?? (vcj = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerSelectedDate))));
+                ((Microsoft.UI.Xaml.FrameworkElement)dateTarget).SetBinding(dateProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(dateBinding, BindDatePickerSelectedDateHandler ?? (BindDatePickerSelectedDateHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDatePickerSelectedDate))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(picker, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 picker.CreationComplete();
             }
@@ -168,7 +168,7 @@ namespace LorneNo.Views
                 enabledBinding.Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay;
                 ((Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(
                     enabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
-                        enabledBinding, vck ?? (vck = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindTimePickerIsEnabled))));
+                        enabledBinding, BindTimePickerIsEnabledHandler ?? (BindTimePickerIsEnabledHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindTimePickerIsEnabled))));
                 Microsoft.UI.Xaml.Controls.TimePicker timeTarget = picker;
                 Microsoft.UI.Xaml.DependencyProperty timeProperty = Microsoft.UI.Xaml.Controls.TimePicker.SelectedTimeProperty;
                 Microsoft.UI.Xaml.Data.Binding timeBinding = new Microsoft.UI.Xaml.Data.Binding();
@@ -177,7 +177,7 @@ namespace LorneNo.Views
                 ((Microsoft.UI.Xaml.FrameworkElement)timeTarget).SetBinding(
                     timeProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
-                        timeBinding, vcl ?? (vcl = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindTimePickerSelectedTime))));
+                        timeBinding, BindTimePickerSelectedTimeHandler ?? (BindTimePickerSelectedTimeHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindTimePickerSelectedTime))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(picker, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 picker.CreationComplete();
             }
@@ -230,7 +230,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.Controls.TextBlock.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcm ?? (vcm = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSelectedTimeText))));
+                        BindSelectedTimeTextHandler ?? (BindSelectedTimeTextHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSelectedTimeText))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 textBlock.CreationComplete();
             }
@@ -267,7 +267,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcn ?? (vcn = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSynchronizationPanelVisibility))));
+                        BindSynchronizationPanelVisibilityHandler ?? (BindSynchronizationPanelVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSynchronizationPanelVisibility))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 panel.CreationComplete();
             }
@@ -302,7 +302,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vco ?? (vco = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindRtcGridVisibility))));
+                        BindRtcGridVisibilityHandler ?? (BindRtcGridVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindRtcGridVisibility))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 grid.CreationComplete();
             }
@@ -335,7 +335,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcp ?? (vcp = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSaveMeasurementLogCommand))));
+                        BindSaveMeasurementLogCommandHandler ?? (BindSaveMeasurementLogCommandHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSaveMeasurementLogCommand))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 button.CreationComplete();
             }
@@ -367,7 +367,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.Controls.Primitives.RangeBase.ValueProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcq ?? (vcq = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindReadLogProgress))));
+                        BindReadLogProgressHandler ?? (BindReadLogProgressHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindReadLogProgress))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(progressBar, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 progressBar.CreationComplete();
             }
@@ -404,7 +404,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcr ?? (vcr = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindReadingLogPanelVisibility))));
+                        BindReadingLogPanelVisibilityHandler ?? (BindReadingLogPanelVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindReadingLogPanelVisibility))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 panel.CreationComplete();
             }
@@ -439,7 +439,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcs ?? (vcs = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAlarmLogItemsSource))));
+                        BindAlarmLogItemsSourceHandler ?? (BindAlarmLogItemsSourceHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAlarmLogItemsSource))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(repeater, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 repeater.CreationComplete();
             }
@@ -474,7 +474,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.UIElement.VisibilityProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vct ?? (vct = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBinaryOutputsVisibility))));
+                        BindBinaryOutputsVisibilityHandler ?? (BindBinaryOutputsVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBinaryOutputsVisibility))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(grid, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 grid.CreationComplete();
             }
@@ -509,7 +509,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcu ?? (vcu = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindInputLogItemsSource))));
+                        BindInputLogItemsSourceHandler ?? (BindInputLogItemsSourceHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindInputLogItemsSource))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(repeater, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 repeater.CreationComplete();
             }
@@ -541,7 +541,7 @@ namespace LorneNo.Views
                     Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new Microsoft.UI.Xaml.Data.Binding() { Mode = Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        vcv ?? (vcv = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(veq))));
+                        XBind_ViewModel_OutputLogConfigurationsHandler ?? (XBind_ViewModel_OutputLogConfigurationsHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_OutputLogConfigurations))));
                 Uno.UI.FrameworkElementHelper.SetBaseUri(repeater, __baseUri_LogView_b4fc08949415182987b150715d361364);
                 repeater.CreationComplete();
             }

@@ -2,7 +2,7 @@ namespace LorneNo.Views.FieldBusViews
 {
 	public sealed partial class DataSetAModbus : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class apt
+		private sealed partial class DataSetAModbusBindings
 		{
 			internal void adlr(global::Microsoft.UI.Xaml.Controls.Border c37)
 			{

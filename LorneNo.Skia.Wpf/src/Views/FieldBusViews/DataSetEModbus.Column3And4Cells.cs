@@ -39,7 +39,7 @@ namespace LorneNo.Views.FieldBusViews
 	/// </summary>
 	public sealed partial class DataSetEModbus : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class apr
+		private sealed partial class DataSetEModbusBindings
 		{
 			internal void adbn(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{

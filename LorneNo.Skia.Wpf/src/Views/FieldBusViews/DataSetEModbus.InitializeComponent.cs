@@ -26,7 +26,7 @@ public sealed partial class DataSetEModbus : UserControl
         AddBusValueCells(grid);
         AddValueCells(grid);
 
-        var setup = new apr();
+        var setup = new DataSetEModbusBindings();
         grid.Children.Add(ApplyCell(setup.acqg, setup.acqh));
         grid.Children.Add(ApplyCell(setup.acqi, setup.acqj));
         grid.Children.Add(ApplyCell(setup.acqk, setup.acql));

@@ -19,7 +19,7 @@ namespace LorneNo.Views.FieldBusViews;
 
 public sealed partial class DataSetEModbus : UserControl
 {
-	private sealed partial class apr
+	private sealed partial class DataSetEModbusBindings
 	{
 		/// <summary>
 		/// The class holds one setup method per cell of the data-set grid. Each Border method
