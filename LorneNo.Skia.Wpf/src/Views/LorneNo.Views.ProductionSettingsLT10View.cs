@@ -19,15 +19,15 @@ namespace LorneNo.Views
 	/// </summary>
 	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			/// <summary>
 			/// This method wires the ADC sample rate combo box. It sets the enabled state, the
 			/// options, the initial selection and the change handler, in that order.
 			/// </summary>
-			internal void tce(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_55(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.ana();
+				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_AdcSampleRateSelection_Forwarder();
 				// The combo box is stored on the owning view so other members of the view can
 				// reach it after construction. Each of the four methods writes to its own field,
 				// _component_55 to _component_58.
@@ -40,14 +40,14 @@ namespace LorneNo.Views
 				// The apply delegate is created the first time it is needed and kept in a field.
 				// Later calls reuse the same delegate instead of allocating a new one for each
 				// combo box built.
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = sur;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = BindAdcSampleRateEnabledHandler;
 				// This one local receives each newly created delegate in turn, for the enabled,
 				// items and selection bindings. It is only a pass-through, and the field keeps the
 				// value.
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if(enabledApply == null)
 				{
-					sur = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRateEnabled);
+					BindAdcSampleRateEnabledHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRateEnabled);
 					enabledApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
@@ -56,10 +56,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = sus;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = BindAdcSampleRatesHandler;
 				if(itemsApply == null)
 				{
-					sus = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRates);
+					BindAdcSampleRatesHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRates);
 					itemsApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
@@ -68,10 +68,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = sut;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = BindAdcSampleRateHandler;
 				if(selectionApply == null)
 				{
-					sut = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRate);
+					BindAdcSampleRateHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAdcSampleRate);
 					selectionApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
@@ -79,7 +79,7 @@ namespace LorneNo.Views
 				// SelectionChanged subscription does not keep the page alive. If the view has been
 				// collected, the handler has nothing to forward to.
 				selectionHandler.SelectionChanged_AdcSampleRateSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.teg);
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.Forward_AdcSampleRateSelection);
 				// The base URI is set before CreationComplete so relative resource references on
 				// the control resolve against this page.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)comboBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -106,22 +106,22 @@ namespace LorneNo.Views
 			}
 			/// <summary>
 			/// This method wires the AC measurement update rate combo box. The steps and their
-			/// order are the same as in tce, and it uses its own cached delegates suu, suv and suw.
+			/// order are the same as in Setup_component_55, and it uses its own cached delegates BindAcMeasureUpdateRateEnabledHandler, BindAcMeasureUpdateRatesHandler and BindAcMeasureUpdateRateHandler.
 			/// </summary>
-			internal void tci(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_56(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.anb();
+				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_AcMeasureUpdateRateSelection_Forwarder();
 				__that._component_56 = comboBox;
 				global::Microsoft.UI.Xaml.Controls.ComboBox enabledTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)enabledBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				((global::Microsoft.UI.Xaml.Data.Binding)enabledBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = suu;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = BindAcMeasureUpdateRateEnabledHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if(enabledApply == null)
 				{
-					suu = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRateEnabled);
+					BindAcMeasureUpdateRateEnabledHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRateEnabled);
 					enabledApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
@@ -130,10 +130,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = suv;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = BindAcMeasureUpdateRatesHandler;
 				if(itemsApply == null)
 				{
-					suv = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRates);
+					BindAcMeasureUpdateRatesHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRates);
 					itemsApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
@@ -142,17 +142,17 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = suw;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = BindAcMeasureUpdateRateHandler;
 				if(selectionApply == null)
 				{
-					suw = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRate);
+					BindAcMeasureUpdateRateHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRate);
 					selectionApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The weak reference has the same role as for the ADC list. The view can be
 				// collected while this combo box still exists.
 				selectionHandler.SelectionChanged_AcMeasureUpdateRateSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.teh);
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.Forward_AcMeasureUpdateRateSelection);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)comboBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				((global::Microsoft.UI.Xaml.FrameworkElement)comboBox).CreationComplete();
 			}
@@ -178,22 +178,22 @@ namespace LorneNo.Views
 			}
 			/// <summary>
 			/// This method wires the analog output update rate combo box, using the cached
-			/// delegates sux, suy and suz.
+			/// delegates BindAnalogOutputUpdateRateEnabledHandler, BindAnalogOutputUpdateRatesHandler and BindAnalogOutputUpdateRateHandler.
 			/// </summary>
-			internal void tcm(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_57(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.anc();
+				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_AnalogOutputUpdateRateSelection_Forwarder();
 				__that._component_57 = comboBox;
 				global::Microsoft.UI.Xaml.Controls.ComboBox enabledTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)enabledBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				((global::Microsoft.UI.Xaml.Data.Binding)enabledBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = sux;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = BindAnalogOutputUpdateRateEnabledHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if(enabledApply == null)
 				{
-					sux = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRateEnabled);
+					BindAnalogOutputUpdateRateEnabledHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRateEnabled);
 					enabledApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
@@ -202,10 +202,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = suy;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = BindAnalogOutputUpdateRatesHandler;
 				if(itemsApply == null)
 				{
-					suy = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRates);
+					BindAnalogOutputUpdateRatesHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRates);
 					itemsApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
@@ -214,16 +214,16 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = suz;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = BindAnalogOutputUpdateRateHandler;
 				if(selectionApply == null)
 				{
-					suz = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRate);
+					BindAnalogOutputUpdateRateHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRate);
 					selectionApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The handler holds the view only weakly, as in the other three methods.
 				selectionHandler.SelectionChanged_AnalogOutputUpdateRateSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.tei);
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.Forward_AnalogOutputUpdateRateSelection);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)comboBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				((global::Microsoft.UI.Xaml.FrameworkElement)comboBox).CreationComplete();
 			}
@@ -247,23 +247,23 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View view && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_115(view, out var instance) ? (true, instance) : (false, default), null, new[] { "ViewModel.CoreSettings.AnalogOutputUpdateRate" });
 			}
 			/// <summary>
-			/// This method wires the output interface combo box, using the cached delegates sva,
-			/// svb and svc. It differs from the others only in the view model properties it binds.
+			/// This method wires the output interface combo box, using the cached delegates BindOutputInterfaceScomEnabledHandler,
+			/// BindOutputInterfaceScomOptionsHandler and BindOutputInterfaceScomHandler. It differs from the others only in the view model properties it binds.
 			/// </summary>
-			internal void tcq(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_58(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.ane();
+				var selectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_OutputInterfaceSCOMSelection_Forwarder();
 				__that._component_58 = comboBox;
 				global::Microsoft.UI.Xaml.Controls.ComboBox enabledTarget = comboBox;
 				global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)enabledBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				((global::Microsoft.UI.Xaml.Data.Binding)enabledBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = sva;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledApply = BindOutputInterfaceScomEnabledHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if(enabledApply == null)
 				{
-					sva = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScomEnabled);
+					BindOutputInterfaceScomEnabledHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScomEnabled);
 					enabledApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)enabledTarget).SetBinding(enabledProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledApply));
@@ -272,10 +272,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding itemsBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)itemsBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = svb;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsApply = BindOutputInterfaceScomOptionsHandler;
 				if(itemsApply == null)
 				{
-					svb = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScomOptions);
+					BindOutputInterfaceScomOptionsHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScomOptions);
 					itemsApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)itemsTarget).SetBinding(itemsProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(itemsBinding, itemsApply));
@@ -284,16 +284,16 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding selectionBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				((global::Microsoft.UI.Xaml.Data.Binding)selectionBinding).Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = svc;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectionApply = BindOutputInterfaceScomHandler;
 				if(selectionApply == null)
 				{
-					svc = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScom);
+					BindOutputInterfaceScomHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindOutputInterfaceScom);
 					selectionApply = created;
 				}
 				((global::Microsoft.UI.Xaml.FrameworkElement)selectionTarget).SetBinding(selectionProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(selectionBinding, selectionApply));
 				// The handler holds the view only weakly, as in the other three methods.
 				selectionHandler.SelectionChanged_OutputInterfaceSCOMSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.tej);
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)comboBox).SelectionChanged += new global::Microsoft.UI.Xaml.Controls.SelectionChangedEventHandler(selectionHandler.Forward_OutputInterfaceSCOMSelection);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)comboBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				((global::Microsoft.UI.Xaml.FrameworkElement)comboBox).CreationComplete();
 			}

@@ -2,35 +2,35 @@ namespace LorneNo.Views
 {
 	public  sealed partial class Modbus26322View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class ahq
+		private sealed partial class Modbus26322ViewBindings
 		{
 			private readonly global::LorneNo.Views.Modbus26322View __that;
-			public ahq(global::LorneNo.Views.Modbus26322View that) { __that = that; }
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdw;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdx;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdy;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jdz;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jea;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jeb;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jec;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jed;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jee;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jef;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jeg;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler jeh;
-			internal global::Microsoft.UI.Xaml.Data.Binding jfe(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			public Modbus26322ViewBindings(global::LorneNo.Views.Modbus26322View that) { __that = that; }
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindBaudRateEditedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindBaudRateUnlockedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindBaudRateItemsHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindBaudRateSelectedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindParityEditedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindParityUnlockedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindParityItemsHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindParitySelectedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindStopBitEditedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindStopBitUnlockedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindStopBitItemsHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindStopBitSelectedHandler;
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_Mode(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Binds to ViewModel.Mode through the static xBind accessor. If the context is not
 				// a Modbus26322View, or the accessor reports failure, the provider returns (false,
 				// null) so the binding gets no value instead of throwing.
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_11(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.Mode" });
 			}
-			internal void jff(global::Microsoft.UI.Xaml.Controls.ComboBox c19)
+			internal void Setup_Input1_BaudrateCombobox(global::Microsoft.UI.Xaml.Controls.ComboBox c19)
 			{
-				// Each ComboBox gets its own handler object. Baud rate uses aht with jgk, parity
-				// uses ahu with jgl, and stop bits use ahv with jgm, so the three lists report
+				// Each ComboBox gets its own handler object. Baud rate uses SelectionChanged_ModbusSelection_Forwarder with Forward_ModbusSelection, parity
+				// uses SelectionChanged_ModbusSelection_Forwarder2 with Forward_ModbusSelection, and stop bits use SelectionChanged_ModbusSelection_Forwarder3 with Forward_ModbusSelection, so the three lists report
 				// selection changes through separate methods.
-				aht _2 = new aht();
+				SelectionChanged_ModbusSelection_Forwarder _2 = new SelectionChanged_ModbusSelection_Forwarder();
 				// The same control is stored in two fields. Both must refer to this instance,
 				// because other code may read either one.
 				__that._component_4 = c19;
@@ -43,28 +43,28 @@ namespace LorneNo.Views
 					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (object)"BaudRate", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
-						, jdw ?? (jdw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateEdited))
+						, BindBaudRateEditedHandler ?? (BindBaudRateEditedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateEdited))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
-						, jdx ?? (jdx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateUnlocked))
+						, BindBaudRateUnlockedHandler ?? (BindBaudRateUnlockedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateUnlocked))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}
-						, jdy ?? (jdy = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateItems))
+						, BindBaudRateItemsHandler ?? (BindBaudRateItemsHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateItems))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c19).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}
-						, jdz ?? (jdz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateSelected))
+						, BindBaudRateSelectedHandler ?? (BindBaudRateSelectedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindBaudRateSelected))
 					)
 				);
 				// The handler object holds the view only through a weak reference. The ComboBox's
@@ -74,7 +74,7 @@ namespace LorneNo.Views
 				// caused while the bindings are applied therefore goes through the bound
 				// properties rather than this handler. Moving this line above the SetBinding calls
 				// would change what the handler sees during setup.
-				c19.SelectionChanged += _2.jgk;
+				c19.SelectionChanged += _2.Forward_ModbusSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c19, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
 				// CreationComplete is called last, after the grid position, bindings, handler and
 				// base URI are in place. Anything added to this control's setup belongs before it.
@@ -118,11 +118,11 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_15(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.BaudRate" });
 			}
 			/// <summary>
-			/// Parity list setup, the same as jff apart from the row, the fields and the handler.
+			/// Parity list setup, the same as Setup_Input1_BaudrateCombobox apart from the row, the fields and the handler.
 			/// </summary>
-			internal void jfk(global::Microsoft.UI.Xaml.Controls.ComboBox c21)
+			internal void Setup_Input1_ParityCombobox(global::Microsoft.UI.Xaml.Controls.ComboBox c21)
 			{
-				ahu _2 = new ahu();
+				SelectionChanged_ModbusSelection_Forwarder2 _2 = new SelectionChanged_ModbusSelection_Forwarder2();
 				__that._component_5 = c21;
 				__that.Input1_ParityCombobox = c21;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c21, (int)5);
@@ -131,32 +131,32 @@ namespace LorneNo.Views
 					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (object)"Parity", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
-						, jea ?? (jea = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityEdited))
+						, BindParityEditedHandler ?? (BindParityEditedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityEdited))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
-						, jeb ?? (jeb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityUnlocked))
+						, BindParityUnlockedHandler ?? (BindParityUnlockedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityUnlocked))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}
-						, jec ?? (jec = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityItems))
+						, BindParityItemsHandler ?? (BindParityItemsHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParityItems))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c21).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}
-						, jed ?? (jed = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParitySelected))
+						, BindParitySelectedHandler ?? (BindParitySelectedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindParitySelected))
 					)
 				);
 				_2.SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				c21.SelectionChanged += _2.jgl;
+				c21.SelectionChanged += _2.Forward_ModbusSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c21, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
 				c21.CreationComplete();
 			}
@@ -189,12 +189,12 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_19(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.Parity" });
 			}
 			/// <summary>
-			/// Stop bits list setup, the same as jff apart from the row, the fields and the
+			/// Stop bits list setup, the same as Setup_Input1_BaudrateCombobox apart from the row, the fields and the
 			/// handler.
 			/// </summary>
-			internal void jfp(global::Microsoft.UI.Xaml.Controls.ComboBox c23)
+			internal void Setup_Input1_StopbitsCombobox(global::Microsoft.UI.Xaml.Controls.ComboBox c23)
 			{
-				ahv _2 = new ahv();
+				SelectionChanged_ModbusSelection_Forwarder3 _2 = new SelectionChanged_ModbusSelection_Forwarder3();
 				__that._component_6 = c23;
 				__that.Input1_StopbitsCombobox = c23;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c23, (int)6);
@@ -203,32 +203,32 @@ namespace LorneNo.Views
 					global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"EditedValidationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = (object)"StopBit", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
-						, jee ?? (jee = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitEdited))
+						, BindStopBitEditedHandler ?? (BindStopBitEditedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitEdited))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}
-						, jef ?? (jef = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitUnlocked))
+						, BindStopBitUnlockedHandler ?? (BindStopBitUnlockedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitUnlocked))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime}
-						, jeg ?? (jeg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitItems))
+						, BindStopBitItemsHandler ?? (BindStopBitItemsHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitItems))
 					)
 				);
 				((global::Microsoft.UI.Xaml.FrameworkElement)c23).SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)}
-						, jeh ?? (jeh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitSelected))
+						, BindStopBitSelectedHandler ?? (BindStopBitSelectedHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindStopBitSelected))
 					)
 				);
 				_2.SelectionChanged_ModbusSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				c23.SelectionChanged += _2.jgm;
+				c23.SelectionChanged += _2.Forward_ModbusSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c23, __baseUri_Modbus26322View_ddfdb50b7b55a8ec25ccf96ff17abf7c);
 				c23.CreationComplete();
 			}
@@ -261,26 +261,26 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => { global::LorneNo.Views.Modbus26322View ___ctx_LorneNo_Views_Modbus26322View = ___ctx as global::LorneNo.Views.Modbus26322View; return ___ctx_LorneNo_Views_Modbus26322View == null ? (false, null) : global::LorneNo.Views.Modbus26322View.TryGetInstance_xBind_23(___ctx_LorneNo_Views_Modbus26322View, out var ___translation) == true ? (true, ___translation) : (false, null); } , null, new[] { "ViewModel.StopBit" });
 			}
 		}
-			private sealed class aht
+			private sealed class SelectionChanged_ModbusSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That;
-			internal void jgk(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
+			internal void Forward_ModbusSelection(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
 			{
 				(SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e);
 			}
 		}
-		private sealed class ahu
+		private sealed class SelectionChanged_ModbusSelection_Forwarder2
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That;
-			internal void jgl(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
+			internal void Forward_ModbusSelection(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
 			{
 				(SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e);
 			}
 		}
-		private sealed class ahv
+		private sealed class SelectionChanged_ModbusSelection_Forwarder3
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusSelection_That;
-			internal void jgm(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
+			internal void Forward_ModbusSelection(object ModbusSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusSelection_e)
 			{
 				(SelectionChanged_ModbusSelection_That.Target as global::LorneNo.Views.Modbus26322View)?.ModbusSelection(ModbusSelection_sender, ModbusSelection_e);
 			}

@@ -26,7 +26,7 @@ namespace LorneNo.Views
             Resources["EditedValidationConverter"] = new global::LorneNo.BindingConverters.EditedValidationConverter();
             Resources["TranslationConverter"] = new global::LorneNo.BindingConverters.TranslationConverter();
             Resources["ColorConverter"] = new global::LorneNo.BindingConverters.ColorConverter();
-            var akv = new akv(this);
+            var measurementsDCViewBindings = new MeasurementsDCViewBindings(this);
             var inputs = new ComponentBindings(this);
 
             var rootGrid = new Grid { Margin = new Thickness(10), ColumnSpacing = 5, RowSpacing = 5 };
@@ -73,23 +73,23 @@ namespace LorneNo.Views
             SetupSubTypeLabel(_component_16);
             _component_20.Children.Add(_component_16);
             var subtypeComboBox = new ComboBox { MinWidth = 200 };
-            akv.nnq(subtypeComboBox);
+            measurementsDCViewBindings.Setup_SubtypeCombobox(subtypeComboBox);
             _component_20.Children.Add(subtypeComboBox);
             var rangeLabel = new TextBlock();
             ApplyRangeLabelLayout(rangeLabel);
             _component_20.Children.Add(rangeLabel);
             var rangeComboBox = new ComboBox { MinWidth = 200 };
-            akv.nnw(rangeComboBox);
+            measurementsDCViewBindings.Setup_RangeComboBox(rangeComboBox);
             _component_20.Children.Add(rangeComboBox);
             var rangeTextBox = new TextBox { IsReadOnly = true };
-            akv.noc(rangeTextBox);
+            measurementsDCViewBindings.Setup_component_19(rangeTextBox);
             _component_20.Children.Add(rangeTextBox);
-            akv.nof(_component_20);
+            measurementsDCViewBindings.Setup_component_20(_component_20);
             rootGrid.Children.Add(_component_20);
 
             // Reference resistance, resistance and temperature offsets
             var referenceResistanceLabel = new TextBlock();
-            akv.noh(referenceResistanceLabel);
+            measurementsDCViewBindings.Setup_component_21(referenceResistanceLabel);
             rootGrid.Children.Add(referenceResistanceLabel);
             _component_22 = new NumericTextBox { Width = 100 };
             SetupReferenceResistanceBox(_component_22);
@@ -119,27 +119,27 @@ namespace LorneNo.Views
             SetupTemperatureOffsetBox(_component_30);
             var temperatureOffsetPanel = new StackPanel { Orientation = Orientation.Horizontal };
             temperatureOffsetPanel.Children.Add(_component_30);
-            akv.npf(temperatureOffsetPanel);
+            measurementsDCViewBindings.Setup_component_31(temperatureOffsetPanel);
             rootGrid.Children.Add(temperatureOffsetPanel);
 
             // Shunt voltage drop and measuring range
             var shuntVoltageDropLabel = new TextBlock();
-            akv.nph(shuntVoltageDropLabel);
+            measurementsDCViewBindings.Setup_component_32(shuntVoltageDropLabel);
             rootGrid.Children.Add(shuntVoltageDropLabel);
             var shuntVoltageDropBox = new NumericTextBox { Width = 100 };
-            akv.npj(shuntVoltageDropBox);
+            measurementsDCViewBindings.Setup_component_33(shuntVoltageDropBox);
             var shuntVoltageDropPanel = new StackPanel { Orientation = Orientation.Horizontal };
             shuntVoltageDropPanel.Children.Add(shuntVoltageDropBox);
-            akv.npn(shuntVoltageDropPanel);
+            measurementsDCViewBindings.Setup_component_34(shuntVoltageDropPanel);
             rootGrid.Children.Add(shuntVoltageDropPanel);
             var shuntMeasuringRangeLabel = new TextBlock();
-            akv.npp(shuntMeasuringRangeLabel);
+            measurementsDCViewBindings.Setup_component_35(shuntMeasuringRangeLabel);
             rootGrid.Children.Add(shuntMeasuringRangeLabel);
             var shuntMeasuringRangeBox = new NumericTextBox { Width = 100 };
-            akv.npr(shuntMeasuringRangeBox);
+            measurementsDCViewBindings.Setup_component_36(shuntMeasuringRangeBox);
             var shuntMeasuringRangePanel = new StackPanel { Orientation = Orientation.Horizontal };
             shuntMeasuringRangePanel.Children.Add(shuntMeasuringRangeBox);
-            akv.npu(shuntMeasuringRangePanel);
+            measurementsDCViewBindings.Setup_component_37(shuntMeasuringRangePanel);
             rootGrid.Children.Add(shuntMeasuringRangePanel);
 
             // Sample frequency
@@ -150,7 +150,7 @@ namespace LorneNo.Views
             ApplySampleFrequencyInfoIconLayout(sampleFrequencyIcon);
             rootGrid.Children.Add(sampleFrequencyIcon);
             var rateComboBox = new ComboBox { MinWidth = 200 };
-            akv.npw(rateComboBox);
+            measurementsDCViewBindings.Setup_RateCB(rateComboBox);
             rootGrid.Children.Add(rateComboBox);
 
             // Measured value of the selected input
@@ -164,14 +164,14 @@ namespace LorneNo.Views
             }
             ApplyChartAreaLayout(chartArea);
             var mainInputName = new TextBlock();
-            akv.nqb(mainInputName);
+            measurementsDCViewBindings.Setup_component_39(mainInputName);
             var leftBorder = new Border { Child = mainInputName };
             ApplyLeftBorderLayout(leftBorder);
             chartArea.Children.Add(leftBorder);
             var mainValue = new TextBlock();
-            akv.nqd(mainValue);
+            measurementsDCViewBindings.Setup_component_40(mainValue);
             var mainUnit = new TextBlock();
-            akv.nqg(mainUnit);
+            measurementsDCViewBindings.Setup_component_41(mainUnit);
             var mainValuePanel = new StackPanel { Orientation = Orientation.Horizontal };
             mainValuePanel.Children.Add(mainValue);
             mainValuePanel.Children.Add(mainUnit);
@@ -179,19 +179,19 @@ namespace LorneNo.Views
             ApplyRightBorderLayout(rightBorder);
             chartArea.Children.Add(rightBorder);
             var visualizeButton = new Button { HorizontalAlignment = HorizontalAlignment.Stretch };
-            akv.nqi(visualizeButton);
+            measurementsDCViewBindings.Setup_component_42(visualizeButton);
             chartArea.Children.Add(visualizeButton);
             rootGrid.Children.Add(chartArea);
 
             // Auxiliary measured values
             var auxiliaryLabel = new TextBlock { FontWeight = global::Microsoft.UI.Text.FontWeights.Bold };
-            akv.nqm(auxiliaryLabel);
+            measurementsDCViewBindings.Setup_component_43(auxiliaryLabel);
             rootGrid.Children.Add(auxiliaryLabel);
             var measuredValuesList = new ItemsRepeater
             {
                 ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, new global::Uno.UI.FrameworkTemplateBuilder((__owner, __settings) => BuildMeasuredValueItem()))
             };
-            akv.nqo(measuredValuesList);
+            measurementsDCViewBindings.Setup_MeasuredValuesList(measuredValuesList);
             rootGrid.Children.Add(measuredValuesList);
 
             // History graph
@@ -214,7 +214,7 @@ namespace LorneNo.Views
             ApplyHistoryLabel(historyLabel);
             firstRowPanel.Children.Add(historyLabel);
             var selectedInputName = new TextBlock();
-            akv.nqr(selectedInputName);
+            measurementsDCViewBindings.Setup_component_45(selectedInputName);
             firstRowPanel.Children.Add(selectedInputName);
             graphTitleGrid.Children.Add(firstRowPanel);
             var secondRowPanel = new StackPanel { Orientation = Orientation.Horizontal };
@@ -239,16 +239,16 @@ namespace LorneNo.Views
             var graphButtons = new StackPanel { Orientation = Orientation.Horizontal };
             Grid.SetColumn(graphButtons, 1);
             var resetGraphButton = new Button();
-            akv.nqv(resetGraphButton);
+            measurementsDCViewBindings.Setup_component_47(resetGraphButton);
             graphButtons.Children.Add(resetGraphButton);
             var hideGraphButton = new Button { Margin = new Thickness(5, 0, 0, 0) };
-            akv.nqx(hideGraphButton);
+            measurementsDCViewBindings.Setup_component_48(hideGraphButton);
             graphButtons.Children.Add(hideGraphButton);
             graphGrid.Children.Add(graphButtons);
             var historyGraph = new global::LiveChartsCore.SkiaSharpView.WinUI.CartesianChart { Height = 300 };
             Grid.SetRow(historyGraph, 1);
             Grid.SetColumnSpan(historyGraph, 2);
-            akv.nqt(historyGraph);
+            measurementsDCViewBindings.Setup_MeasurementHistoryGraph(historyGraph);
             graphGrid.Children.Add(historyGraph);
             _component_54 = graphGrid;
             _component_49 = new StackPanel { Orientation = Orientation.Horizontal };
@@ -273,25 +273,25 @@ namespace LorneNo.Views
             InitializeResistanceInput(resistanceInput);
             infoPanel.Children.Add(resistanceInput);
             var resistance3WInput = new Input_R3W();
-            inputs.nmb(resistance3WInput);
+            inputs.Setup_component_3(resistance3WInput);
             infoPanel.Children.Add(resistance3WInput);
             var potInput = new Input_POT();
-            inputs.nmf(potInput);
+            inputs.Setup_component_4(potInput);
             infoPanel.Children.Add(potInput);
             var pt2WInput = new Input_PT2W();
-            inputs.nmj(pt2WInput);
+            inputs.Setup_component_5(pt2WInput);
             infoPanel.Children.Add(pt2WInput);
             var pt3WInput = new Input_PT3W();
-            inputs.nmn(pt3WInput);
+            inputs.Setup_component_6(pt3WInput);
             infoPanel.Children.Add(pt3WInput);
             var tcInput = new Input_TC();
-            inputs.nmr(tcInput);
+            inputs.Setup_component_7(tcInput);
             infoPanel.Children.Add(tcInput);
             var tcRInput = new Input_TC_R();
-            inputs.nmt(tcRInput);
+            inputs.Setup_component_8(tcRInput);
             infoPanel.Children.Add(tcRInput);
             var shuntInput = new Input_SHUNT();
-            inputs.nmv(shuntInput);
+            inputs.Setup_component_9(shuntInput);
             infoPanel.Children.Add(shuntInput);
             _component_10 = new Input_POWER();
             SetupPowerInput(_component_10);

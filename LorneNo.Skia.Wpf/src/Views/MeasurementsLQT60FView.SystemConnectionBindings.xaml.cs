@@ -6,25 +6,25 @@ using LorneNo.Skia.Wpf;
 namespace LorneNo.Views;
 public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.UserControl
 {
-	private sealed partial class ale
+	private sealed partial class MeasurementsLQT60FViewBindings
 	{
 		private readonly MeasurementsLQT60FView __that;
-		private MeasurementsLQT60FView olp => __that;
-		public ale(MeasurementsLQT60FView that) { __that = that; }
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omw;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omx;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omy;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler omz;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ona;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onb;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onc;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ond;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler one;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onf;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ong;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onh;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oni;
-		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler onj;
+		private MeasurementsLQT60FView nameScopeOwner => __that;
+		public MeasurementsLQT60FViewBindings(MeasurementsLQT60FView that) { __that = that; }
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSystemConnectionButtonBackgroundHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSystemConnectionButtonContentHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindShowSystemConnectionCommandHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindShowSystemConnectionVisibilityHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindHideSystemConnectionCommandHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindHideSystemConnectionVisibilityHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSystemConnectionImageSourceHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSystemConnectionDescriptionTextHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindSystemConnectionPanelVisibilityHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLineVoltageInputItemsHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindFrequencyLengthBackgroundHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindFrequencyLengthEnabledHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindFrequencyLengthSelectedIndexHandler;
+		private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindMeasurementInputsItemsHandler;
 
 		/// <summary>
 		/// Caches the button in a component field, places it in grid column 0, and binds its
@@ -41,8 +41,8 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 				Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(IValueConverter), GlobalStaticResources.__ParseContext_),
 				ConverterParameter = "SystemConnection",
 				Mode = BindingMode.OneWay
-			}, omw ?? (omw = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionButtonBackground))));
-			button.SetBinding(ContentControl.ContentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, omx ?? (omx = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionButtonContent))));
+			}, BindSystemConnectionButtonBackgroundHandler ?? (BindSystemConnectionButtonBackgroundHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionButtonBackground))));
+			button.SetBinding(ContentControl.ContentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindSystemConnectionButtonContentHandler ?? (BindSystemConnectionButtonContentHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionButtonContent))));
 			// Every element gets the same base URI before CreationComplete, so relative resource
 			// paths resolve against this view's markup.
 			Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
@@ -73,7 +73,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			// The show and hide buttons bind the same toggle command; which of the two is visible
 			// depends only on the VisibilityConverter parameter applied to
 			// ViewModel.SystemConnectionImageVisible.
-			button.SetBinding(ButtonBase.CommandProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, omy ?? (omy = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindShowSystemConnectionCommand))));
+			button.SetBinding(ButtonBase.CommandProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindShowSystemConnectionCommandHandler ?? (BindShowSystemConnectionCommandHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindShowSystemConnectionCommand))));
 			// "ToggleButtonShowSC" and "ToggleButtonHideSC" are read from the same flag, so the
 			// converter has to map them to opposite visibilities for exactly one button to show at
 			// a time.
@@ -82,7 +82,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 				Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof(IValueConverter), GlobalStaticResources.__ParseContext_),
 				ConverterParameter = "ToggleButtonShowSC",
 				Mode = BindingMode.OneWay
-			}, omz ?? (omz = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindShowSystemConnectionVisibility))));
+			}, BindShowSystemConnectionVisibilityHandler ?? (BindShowSystemConnectionVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindShowSystemConnectionVisibility))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			button.CreationComplete();
 		}
@@ -102,13 +102,13 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			__that._component_14 = button;
 			Uno.UI.Helpers.MarkupHelper.SetXUid(button, "Measurement_HideSC");
 			Grid.SetRow(button, 0);
-			button.SetBinding(ButtonBase.CommandProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ona ?? (ona = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindHideSystemConnectionCommand))));
+			button.SetBinding(ButtonBase.CommandProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindHideSystemConnectionCommandHandler ?? (BindHideSystemConnectionCommandHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindHideSystemConnectionCommand))));
 			button.SetBinding(UIElement.VisibilityProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding
 			{
 				Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof(IValueConverter), GlobalStaticResources.__ParseContext_),
 				ConverterParameter = "ToggleButtonHideSC",
 				Mode = BindingMode.OneWay
-			}, onb ?? (onb = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindHideSystemConnectionVisibility))));
+			}, BindHideSystemConnectionVisibilityHandler ?? (BindHideSystemConnectionVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindHideSystemConnectionVisibility))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(button, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			button.CreationComplete();
 		}
@@ -128,7 +128,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			__that._component_15 = image;
 			// The image source is bound one way to ViewModel.CurrentSystemConnection.ImagePath, so
 			// changing the selected connection swaps the picture.
-			image.SetBinding(Image.SourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, onc ?? (onc = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionImageSource))));
+			image.SetBinding(Image.SourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindSystemConnectionImageSourceHandler ?? (BindSystemConnectionImageSourceHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionImageSource))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(image, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			image.CreationComplete();
 		}
@@ -142,7 +142,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 		{
 			__that._component_16 = textBlock;
 			// Shows the current connection's description in the toggleable panel.
-			textBlock.SetBinding(TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ond ?? (ond = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionDescriptionText))));
+			textBlock.SetBinding(TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindSystemConnectionDescriptionTextHandler ?? (BindSystemConnectionDescriptionTextHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionDescriptionText))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			textBlock.CreationComplete();
 		}
@@ -164,7 +164,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 				Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VisibilityConverter", typeof(IValueConverter), GlobalStaticResources.__ParseContext_),
 				ConverterParameter = "SystemConnectionVisible",
 				Mode = BindingMode.OneWay
-			}, one ?? (one = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionPanelVisibility))));
+			}, BindSystemConnectionPanelVisibilityHandler ?? (BindSystemConnectionPanelVisibilityHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindSystemConnectionPanelVisibility))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(panel, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			panel.CreationComplete();
 		}
@@ -180,13 +180,13 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			// The repeater is registered in the name scope and assigned to the view field before
 			// its bindings are set, so code-behind and ElementName lookups can find it by
 			// "LineVoltageInput".
-			olp.__nameScope.RegisterName("LineVoltageInput", repeater);
+			nameScopeOwner.__nameScope.RegisterName("LineVoltageInput", repeater);
 			__that.LineVoltageInput = repeater;
 			Grid.SetRow(repeater, 1);
 			// Spans six columns in row 1, and the measurement inputs below use the same span in
 			// row 5, so both lists line up with the column headers of the grid.
 			Grid.SetColumnSpan(repeater, 6);
-			repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, onf ?? (onf = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLineVoltageInputItems))));
+			repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindLineVoltageInputItemsHandler ?? (BindLineVoltageInputItemsHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLineVoltageInputItems))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(repeater, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			repeater.CreationComplete();
 		}
@@ -202,7 +202,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 		/// </summary>
 		internal void BuildFrequencyLengthSelection(ComboBox comboBox)
 		{
-			alf handler = new alf();
+			SelectionChanged_FrequencyLengthSelection_Forwarder handler = new SelectionChanged_FrequencyLengthSelection_Forwarder();
 			__that._component_19 = comboBox;
 			Grid.SetRow(comboBox, 3);
 			Grid.SetColumn(comboBox, 2);
@@ -214,18 +214,18 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 				Converter = (IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EditedValidationConverter", typeof(IValueConverter), GlobalStaticResources.__ParseContext_),
 				ConverterParameter = "FrequencyFilterPeriodLength",
 				Mode = BindingMode.OneWay
-			}, ong ?? (ong = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindFrequencyLengthBackground))));
+			}, BindFrequencyLengthBackgroundHandler ?? (BindFrequencyLengthBackgroundHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindFrequencyLengthBackground))));
 			// The period choice is enabled only while ViewModel.UserSettingsUnlocked is true, so
 			// the value stays locked until user settings are unlocked.
-			comboBox.SetBinding(Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, onh ?? (onh = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindFrequencyLengthEnabled))));
+			comboBox.SetBinding(Control.IsEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindFrequencyLengthEnabledHandler ?? (BindFrequencyLengthEnabledHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindFrequencyLengthEnabled))));
 			// SelectedIndex is bound one way only, so a user's pick never flows back through this
 			// binding; the SelectionChanged handler attached below is the only path by which the
 			// choice reaches the view model.
-			comboBox.SetBinding(Selector.SelectedIndexProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, oni ?? (oni = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindFrequencyLengthSelectedIndex))));
+			comboBox.SetBinding(Selector.SelectedIndexProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindFrequencyLengthSelectedIndexHandler ?? (BindFrequencyLengthSelectedIndexHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindFrequencyLengthSelectedIndex))));
 			// The handler holds only a weak reference to the view, so the ComboBox's
 			// SelectionChanged subscription does not keep the view alive after it leaves the tree.
 			handler.SelectionChanged_FrequencyLengthSelection_That = ((Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-			comboBox.SelectionChanged += handler.opy;
+			comboBox.SelectionChanged += handler.Forward_FrequencyLengthSelection;
 			Uno.UI.FrameworkElementHelper.SetBaseUri(comboBox, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			comboBox.CreationComplete();
 		}
@@ -249,7 +249,7 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 		{
 			// Only name registration and field assignment, with no bindings, so "L1column" is
 			// reachable from code-behind by name.
-			olp.__nameScope.RegisterName("L1column", textBlock);
+			nameScopeOwner.__nameScope.RegisterName("L1column", textBlock);
 			__that.L1column = textBlock;
 			Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			textBlock.CreationComplete();
@@ -260,11 +260,11 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 			__that._component_20 = repeater;
 			// Registered as "MeasurementInputs" ahead of its ItemsSource binding, following the
 			// same order as the line-voltage repeater.
-			olp.__nameScope.RegisterName("MeasurementInputs", repeater);
+			nameScopeOwner.__nameScope.RegisterName("MeasurementInputs", repeater);
 			__that.MeasurementInputs = repeater;
 			Grid.SetRow(repeater, 5);
 			Grid.SetColumnSpan(repeater, 6);
-			repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, onj ?? (onj = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindMeasurementInputsItems))));
+			repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, BindMeasurementInputsItemsHandler ?? (BindMeasurementInputsItemsHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindMeasurementInputsItems))));
 			Uno.UI.FrameworkElementHelper.SetBaseUri(repeater, __baseUri_MeasurementLQT60FView_46718e8573e90830db89888ba9406776);
 			repeater.CreationComplete();
 		}
@@ -275,10 +275,10 @@ public sealed partial class MeasurementsLQT60FView : Microsoft.UI.Xaml.Controls.
 		}
 	}
 
-	private sealed class alf
+	private sealed class SelectionChanged_FrequencyLengthSelection_Forwarder
 	{
 		public Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_FrequencyLengthSelection_That;
-		internal void opy(object FrequencyLengthSelection_sender, SelectionChangedEventArgs FrequencyLengthSelection_e)
+		internal void Forward_FrequencyLengthSelection(object FrequencyLengthSelection_sender, SelectionChangedEventArgs FrequencyLengthSelection_e)
 		{
 			(SelectionChanged_FrequencyLengthSelection_That.Target as global::LorneNo.Views.MeasurementsLQT60FView)?.FrequencyLengthSelection(FrequencyLengthSelection_sender, FrequencyLengthSelection_e);
 		}

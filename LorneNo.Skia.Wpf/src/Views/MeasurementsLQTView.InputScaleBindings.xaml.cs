@@ -4,44 +4,44 @@ namespace LorneNo.Views
 {
     public sealed partial class MeasurementsLQTView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-		private sealed partial class alb
+		private sealed partial class MeasurementsLQTViewBindings
 		{
 			private readonly global::LorneNo.Views.MeasurementsLQTView __that;
-			private global::LorneNo.Views.MeasurementsLQTView nzl => __that;
-			public alb(global::LorneNo.Views.MeasurementsLQTView that) { __that = that; }
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oad;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oae;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaf;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oag;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oah;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oai;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaj;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oak;
-			private global::LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> oal;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oam;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oan;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oao;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oap;
-			private global::LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> oaq;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oar;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oas;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oat;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oau;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oav;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaw;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oax;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oay;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oaz;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler oba;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obb;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obc;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obd;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obe;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obf;
-			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler obg;
-			internal global::Microsoft.UI.Xaml.Data.Binding odt(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx && TryGetInstance_xBind_43(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.FrequencyFilterPeriodLength" });
+			private global::LorneNo.Views.MeasurementsLQTView nameScopeOwner => __that;
+			public MeasurementsLQTViewBindings(global::LorneNo.Views.MeasurementsLQTView that) { __that = that; }
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_UserSettingsUnlockedHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputScaleCurrentUnitEnumsHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputScaleCurrentUnitHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler2;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_UserSettingsUnlockedHandler2;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputScaleSecondaryVoltageHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_MeasurementToolTips_SecondaryVoltageRangeHandler;
+			private global::LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> Setup_component_8Handler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler3;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_UserSettingsUnlockedHandler3;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputScaleSecondaryCurrentHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_MeasurementToolTips_SecondaryCurrentRangeHandler;
+			private global::LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip> Setup_component_10Handler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_MeasurementTitleHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler4;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_DisplaySystemConnectionsHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CurrentSystemConnection_NameHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_UserSettingsUnlockedHandler4;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ToggleSystemConnectionImageVisibilityCommandHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SystemConnectionImageVisibleHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ToggleSystemConnectionImageVisibilityCommandHandler2;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SystemConnectionImageVisibleHandler2;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CurrentSystemConnection_ImagePathHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CurrentSystemConnection_DescriptionHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SystemConnectionImageVisibleHandler3;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_MeasurementLineVoltageHandler;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_EditedPropertiesHandler5;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_UserSettingsUnlockedHandler5;
+			private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_FrequencyFilterPeriodLengthHandler;
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_FrequencyFilterPeriodLength(global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.MeasurementsLQTView ___tctx && TryGetInstance_xBind_43(___tctx, out var ___inst) ? (true, ___inst) : (false, null), null, new[] { "ViewModel.FrequencyFilterPeriodLength" });
 
-			internal void oce(Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_6(Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
 				__that._component_6 = comboBox;
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(comboBox, (int)4);
@@ -55,14 +55,14 @@ namespace LorneNo.Views
 				// leaves the selector never tinted.
 				backgroundBinding.ConverterParameter = (object)"InputScaleCurrentUnitPrimary";
 				backgroundBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler backgroundHandler = oad;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler backgroundHandler = XBind_ViewModel_EditedPropertiesHandler;
 				Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler handler;
 				if (object.ReferenceEquals(backgroundHandler, null))
 				{
-					// The handler delegate is created on first use and cached in oad, so later
-					// calls of oce reuse the same delegate instead of allocating a new one per
+					// The handler delegate is created on first use and cached in XBind_ViewModel_EditedPropertiesHandler, so later
+					// calls of Setup_component_6 reuse the same delegate instead of allocating a new one per
 					// element.
-					oad = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocf);
+					XBind_ViewModel_EditedPropertiesHandler = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_EditedProperties);
 					backgroundHandler = handler;
 				}
 				// SetBinding runs after the converter and parameter are set, because BindingApply
@@ -74,10 +74,10 @@ namespace LorneNo.Views
 				isEnabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				// The same null-then-cache pattern repeats for each binding; each cached field
 				// belongs to exactly one handler, so two bindings must never share a field.
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledHandler = oae;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledHandler = XBind_ViewModel_UserSettingsUnlockedHandler;
 				if (object.ReferenceEquals(isEnabledHandler, null))
 				{
-					oae = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocg);
+					XBind_ViewModel_UserSettingsUnlockedHandler = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_UserSettingsUnlocked);
 					isEnabledHandler = handler;
 				}
 				// With a one-way binding, unlocking user settings enables the selector, and the
@@ -87,10 +87,10 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.DependencyProperty itemsSourceProperty = Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty;
 				global::Microsoft.UI.Xaml.Data.Binding itemsSourceBinding = new Microsoft.UI.Xaml.Data.Binding();
 				itemsSourceBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsSourceHandler = oaf;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler itemsSourceHandler = XBind_ViewModel_InputScaleCurrentUnitEnumsHandler;
 				if (object.ReferenceEquals(itemsSourceHandler, null))
 				{
-					oaf = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(och);
+					XBind_ViewModel_InputScaleCurrentUnitEnumsHandler = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_InputScaleCurrentUnitEnums);
 					itemsSourceHandler = handler;
 				}
 				// The items source is bound before the selected item, so that when SelectedItem is
@@ -100,10 +100,10 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.DependencyProperty selectedItemProperty = Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty;
 				global::Microsoft.UI.Xaml.Data.Binding selectedItemBinding = new Microsoft.UI.Xaml.Data.Binding();
 				selectedItemBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectedItemHandler = oag;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler selectedItemHandler = XBind_ViewModel_InputScaleCurrentUnitHandler;
 				if (object.ReferenceEquals(selectedItemHandler, null))
 				{
-					oag = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(oci);
+					XBind_ViewModel_InputScaleCurrentUnitHandler = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_InputScaleCurrentUnit);
 					selectedItemHandler = handler;
 				}
 				// SelectedItem is bound two-way, so a selection in the box writes
@@ -115,7 +115,7 @@ namespace LorneNo.Views
 				comboBox.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocf(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				// The provider resolves the source through TryGetInstance_xBind_16; when it
 				// returns false the binding gets no value and the background falls back to its
@@ -124,19 +124,19 @@ namespace LorneNo.Views
 "ViewModel.EditedProperties"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocg(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_UserSettingsUnlocked(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_17(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.UserSettingsUnlocked"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding och(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_InputScaleCurrentUnitEnums(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_18(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.InputScaleCurrentUnitEnums"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding oci(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_InputScaleCurrentUnit(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				// The setter lambda is what makes this binding TwoWay in practice: a user's pick
 				// is pushed back through TrySetInstance_xBind_19, and a context that is not this
@@ -155,7 +155,7 @@ namespace LorneNo.Views
 			/// Wires the secondary voltage input in row 6, column 1; it follows the same order as
 			/// the unit selector: tint, enable, value, then tooltip.
 			/// </summary>
-			internal void ocj(global::CustomControls.NumericTextBox numericTextBox)
+			internal void Setup_component_7(global::CustomControls.NumericTextBox numericTextBox)
 			{
 				__that._component_7 = numericTextBox;
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(numericTextBox, (int)6);
@@ -168,11 +168,11 @@ namespace LorneNo.Views
 				// InputScaleSecondaryVoltage on the view model.
 				backgroundBinding.ConverterParameter = (object)"InputScaleSecondaryVoltage";
 				backgroundBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler backgroundHandler = oah;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler backgroundHandler = XBind_ViewModel_EditedPropertiesHandler2;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler handler;
 				if (object.ReferenceEquals(backgroundHandler, null))
 				{
-					oah = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ock);
+					XBind_ViewModel_EditedPropertiesHandler2 = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_EditedProperties2);
 					backgroundHandler = handler;
 				}
 				backgroundTarget.SetBinding(backgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
@@ -180,10 +180,10 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.DependencyProperty isEnabledProperty = Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding isEnabledBinding = new Microsoft.UI.Xaml.Data.Binding();
 				isEnabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledHandler = oai;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledHandler = XBind_ViewModel_UserSettingsUnlockedHandler2;
 				if (object.ReferenceEquals(isEnabledHandler, null))
 				{
-					oai = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocl);
+					XBind_ViewModel_UserSettingsUnlockedHandler2 = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_UserSettingsUnlocked2);
 					isEnabledHandler = handler;
 				}
 				isEnabledTarget.SetBinding(isEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(isEnabledBinding, isEnabledHandler));
@@ -191,12 +191,12 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new Microsoft.UI.Xaml.Data.Binding();
 				// Two-way so that a typed number is written back to InputScaleSecondaryVoltage
-				// through ocm.
+				// through XBind_ViewModel_InputScaleSecondaryVoltage.
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = oaj;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_InputScaleSecondaryVoltageHandler;
 				if (object.ReferenceEquals(valueHandler, null))
 				{
-					oaj = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocm);
+					XBind_ViewModel_InputScaleSecondaryVoltageHandler = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_InputScaleSecondaryVoltage);
 					valueHandler = handler;
 				}
 				valueTarget.SetBinding(valueProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
@@ -208,28 +208,28 @@ namespace LorneNo.Views
 				// Light opaque fill: alpha 255 with red 230, green 243, blue 252.
 				toolTip.Background = new Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)230, (byte)243, (byte)252));
 				toolTip.CornerRadius = new Microsoft.UI.Xaml.CornerRadius(5D);
-				// The tooltip content is applied by ocn through a cached XamlApply handler in oal,
+				// The tooltip content is applied by Setup_component_8 through a cached XamlApply handler in Setup_component_8Handler,
 				// and only then attached to the input.
-				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, oal ?? (oal = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip>(ocn))));
+				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, Setup_component_8Handler ?? (Setup_component_8Handler = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip>(Setup_component_8))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(numericTextBox, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				numericTextBox.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ock(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties2(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_20(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.EditedProperties"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocl(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_UserSettingsUnlocked2(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_21(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.UserSettingsUnlocked"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocm(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_InputScaleSecondaryVoltage(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
-				// As in oci, only a context that is this view is written back; any other context
+				// As in XBind_ViewModel_InputScaleCurrentUnit, only a context that is this view is written back; any other context
 				// drops the value.
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_22(view, out var instance) ? (true, instance) : (false, default), (context, value) =>
 				{
@@ -245,16 +245,16 @@ namespace LorneNo.Views
 			/// Stores the tooltip as a component and binds its text to the voltage range, so the
 			/// hint follows the view model.
 			/// </summary>
-			internal void ocn(Microsoft.UI.Xaml.Controls.ToolTip toolTip)
+			internal void Setup_component_8(Microsoft.UI.Xaml.Controls.ToolTip toolTip)
 			{
 				__that._component_8 = toolTip;
 				// One-way: the range text is shown only, never edited through the tooltip.
-				toolTip.SetBinding(Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, oak ?? (oak = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(oco))));
+				toolTip.SetBinding(Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, XBind_ViewModel_MeasurementToolTips_SecondaryVoltageRangeHandler ?? (XBind_ViewModel_MeasurementToolTips_SecondaryVoltageRangeHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_MeasurementToolTips_SecondaryVoltageRange))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(toolTip, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				toolTip.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding oco(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_MeasurementToolTips_SecondaryVoltageRange(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_23(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.MeasurementToolTips.SecondaryVoltageRange"});
@@ -264,7 +264,7 @@ namespace LorneNo.Views
 			/// Wires the secondary current input in row 7, directly below the voltage input in row
 			/// 6, sharing column 1.
 			/// </summary>
-			internal void ocp(global::CustomControls.NumericTextBox numericTextBox)
+			internal void Setup_component_9(global::CustomControls.NumericTextBox numericTextBox)
 			{
 				__that._component_9 = numericTextBox;
 				Microsoft.UI.Xaml.Controls.Grid.SetRow(numericTextBox, (int)7);
@@ -277,11 +277,11 @@ namespace LorneNo.Views
 				// appear.
 				backgroundBinding.ConverterParameter = (object)"InputScaleSecondaryCurrent";
 				backgroundBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler backgroundHandler = oam;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler backgroundHandler = XBind_ViewModel_EditedPropertiesHandler3;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler handler;
 				if (object.ReferenceEquals(backgroundHandler, null))
 				{
-					oam = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocq);
+					XBind_ViewModel_EditedPropertiesHandler3 = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_EditedProperties3);
 					backgroundHandler = handler;
 				}
 				backgroundTarget.SetBinding(backgroundProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(backgroundBinding, backgroundHandler));
@@ -289,23 +289,23 @@ namespace LorneNo.Views
 				Microsoft.UI.Xaml.DependencyProperty isEnabledProperty = Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding isEnabledBinding = new Microsoft.UI.Xaml.Data.Binding();
 				isEnabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledHandler = oan;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler isEnabledHandler = XBind_ViewModel_UserSettingsUnlockedHandler3;
 				if (object.ReferenceEquals(isEnabledHandler, null))
 				{
-					oan = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocr);
+					XBind_ViewModel_UserSettingsUnlockedHandler3 = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_UserSettingsUnlocked3);
 					isEnabledHandler = handler;
 				}
 				isEnabledTarget.SetBinding(isEnabledProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(isEnabledBinding, isEnabledHandler));
 				global::CustomControls.NumericTextBox valueTarget = numericTextBox;
 				Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new Microsoft.UI.Xaml.Data.Binding();
-				// Two-way so a typed value is written back through ocs to
+				// Two-way so a typed value is written back through XBind_ViewModel_InputScaleSecondaryCurrent to
 				// InputScaleSecondaryCurrent.
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = oao;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_InputScaleSecondaryCurrentHandler;
 				if (object.ReferenceEquals(valueHandler, null))
 				{
-					oao = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocs);
+					XBind_ViewModel_InputScaleSecondaryCurrentHandler = handler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_InputScaleSecondaryCurrent);
 					valueHandler = handler;
 				}
 				valueTarget.SetBinding(valueProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(valueBinding, valueHandler));
@@ -315,25 +315,25 @@ namespace LorneNo.Views
 				toolTip.Background = new Microsoft.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Color.FromArgb((byte)255, (byte)230, (byte)243, (byte)252));
 				toolTip.CornerRadius = new Microsoft.UI.Xaml.CornerRadius(5D);
 				// The current input gets its own tooltip instance with the same look; the content
-				// comes from oct through the handler cached in oaq.
-				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, oaq ?? (oaq = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip>(oct))));
+				// comes from Setup_component_10 through the handler cached in Setup_component_10Handler.
+				Microsoft.UI.Xaml.Controls.ToolTipService.SetToolTip(toolTipTarget, LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d_XamlApply(toolTip, Setup_component_10Handler ?? (Setup_component_10Handler = new LorneNo.Skia.Wpf.MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135dXamlApplyExtensions.XamlApplyHandler<global::Microsoft.UI.Xaml.Controls.ToolTip>(Setup_component_10))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(numericTextBox, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				numericTextBox.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocq(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_EditedProperties3(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_24(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.EditedProperties"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocr(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_UserSettingsUnlocked3(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_25(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.UserSettingsUnlocked"});
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocs(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_InputScaleSecondaryCurrent(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				// Writes back only when the context is this view; otherwise the typed value is not
 				// stored.
@@ -348,17 +348,17 @@ namespace LorneNo.Views
 			}
 
 			/// <summary>
-			/// Binds the current-range hint one-way, mirroring ocn for the voltage input.
+			/// Binds the current-range hint one-way, mirroring Setup_component_8 for the voltage input.
 			/// </summary>
-			internal void oct(Microsoft.UI.Xaml.Controls.ToolTip toolTip)
+			internal void Setup_component_10(Microsoft.UI.Xaml.Controls.ToolTip toolTip)
 			{
 				__that._component_10 = toolTip;
-				toolTip.SetBinding(Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, oap ?? (oap = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocu))));
+				toolTip.SetBinding(Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, XBind_ViewModel_MeasurementToolTips_SecondaryCurrentRangeHandler ?? (XBind_ViewModel_MeasurementToolTips_SecondaryCurrentRangeHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_MeasurementToolTips_SecondaryCurrentRange))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(toolTip, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				toolTip.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocu(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_MeasurementToolTips_SecondaryCurrentRange(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_27(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.MeasurementToolTips.SecondaryCurrentRange"});
@@ -368,25 +368,25 @@ namespace LorneNo.Views
 			/// Binds the screen title one-way to MeasurementTitle, so the heading changes whenever
 			/// the view model raises that property.
 			/// </summary>
-			internal void ocv(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_component_11(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				__that._component_11 = textBlock;
-				textBlock.SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, oar ?? (oar = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ocw))));
+				textBlock.SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding(){Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, XBind_ViewModel_MeasurementTitleHandler ?? (XBind_ViewModel_MeasurementTitleHandler = new Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_MeasurementTitle))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_MeasurementsLQTView_c75261a7cd8ef2b42b55d96804bf135d);
 				textBlock.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding ocw(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_MeasurementTitle(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				// If the view model cannot be resolved the title stays empty instead of failing.
 				return Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(binding, __that, context => context is global::LorneNo.Views.MeasurementsLQTView view && global::LorneNo.Views.MeasurementsLQTView.TryGetInstance_xBind_28(view, out var instance) ? (true, instance) : (false, default), null, new string[] {
 "ViewModel.MeasurementTitle"});
 			}
 		}
-		private sealed class alc
+		private sealed class SelectionChanged_FrequencyLengthSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_FrequencyLengthSelection_That;
-			internal void odz(object FrequencyLengthSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs FrequencyLengthSelection_e)
+			internal void Forward_FrequencyLengthSelection(object FrequencyLengthSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs FrequencyLengthSelection_e)
 			{
 				(SelectionChanged_FrequencyLengthSelection_That.Target as global::LorneNo.Views.MeasurementsLQTView)?.FrequencyLengthSelection(FrequencyLengthSelection_sender, FrequencyLengthSelection_e);
 			}

@@ -10,7 +10,7 @@ namespace LorneNo.Views
 {
 	public sealed partial class ModeView : global::Microsoft.UI.Xaml.Controls.UserControl, global::System.ComponentModel.INotifyPropertyChanged
 	{
-		private sealed partial class alw
+		private sealed partial class ModeViewBindings
 		{
 			/// <summary>
 			/// Each Initialize…DevicesItem method follows the same pattern for one device family.
@@ -28,7 +28,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pkr ?? (pkr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLT10Devices))
+						BindLT10DevicesHandler ?? (BindLT10DevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLT10Devices))
 					)
 
 				);
@@ -59,7 +59,7 @@ namespace LorneNo.Views
 			}
 
 			/// <summary>
-			/// Same steps as the LT10 sub-item, with its own cached handler pks and accessor
+			/// Same steps as the LT10 sub-item, with its own cached handler BindLT10RDevicesHandler and accessor
 			/// TryGetInstance_xBind_9.
 			/// </summary>
 			internal void InitializeLT10RDevicesItem(global::Microsoft.UI.Xaml.Controls.MenuFlyoutSubItem subItem)
@@ -69,7 +69,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pks ?? (pks = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLT10RDevices))
+						BindLT10RDevicesHandler ?? (BindLT10RDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLT10RDevices))
 					)
 
 				);
@@ -99,7 +99,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pkt ?? (pkt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40ADevices))
+						BindLQT40ADevicesHandler ?? (BindLQT40ADevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40ADevices))
 					)
 
 				);
@@ -129,7 +129,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pku ?? (pku = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40FDevices))
+						BindLQT40FDevicesHandler ?? (BindLQT40FDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40FDevices))
 					)
 
 				);
@@ -159,7 +159,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pkv ?? (pkv = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40MDevices))
+						BindLQT40MDevicesHandler ?? (BindLQT40MDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40MDevices))
 					)
 
 				);
@@ -189,7 +189,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pkw ?? (pkw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40SDevices))
+						BindLQT40SDevicesHandler ?? (BindLQT40SDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT40SDevices))
 					)
 
 				);
@@ -219,7 +219,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pkx ?? (pkx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT400Devices))
+						BindLQT400DevicesHandler ?? (BindLQT400DevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT400Devices))
 					)
 
 				);
@@ -249,7 +249,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pky ?? (pky = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT400RDevices))
+						BindLQT400RDevicesHandler ?? (BindLQT400RDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT400RDevices))
 					)
 
 				);
@@ -279,7 +279,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pkz ?? (pkz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT60Devices))
+						BindLQT60DevicesHandler ?? (BindLQT60DevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT60Devices))
 					)
 
 				);
@@ -309,7 +309,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pla ?? (pla = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT60FDevices))
+						BindLQT60FDevicesHandler ?? (BindLQT60FDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindLQT60FDevices))
 					)
 
 				);
@@ -339,7 +339,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						plb ?? (plb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRDevices))
+						BindDCRDevicesHandler ?? (BindDCRDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRDevices))
 					)
 
 				);
@@ -373,7 +373,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						plc ?? (plc = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRRDevices))
+						BindDCRRDevicesHandler ?? (BindDCRRDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRRDevices))
 					)
 					
 				);
@@ -383,7 +383,7 @@ namespace LorneNo.Views
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						pld ?? (pld = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRRDevicesVisibility))
+						BindDCRRDevicesVisibilityHandler ?? (BindDCRRDevicesVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCRRDevicesVisibility))
 					)
 					
 				);
@@ -432,7 +432,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						ple ?? (ple = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHDevices))
+						BindDCHDevicesHandler ?? (BindDCHDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHDevices))
 					)
 					
 				);
@@ -466,7 +466,7 @@ namespace LorneNo.Views
 					global::LorneNo.Views.MenuExtension.MyItemsProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						plf ?? (plf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHRDevices))
+						BindDCHRDevicesHandler ?? (BindDCHRDevicesHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHRDevices))
 					)
 					
 				);
@@ -476,7 +476,7 @@ namespace LorneNo.Views
 					global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						plg ?? (plg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHRDevicesVisibility))
+						BindDCHRDevicesVisibilityHandler ?? (BindDCHRDevicesVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindDCHRDevicesVisibility))
 					)
 					
 				);
@@ -517,7 +517,7 @@ namespace LorneNo.Views
 			{
 				// The menu is registered under "Menu" in the name scope and assigned to the field,
 				// so both name lookup and direct field access reach the same instance.
-				pkj.__nameScope.RegisterName("Menu", menu);
+				nameScopeOwner.__nameScope.RegisterName("Menu", menu);
 				__that.Menu = menu;
 			}
 
@@ -527,7 +527,7 @@ namespace LorneNo.Views
 			/// </summary>
 			internal void InitializeOfflineModelTypeButton(global::Microsoft.UI.Xaml.Controls.Button button)
 			{
-				pkj.__nameScope.RegisterName("Offline_ModelTypeComboBox", button);
+				nameScopeOwner.__nameScope.RegisterName("Offline_ModelTypeComboBox", button);
 				__that.Offline_ModelTypeComboBox = button;
 				// The x:Uid links the button to the localized resources under
 				// "Mode_OfflineSelectConfig". Renaming it without renaming the resource keys
@@ -540,7 +540,7 @@ namespace LorneNo.Views
 
 			internal void InitializeOfflineLoadConfigText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
-				pkj.__nameScope.RegisterName("Offline_LoadConfigText", textBlock);
+				nameScopeOwner.__nameScope.RegisterName("Offline_LoadConfigText", textBlock);
 				__that.Offline_LoadConfigText = textBlock;
 				// The x:Uid "Mode_LoadConfigText" selects the localized text for this block from
 				// resources.
@@ -555,16 +555,16 @@ namespace LorneNo.Views
 				// The load button is kept both as a numbered component and as a named field. Both
 				// references point to the same instance.
 				__that._component_19 = button;
-				pkj.__nameScope.RegisterName("Offline_LoadConfigButton", button);
+				nameScopeOwner.__nameScope.RegisterName("Offline_LoadConfigButton", button);
 				__that.Offline_LoadConfigButton = button;
 				Uno.UI.Helpers.MarkupHelper.SetXUid(button, "Mode_OfflineLoadConfigButton");
-				// Command is bound OneWay through the cached handler plh. The button takes
+				// Command is bound OneWay through the cached handler XBind_ViewModel_LoadOfflineConfigurationCommandHandler. The button takes
 				// whatever command the source exposes and never writes one back.
 				button.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay}, 
-						plh ?? (plh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(pof))
+						XBind_ViewModel_LoadOfflineConfigurationCommandHandler ?? (XBind_ViewModel_LoadOfflineConfigurationCommandHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_LoadOfflineConfigurationCommand))
 					)
 
 				);

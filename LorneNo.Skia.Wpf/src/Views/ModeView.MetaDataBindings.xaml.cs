@@ -19,48 +19,48 @@ namespace LorneNo.Views;
 public sealed partial class ModeView : Microsoft.UI.Xaml.Controls.UserControl, System.ComponentModel.INotifyPropertyChanged
 
 {
-    private sealed partial class alw
+    private sealed partial class ModeViewBindings
 
     {
 private readonly global::LorneNo.Views.ModeView __that;
-private global::LorneNo.Views.ModeView pkj => __that;
-public alw(global::LorneNo.Views.ModeView that) { __that = that; }
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkr;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pks;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkt;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pku;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkv;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkw;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkx;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pky;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pkz;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pla;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plb;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plc;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pld;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ple;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plf;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plg;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plh;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plw;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plx;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ply;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler plz;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pma;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pmb;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pmc;
-private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pmd;
+private global::LorneNo.Views.ModeView nameScopeOwner => __that;
+public ModeViewBindings(global::LorneNo.Views.ModeView that) { __that = that; }
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLT10DevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLT10RDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT40ADevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT40FDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT40MDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT40SDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT400DevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT400RDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT60DevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindLQT60FDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDCRDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDCRRDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDCRRDevicesVisibilityHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDCHDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDCHRDevicesHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindDCHRDevicesVisibilityHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_LoadOfflineConfigurationCommandHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusHandler2;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCPHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCPHandler2;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIpHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIpHandler2;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_DeviceImagePathHandler;
+private global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SelectedConfiguration_DeviceModelHandler;
 
-internal global::Microsoft.UI.Xaml.Data.Binding pof( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_24(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.LoadOfflineConfigurationCommand" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_LoadOfflineConfigurationCommand( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_24(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.LoadOfflineConfigurationCommand" });
 
 /// <summary>
 /// Builder for the text block that shows the Modbus value. It stores the element on the view first,
 /// then attaches a one-way binding whose x:Bind provider is created lazily and cached in a field.
 /// </summary>
-internal void ppl( global::Microsoft.UI.Xaml.Controls.TextBlock c87)
+internal void Setup_component_34( global::Microsoft.UI.Xaml.Controls.TextBlock c87)
 {
 __that._component_34 = c87;
-c87.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, plw ?? ( plw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppm))) );
+c87.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusHandler ?? ( XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_ModelParameters_Modbus))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c87, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c87.CreationComplete();
 }
@@ -70,82 +70,82 @@ c87.CreationComplete();
 /// TryGetInstance_xBind_39 succeeds; otherwise it returns false and the binding shows nothing. The
 /// path string is what the binding tracks for change notifications.
 /// </summary>
-internal global::Microsoft.UI.Xaml.Data.Binding ppm( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_39(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.Modbus" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_ModelParameters_Modbus( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_39(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.Modbus" });
 
 /// <summary>
 /// Modbus metadata row in grid row 6. It is the same source as the text above, but passed through
 /// ModeViewVisibilityConverter with "ShowMetaDataEntry", so the converter decides whether the row
 /// is shown.
 /// </summary>
-internal void ppn( global::Microsoft.UI.Xaml.Controls.StackPanel c88)
+internal void Setup_component_35( global::Microsoft.UI.Xaml.Controls.StackPanel c88)
 {
 __that._component_35 = c88;
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c88, 6);
 // The converter is resolved by resource key when the element is built. If
 // "ModeViewVisibilityConverter" is renamed in the resources, all four rows that use it must change
 // together.
-c88.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, plx ?? ( plx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppo))) );
+c88.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusHandler2 ?? ( XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusHandler2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_ModelParameters_Modbus2))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c88, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c88.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding ppo( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_40(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.Modbus" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_ModelParameters_Modbus2( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_40(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.Modbus" });
 
-internal void ppp( global::Microsoft.UI.Xaml.Controls.TextBlock c90)
+internal void Setup_component_36( global::Microsoft.UI.Xaml.Controls.TextBlock c90)
 {
 __that._component_36 = c90;
-c90.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, ply ?? ( ply = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppq))) );
+c90.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCPHandler ?? ( XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCPHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCP))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c90, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c90.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding ppq( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_41(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.ModbusTCP" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCP( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_41(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.ModbusTCP" });
 
 /// <summary>
 /// Modbus TCP row in grid row 7, with the same visibility rule as the Modbus row. Rows 6, 7 and 8
 /// must match the row definitions of the parent grid.
 /// </summary>
-internal void ppr( global::Microsoft.UI.Xaml.Controls.StackPanel c91)
+internal void Setup_component_37( global::Microsoft.UI.Xaml.Controls.StackPanel c91)
 {
 __that._component_37 = c91;
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c91, 7);
-c91.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, plz ?? ( plz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(pps))) );
+c91.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCPHandler2 ?? ( XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCPHandler2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCP2))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c91, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c91.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding pps( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_42(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.ModbusTCP" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_ModelParameters_ModbusTCP2( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_42(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.ModbusTCP" });
 
-internal void ppt( global::Microsoft.UI.Xaml.Controls.TextBlock c93)
+internal void Setup_component_38( global::Microsoft.UI.Xaml.Controls.TextBlock c93)
 {
 __that._component_38 = c93;
-c93.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, pma ?? ( pma = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppu))) );
+c93.SetBinding( global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIpHandler ?? ( XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIpHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIp))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c93, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c93.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding ppu( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_43(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.EthernetIp" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIp( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_43(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.EthernetIp" });
 
 /// <summary>
 /// EtherNet/IP row in grid row 8. Its visibility follows ModelParameters.EthernetIp through the
 /// same converter parameter.
 /// </summary>
-internal void ppv( global::Microsoft.UI.Xaml.Controls.StackPanel c94)
+internal void Setup_component_39( global::Microsoft.UI.Xaml.Controls.StackPanel c94)
 {
 __that._component_39 = c94;
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c94, 8);
-c94.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, pmb ?? ( pmb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppw))) );
+c94.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "ShowMetaDataEntry" }, XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIpHandler2 ?? ( XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIpHandler2 = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIp2))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c94, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c94.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding ppw( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_44(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.EthernetIp" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_ModelParameters_EthernetIp2( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_44(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.ModelParameters.EthernetIp" });
 
-internal void ppx( global::Microsoft.UI.Xaml.Controls.TextBlock c95)
+internal void Setup_Offline_Configuration_Information_Title( global::Microsoft.UI.Xaml.Controls.TextBlock c95)
 {
 // The name is registered in the name scope before it is assigned to the field, so lookups by name
 // and the typed field point at the same element.
-pkj.__nameScope.RegisterName("Offline_Configuration_Information_Title", c95);
+nameScopeOwner.__nameScope.RegisterName("Offline_Configuration_Information_Title", c95);
 __that.Offline_Configuration_Information_Title = c95;
 
 // The title text comes from localized resources through this x:Uid, not from a binding.
@@ -154,40 +154,40 @@ global::Uno.UI.FrameworkElementHelper.SetBaseUri(c95, __baseUri_ModeView_6c454da
 c95.CreationComplete();
 }
 
-internal void ppy( global::Microsoft.UI.Xaml.Controls.Image c96)
+internal void Setup_Offline_Configuration_Image( global::Microsoft.UI.Xaml.Controls.Image c96)
 {
 __that._component_40 = c96;
-pkj.__nameScope.RegisterName("Offline_Configuration_Image", c96);
+nameScopeOwner.__nameScope.RegisterName("Offline_Configuration_Image", c96);
 __that.Offline_Configuration_Image = c96;
 // The image source is bound one-way to DeviceImagePath, so the image changes whenever the selected
 // configuration changes.
-c96.SetBinding( global::Microsoft.UI.Xaml.Controls.Image.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, pmc ?? ( pmc = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(ppz))) );
+c96.SetBinding( global::Microsoft.UI.Xaml.Controls.Image.SourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_ViewModel_SelectedConfiguration_DeviceImagePathHandler ?? ( XBind_ViewModel_SelectedConfiguration_DeviceImagePathHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_DeviceImagePath))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c96, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c96.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding ppz( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_45(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.DeviceImagePath" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_DeviceImagePath( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_45(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.DeviceImagePath" });
 
 /// <summary>
 /// Device model panel placed at row 2, spanning 3 rows, in column 1. It is hidden or shown by the
 /// converter with "HasSelectedConfiguration", applied to DeviceModel.
 /// </summary>
-internal void pqa( global::Microsoft.UI.Xaml.Controls.Grid c98)
+internal void Setup_component_41( global::Microsoft.UI.Xaml.Controls.Grid c98)
 {
 __that._component_41 = c98;
 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c98, 2);
 global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(c98, 3);
 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c98, 1);
-c98.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "HasSelectedConfiguration" }, pmd ?? ( pmd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(pqb))) );
+c98.SetBinding( global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ModeViewVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, ConverterParameter = "HasSelectedConfiguration" }, XBind_ViewModel_SelectedConfiguration_DeviceModelHandler ?? ( XBind_ViewModel_SelectedConfiguration_DeviceModelHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_SelectedConfiguration_DeviceModel))) );
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c98, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c98.CreationComplete();
 }
 
-internal global::Microsoft.UI.Xaml.Data.Binding pqb( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_46(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.DeviceModel" });
+internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_SelectedConfiguration_DeviceModel( global::Microsoft.UI.Xaml.Data.Binding ___b) => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider( ___b, __that,  ___ctx => (___ctx is ModeView x && TryGetInstance_xBind_46(x, out var nInstance) ? (true, nInstance) :(false, default)), default, new [] { "ViewModel.SelectedConfiguration.DeviceModel" });
 
-internal void pqc( global::Microsoft.UI.Xaml.Controls.Grid c99)
+internal void Setup_OfflineModeGrid( global::Microsoft.UI.Xaml.Controls.Grid c99)
 {
-pkj.__nameScope.RegisterName("OfflineModeGrid", c99);
+nameScopeOwner.__nameScope.RegisterName("OfflineModeGrid", c99);
 __that.OfflineModeGrid = c99;
 // The offline mode grid sits in row 3 and column 0, which overlaps the rows spanned by the column
 // 1 panel but stays in its own column.
@@ -196,7 +196,7 @@ global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c99, 0);
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c99, __baseUri_ModeView_6c454da67ad4b4de28cd5f092edde0d7);
 c99.CreationComplete();
 }
-internal void pqd( global::LorneNo.Views.ModeView c104)
+internal void Setup_component_42( global::LorneNo.Views.ModeView c104)
 {
 __that._component_42 = c104;
 
@@ -211,7 +211,7 @@ c104.CreationComplete();
 /// Handler that refreshes all x:Bind values and then resources. The order matters: values are
 /// updated first, so resource lookups see the current data.
 /// </summary>
-internal void pqe( global::Microsoft.UI.Xaml.FrameworkElement s,  global::System.Object e)
+internal void UpdateBindingsOnLoading( global::Microsoft.UI.Xaml.FrameworkElement s,  global::System.Object e)
 {
 __that.Bindings.Update();
 __that.Bindings.UpdateResources();
@@ -608,7 +608,7 @@ __that.Bindings.UpdateResources();
     /// The event trampoline holds the view only through a weak reference, so a subscribed selector
     /// does not keep the view alive.
     /// </summary>
-    private sealed class alx
+    private sealed class SelectionChanged_ModeConnectionSelectorHandler_Forwarder
 
     {
 
@@ -618,7 +618,7 @@ __that.Bindings.UpdateResources();
 /// If the view has been collected, the Target cast yields null and the event is dropped without
 /// error.
 /// </summary>
-internal void pqf(global::System.Object ModeConnectionSelectorHandler_sender,  global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModeConnectionSelectorHandler_e)
+internal void Forward_ModeConnectionSelectorHandler(global::System.Object ModeConnectionSelectorHandler_sender,  global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModeConnectionSelectorHandler_e)
 {
 (SelectionChanged_ModeConnectionSelectorHandler_That.Target as global::LorneNo.Views.ModeView)?.ModeConnectionSelectorHandler(ModeConnectionSelectorHandler_sender, ModeConnectionSelectorHandler_e);
 }

@@ -72,55 +72,55 @@ namespace LorneNo.Views
 			}
 		}
 
-		private sealed partial class amc
+		private sealed partial class ProductionSettingsDCViewBindings
 		{
 			internal global::LorneNo.Views.ProductionSettingsDCView __that;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pud;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pue;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler puf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pug;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler puh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pui;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler puj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler puk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pul;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pum;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pun;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler puo;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler pup;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplySerialNumberEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplySerialNumberTextBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyHardwareRevisionEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyHardwareRevisionTextBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyCalibratedByEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyCalibratedByTextBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyCalibrationDateEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyCalibrationDateTextBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyUpdateFactoryConfigCommandBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyUpdateFactoryConfigEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyReadSystemLogCommandBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyInputCalibrationListBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyAnalogOutputCalibrationListBindingHandler;
 		}
 
-		private sealed class ame
+		private sealed class BeforeTextChanging_CheckStringLength_Forwarder2
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference BeforeTextChanging_CheckStringLength_That;
-			public void pvu(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
+			public void Forward_CheckStringLength(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
 			{
 				(BeforeTextChanging_CheckStringLength_That.Target as global::LorneNo.Views.ProductionSettingsDCView)?.CheckStringLength(sender, args);
 			}
 		}
 
-		private sealed class amf
+		private sealed class BeforeTextChanging_CheckStringLength_Forwarder3
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference BeforeTextChanging_CheckStringLength_That;
-			public void pvv(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
+			public void Forward_CheckStringLength(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
 			{
 				(BeforeTextChanging_CheckStringLength_That.Target as global::LorneNo.Views.ProductionSettingsDCView)?.CheckStringLength(sender, args);
 			}
 		}
 
-		private sealed class amg
+		private sealed class BeforeTextChanging_CheckStringLength_Forwarder4
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference BeforeTextChanging_CheckStringLength_That;
-			public void pvw(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
+			public void Forward_CheckStringLength(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
 			{
 				(BeforeTextChanging_CheckStringLength_That.Target as global::LorneNo.Views.ProductionSettingsDCView)?.CheckStringLength(sender, args);
 			}
 		}
 
-		private sealed class amh
+		private sealed class BeforeTextChanging_CheckStringLength_Forwarder5
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference BeforeTextChanging_CheckStringLength_That;
-			public void pvx(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
+			public void Forward_CheckStringLength(global::Microsoft.UI.Xaml.Controls.TextBox sender, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs args)
 			{
 				(BeforeTextChanging_CheckStringLength_That.Target as global::LorneNo.Views.ProductionSettingsDCView)?.CheckStringLength(sender, args);
 			}
@@ -192,7 +192,7 @@ namespace LorneNo.Views
 			set => _component_9_Holder.Instance = value;
 		}
 
-		partial class amc
+		partial class ProductionSettingsDCViewBindings
 		{
 			private static bool TryGetInstance_xBind_10(global::LorneNo.Views.ProductionSettingsDCView ___tctx, out object o)
 			{

@@ -4,17 +4,17 @@ namespace LorneNo.Views
 {
     public sealed partial class ProductionSettingsDCView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class amc
+        private sealed partial class ProductionSettingsDCViewBindings
         {
             /// <summary>
             /// Wires the serial number box: grid cell (row 1, column 1), a length check that runs
             /// before each edit, an IsEnabled binding and a two-way Text binding.
             /// </summary>
-            internal void puw(global::Microsoft.UI.Xaml.Controls.TextBox serialNumberBox)
+            internal void Setup_component_2(global::Microsoft.UI.Xaml.Controls.TextBox serialNumberBox)
             {
                 // A separate handler object is created for each box, so each text field keeps its
                 // own length-check delegate.
-                global::LorneNo.Views.ProductionSettingsDCView.ame lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.ame();
+                global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder2 lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder2();
                 this.__that._component_2 = serialNumberBox;
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(serialNumberBox, 1);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(serialNumberBox, 1);
@@ -24,7 +24,7 @@ namespace LorneNo.Views
                 lengthCheck.BeforeTextChanging_CheckStringLength_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.__that).WeakReference;
                 // BeforeTextChanging fires before the new text is committed, so the handler can
                 // reject an edit before it reaches the Text binding and the view model.
-                serialNumberBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.pvu);
+                serialNumberBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.Forward_CheckStringLength);
                 global::Microsoft.UI.Xaml.Controls.TextBox enabledTarget = serialNumberBox;
                 global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
                 global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -39,10 +39,10 @@ namespace LorneNo.Views
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler;
                 // The apply handler is created on first use and cached in a field, so later calls
                 // reuse the same delegate instance.
-                enabledHandler = this.pud;
+                enabledHandler = this.ApplySerialNumberEnabledBindingHandler;
                 if (enabledHandler == null)
                 {
-                    this.pud = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplySerialNumberEnabledBinding);
+                    this.ApplySerialNumberEnabledBindingHandler = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplySerialNumberEnabledBinding);
                 }
                 // IsEnabled is bound before Text, so the enabled state is already in place when
                 // the initial text value arrives.
@@ -54,10 +54,10 @@ namespace LorneNo.Views
                 // delegate in ApplySerialNumberTextBinding.
                 textBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler textHandler;
-                textHandler = this.pue;
+                textHandler = this.ApplySerialNumberTextBindingHandler;
                 if (textHandler == null)
                 {
-                    this.pue = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplySerialNumberTextBinding);
+                    this.ApplySerialNumberTextBindingHandler = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplySerialNumberTextBinding);
                 }
                 textTarget.SetBinding(textProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(textBinding, textHandler));
                 // The base URI is set before CreationComplete so resource and relative-URI lookups
@@ -119,15 +119,15 @@ namespace LorneNo.Views
             /// Same wiring as the serial number box, placed in row 2, column 1, and bound to
             /// ViewModel.HardwareRevision.
             /// </summary>
-            internal void puz(global::Microsoft.UI.Xaml.Controls.TextBox hardwareRevisionBox)
+            internal void Setup_component_3(global::Microsoft.UI.Xaml.Controls.TextBox hardwareRevisionBox)
             {
-                global::LorneNo.Views.ProductionSettingsDCView.amf lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.amf();
+                global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder3 lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder3();
                 this.__that._component_3 = hardwareRevisionBox;
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(hardwareRevisionBox, 2);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(hardwareRevisionBox, 1);
                 // Weak reference to the view, as for the serial number box.
                 lengthCheck.BeforeTextChanging_CheckStringLength_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.__that).WeakReference;
-                hardwareRevisionBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.pvv);
+                hardwareRevisionBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.Forward_CheckStringLength);
                 global::Microsoft.UI.Xaml.Controls.TextBox enabledTarget = hardwareRevisionBox;
                 global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
                 global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -136,10 +136,10 @@ namespace LorneNo.Views
                 // explicitly.
                 enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler;
-                enabledHandler = this.puf;
+                enabledHandler = this.ApplyHardwareRevisionEnabledBindingHandler;
                 if (enabledHandler == null)
                 {
-                    this.puf = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyHardwareRevisionEnabledBinding);
+                    this.ApplyHardwareRevisionEnabledBindingHandler = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyHardwareRevisionEnabledBinding);
                 }
                 enabledTarget.SetBinding(enabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledHandler));
                 global::Microsoft.UI.Xaml.Controls.TextBox textTarget = hardwareRevisionBox;
@@ -147,10 +147,10 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Data.Binding textBinding = new global::Microsoft.UI.Xaml.Data.Binding();
                 textBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler textHandler;
-                textHandler = this.pug;
+                textHandler = this.ApplyHardwareRevisionTextBindingHandler;
                 if (textHandler == null)
                 {
-                    this.pug = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyHardwareRevisionTextBinding);
+                    this.ApplyHardwareRevisionTextBindingHandler = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyHardwareRevisionTextBinding);
                 }
                 textTarget.SetBinding(textProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(textBinding, textHandler));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(hardwareRevisionBox, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
@@ -204,15 +204,15 @@ namespace LorneNo.Views
             /// Calibrated-by box in row 3, column 1, bound to ViewModel.CalibratedBy, with its own
             /// length check.
             /// </summary>
-            internal void pvc(global::Microsoft.UI.Xaml.Controls.TextBox calibratedByBox)
+            internal void Setup_component_4(global::Microsoft.UI.Xaml.Controls.TextBox calibratedByBox)
             {
-                global::LorneNo.Views.ProductionSettingsDCView.amg lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.amg();
+                global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder4 lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder4();
                 this.__that._component_4 = calibratedByBox;
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(calibratedByBox, 3);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(calibratedByBox, 1);
                 // Weak reference to the view, as for the other text boxes.
                 lengthCheck.BeforeTextChanging_CheckStringLength_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.__that).WeakReference;
-                calibratedByBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.pvw);
+                calibratedByBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.Forward_CheckStringLength);
                 global::Microsoft.UI.Xaml.Controls.TextBox enabledTarget = calibratedByBox;
                 global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
                 global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -221,10 +221,10 @@ namespace LorneNo.Views
                 // explicitly.
                 enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler;
-                enabledHandler = this.puh;
+                enabledHandler = this.ApplyCalibratedByEnabledBindingHandler;
                 if (enabledHandler == null)
                 {
-                    this.puh = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibratedByEnabledBinding);
+                    this.ApplyCalibratedByEnabledBindingHandler = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibratedByEnabledBinding);
                 }
                 enabledTarget.SetBinding(enabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledHandler));
                 global::Microsoft.UI.Xaml.Controls.TextBox textTarget = calibratedByBox;
@@ -232,10 +232,10 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Data.Binding textBinding = new global::Microsoft.UI.Xaml.Data.Binding();
                 textBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler textHandler;
-                textHandler = this.pui;
+                textHandler = this.ApplyCalibratedByTextBindingHandler;
                 if (textHandler == null)
                 {
-                    this.pui = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibratedByTextBinding);
+                    this.ApplyCalibratedByTextBindingHandler = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibratedByTextBinding);
                 }
                 textTarget.SetBinding(textProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(textBinding, textHandler));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(calibratedByBox, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
@@ -289,15 +289,15 @@ namespace LorneNo.Views
             /// two-way to ViewModel.CalibrationDate, so any conversion or validation happens on the
             /// view-model side or in the length check.
             /// </summary>
-            internal void pvf(global::Microsoft.UI.Xaml.Controls.TextBox calibrationDateBox)
+            internal void Setup_component_5(global::Microsoft.UI.Xaml.Controls.TextBox calibrationDateBox)
             {
-                global::LorneNo.Views.ProductionSettingsDCView.amh lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.amh();
+                global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder5 lengthCheck = new global::LorneNo.Views.ProductionSettingsDCView.BeforeTextChanging_CheckStringLength_Forwarder5();
                 this.__that._component_5 = calibrationDateBox;
                 global::Microsoft.UI.Xaml.Controls.Grid.SetRow(calibrationDateBox, 4);
                 global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(calibrationDateBox, 1);
                 // Weak reference to the view, as for the other text boxes.
                 lengthCheck.BeforeTextChanging_CheckStringLength_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)this.__that).WeakReference;
-                calibrationDateBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.pvx);
+                calibrationDateBox.BeforeTextChanging += new global::Windows.Foundation.TypedEventHandler<global::Microsoft.UI.Xaml.Controls.TextBox, global::Microsoft.UI.Xaml.Controls.TextBoxBeforeTextChangingEventArgs>(lengthCheck.Forward_CheckStringLength);
                 global::Microsoft.UI.Xaml.Controls.TextBox enabledTarget = calibrationDateBox;
                 global::Microsoft.UI.Xaml.DependencyProperty enabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
                 global::Microsoft.UI.Xaml.Data.Binding enabledBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -306,10 +306,10 @@ namespace LorneNo.Views
                 // explicitly.
                 enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler;
-                enabledHandler = this.puj;
+                enabledHandler = this.ApplyCalibrationDateEnabledBindingHandler;
                 if (enabledHandler == null)
                 {
-                    this.puj = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibrationDateEnabledBinding);
+                    this.ApplyCalibrationDateEnabledBindingHandler = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibrationDateEnabledBinding);
                 }
                 enabledTarget.SetBinding(enabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledHandler));
                 global::Microsoft.UI.Xaml.Controls.TextBox textTarget = calibrationDateBox;
@@ -317,10 +317,10 @@ namespace LorneNo.Views
                 global::Microsoft.UI.Xaml.Data.Binding textBinding = new global::Microsoft.UI.Xaml.Data.Binding();
                 textBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler textHandler;
-                textHandler = this.puk;
+                textHandler = this.ApplyCalibrationDateTextBindingHandler;
                 if (textHandler == null)
                 {
-                    this.puk = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibrationDateTextBinding);
+                    this.ApplyCalibrationDateTextBindingHandler = textHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyCalibrationDateTextBinding);
                 }
                 textTarget.SetBinding(textProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(textBinding, textHandler));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(calibrationDateBox, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
@@ -373,7 +373,7 @@ namespace LorneNo.Views
             /// Apply-configuration button in row 5, column 1. Its label comes from the localized
             /// resource key "Prod_ApplyCurrentConf".
             /// </summary>
-            internal void pvi(global::Microsoft.UI.Xaml.Controls.Button applyButton)
+            internal void Setup_component_6(global::Microsoft.UI.Xaml.Controls.Button applyButton)
             {
                 this.__that._component_6 = applyButton;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(applyButton, "Prod_ApplyCurrentConf");
@@ -386,10 +386,10 @@ namespace LorneNo.Views
                 // never writes back.
                 commandBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler commandHandler;
-                commandHandler = this.pul;
+                commandHandler = this.ApplyUpdateFactoryConfigCommandBindingHandler;
                 if (commandHandler == null)
                 {
-                    this.pul = commandHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyUpdateFactoryConfigCommandBinding);
+                    this.ApplyUpdateFactoryConfigCommandBindingHandler = commandHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyUpdateFactoryConfigCommandBinding);
                 }
                 // The Command is bound before IsEnabled. The command's own can-execute state and
                 // the converter result both affect whether the button can be used.
@@ -402,10 +402,10 @@ namespace LorneNo.Views
                 // bindings refresh.
                 enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
                 global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler;
-                enabledHandler = this.pum;
+                enabledHandler = this.ApplyUpdateFactoryConfigEnabledBindingHandler;
                 if (enabledHandler == null)
                 {
-                    this.pum = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyUpdateFactoryConfigEnabledBinding);
+                    this.ApplyUpdateFactoryConfigEnabledBindingHandler = enabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyUpdateFactoryConfigEnabledBinding);
                 }
                 enabledTarget.SetBinding(enabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(enabledBinding, enabledHandler));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(applyButton, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
@@ -451,7 +451,7 @@ namespace LorneNo.Views
             /// Save-log button in row 6, column 1, labelled through the "SaveSystemLog" resource
             /// key. It has no IsEnabled binding, so it stays usable regardless of the converter.
             /// </summary>
-            internal void pvl(global::Microsoft.UI.Xaml.Controls.Button saveLogButton)
+            internal void Setup_component_7(global::Microsoft.UI.Xaml.Controls.Button saveLogButton)
             {
                 this.__that._component_7 = saveLogButton;
                 global::Uno.UI.Helpers.MarkupHelper.SetXUid(saveLogButton, "SaveSystemLog");
@@ -460,7 +460,7 @@ namespace LorneNo.Views
                 saveLogButton.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                 {
                     Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                }, this.pun ?? (this.pun = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyReadSystemLogCommandBinding))));
+                }, this.ApplyReadSystemLogCommandBindingHandler ?? (this.ApplyReadSystemLogCommandBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyReadSystemLogCommandBinding))));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(saveLogButton, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
                 saveLogButton.CreationComplete();
             }
@@ -491,7 +491,7 @@ namespace LorneNo.Views
             /// Input calibration list. It has no grid position set here, so its placement comes
             /// from its container.
             /// </summary>
-            internal void pvn(global::Microsoft.UI.Xaml.Controls.ItemsRepeater inputCalibrationRepeater)
+            internal void Setup_component_8(global::Microsoft.UI.Xaml.Controls.ItemsRepeater inputCalibrationRepeater)
             {
                 this.__that._component_8 = inputCalibrationRepeater;
                 inputCalibrationRepeater.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
@@ -499,7 +499,7 @@ namespace LorneNo.Views
                     // OneWay: replacing InputCalibrationList on the view model re-populates the
                     // repeater. Item-level changes depend on the collection type.
                     Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                }, this.puo ?? (this.puo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyInputCalibrationListBinding))));
+                }, this.ApplyInputCalibrationListBindingHandler ?? (this.ApplyInputCalibrationListBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyInputCalibrationListBinding))));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(inputCalibrationRepeater, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
                 inputCalibrationRepeater.CreationComplete();
             }
@@ -529,13 +529,13 @@ namespace LorneNo.Views
             /// <summary>
             /// Analog-output calibration grid, bound one-way to its list on the view model.
             /// </summary>
-            internal void pvp(global::Microsoft.UI.Xaml.Controls.GridView analogOutputCalibrationGrid)
+            internal void Setup_component_9(global::Microsoft.UI.Xaml.Controls.GridView analogOutputCalibrationGrid)
             {
                 this.__that._component_9 = analogOutputCalibrationGrid;
                 analogOutputCalibrationGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding()
                 {
                     Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
-                }, this.pup ?? (this.pup = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyAnalogOutputCalibrationListBinding))));
+                }, this.ApplyAnalogOutputCalibrationListBindingHandler ?? (this.ApplyAnalogOutputCalibrationListBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(this.ApplyAnalogOutputCalibrationListBinding))));
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(analogOutputCalibrationGrid, __baseUri_ProductionSettingsDCView_4c7e296d66f701a092938f1b6c8f7496);
                 analogOutputCalibrationGrid.CreationComplete();
             }
@@ -565,7 +565,7 @@ namespace LorneNo.Views
             /// <summary>
             /// Root view setup: a themed background, then the base URI and completion.
             /// </summary>
-            internal void pvr(global::LorneNo.Views.ProductionSettingsDCView view)
+            internal void Setup_component_10(global::LorneNo.Views.ProductionSettingsDCView view)
             {
                 this.__that._component_10 = view;
                 // Applied as a theme resource, so the background follows light and dark theme
@@ -580,7 +580,7 @@ namespace LorneNo.Views
             /// binding, including the OneTime IsEnabled and converter bindings that otherwise never
             /// refresh. UpdateResources then re-applies resource lookups.
             /// </summary>
-            internal void pvs(global::Microsoft.UI.Xaml.FrameworkElement s, global::System.Object e)
+            internal void UpdateBindingsOnLoading(global::Microsoft.UI.Xaml.FrameworkElement s, global::System.Object e)
             {
                 // Update must run for the OneTime enabled states to reflect the current view
                 // model. Without it, they stay at their first value.
@@ -589,7 +589,7 @@ namespace LorneNo.Views
             }
         }
 
-        private sealed partial class amd
+        private sealed partial class BeforeTextChanging_CheckStringLength_Forwarder
         {
             /// <summary>
             /// Weak handle to the view, set by the setup code before the BeforeTextChanging handler
@@ -597,7 +597,7 @@ namespace LorneNo.Views
             /// </summary>
             public global::Uno.UI.DataBinding.ManagedWeakReference BeforeTextChanging_CheckStringLength_That;
 
-            public amd()
+            public BeforeTextChanging_CheckStringLength_Forwarder()
             {
             }
         }

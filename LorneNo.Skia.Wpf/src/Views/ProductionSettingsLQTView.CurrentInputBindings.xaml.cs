@@ -22,7 +22,7 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qyv ?? (qyv = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler ?? (XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 // The field's value binds two ways to ViewModel.ACInputConfig.AccuracyCurrent. The
                 // getter returns default, meaning "no value", when the context is not this view or
@@ -32,7 +32,7 @@ namespace LorneNo.Views
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qyw ?? (qyw = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_10(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_10(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.AccuracyCurrent" })))
+                        XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_10(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_10(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.AccuracyCurrent" })))
                 );
                 // All seven fields use the same base URI field. Resources they resolve by relative
                 // path therefore resolve against this view.
@@ -44,7 +44,7 @@ namespace LorneNo.Views
 
             /// <summary>
             /// Same sequence as ApplyAccuracyCurrent, for ScaleCurrent. It uses _component_5,
-            /// delegates qyx and qyy, and accessor pair 12.
+            /// delegates XBind_ViewModel_ACInputConfig_ScaleCurrentHandler and XBind_ViewModel_ACInputConfig_ScaleCurrentHandler2, and accessor pair 12.
             /// </summary>
             internal void ApplyScaleCurrent(global::CustomControls.NumericTextBox c27)
             {
@@ -53,20 +53,20 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qyx ?? (qyx = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_ScaleCurrentHandler ?? (XBind_ViewModel_ACInputConfig_ScaleCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 c27.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qyy ?? (qyy = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_12(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_12(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.ScaleCurrent" })))
+                        XBind_ViewModel_ACInputConfig_ScaleCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_ScaleCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_12(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_12(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.ScaleCurrent" })))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c27, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
                 c27.CreationComplete();
             }
 
             /// <summary>
-            /// Same sequence, for AutoZeroCurrent. It uses _component_6, delegates qyz and qza, and
+            /// Same sequence, for AutoZeroCurrent. It uses _component_6, delegates XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler and XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler2, and
             /// accessor pair 14.
             /// </summary>
             internal void ApplyAutoZeroCurrent(global::CustomControls.NumericTextBox c30)
@@ -76,20 +76,20 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qyz ?? (qyz = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler ?? (XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 c30.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qza ?? (qza = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_14(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_14(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.AutoZeroCurrent" })))
+                        XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_14(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_14(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.AutoZeroCurrent" })))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c30, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
                 c30.CreationComplete();
             }
 
             /// <summary>
-            /// Same sequence, for MaxLoadCurrent. It uses _component_7, delegates qzb and qzc, and
+            /// Same sequence, for MaxLoadCurrent. It uses _component_7, delegates XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler and XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler2, and
             /// accessor pair 16.
             /// </summary>
             internal void ApplyMaxLoadCurrent(global::CustomControls.NumericTextBox c33)
@@ -99,21 +99,21 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qzb ?? (qzb = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler ?? (XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 c33.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qzc ?? (qzc = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_16(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_16(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.MaxLoadCurrent" })))
+                        XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_16(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_16(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.MaxLoadCurrent" })))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c33, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
                 c33.CreationComplete();
             }
 
             /// <summary>
-            /// Same sequence, for PhaseDelayOneCurrent. It uses _component_8, delegates qzd and
-            /// qze, and accessor pair 18.
+            /// Same sequence, for PhaseDelayOneCurrent. It uses _component_8, delegates XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler and
+            /// XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler2, and accessor pair 18.
             /// </summary>
             internal void ApplyPhaseDelayOneCurrent(global::CustomControls.NumericTextBox c37)
             {
@@ -122,21 +122,21 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qzd ?? (qzd = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler ?? (XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 c37.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qze ?? (qze = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_18(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_18(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.PhaseDelayOneCurrent" })))
+                        XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_18(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_18(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.PhaseDelayOneCurrent" })))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c37, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
                 c37.CreationComplete();
             }
 
             /// <summary>
-            /// Same sequence, for PhaseDelayTwoCurrent. It uses _component_9, delegates qzf and
-            /// qzg, and accessor pair 20.
+            /// Same sequence, for PhaseDelayTwoCurrent. It uses _component_9, delegates XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler and
+            /// XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler2, and accessor pair 20.
             /// </summary>
             internal void ApplyPhaseDelayTwoCurrent(global::CustomControls.NumericTextBox c41)
             {
@@ -145,21 +145,21 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qzf ?? (qzf = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler ?? (XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 c41.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qzg ?? (qzg = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_20(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_20(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.PhaseDelayTwoCurrent" })))
+                        XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_20(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_20(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.PhaseDelayTwoCurrent" })))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c41, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
                 c41.CreationComplete();
             }
 
             /// <summary>
-            /// Same sequence, for PhaseDelayThreeCurrent. It uses _component_10, delegates qzh and
-            /// qzi, and accessor pair 22. The accessor numbers step by two from 10 to 22 across the
+            /// Same sequence, for PhaseDelayThreeCurrent. It uses _component_10, delegates XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler and
+            /// XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler2, and accessor pair 22. The accessor numbers step by two from 10 to 22 across the
             /// seven fields, and the component slots run from 4 to 10 in the same order.
             /// </summary>
             internal void ApplyPhaseDelayThreeCurrent(global::CustomControls.NumericTextBox c45)
@@ -169,13 +169,13 @@ namespace LorneNo.Views
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        qzh ?? (qzh = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
+                        XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler ?? (XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is LorneNo.Views.ProductionSettingsLQTView ? (true, ___ctx) : (false, default))))
                 );
                 c45.SetBinding(
                     global::CustomControls.NumericTextBox.ValueProperty,
                     global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
                         new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        qzi ?? (qzi = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_22(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_22(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.PhaseDelayThreeCurrent" })))
+                        XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler2 ?? (XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler2 = (___b) => Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => { var view = ___ctx as LorneNo.Views.ProductionSettingsLQTView; if (view is null) { return default; } if(!TryGetInstance_xBind_22(view, out var value)) { return default; } return (true, value); }, (___ctx, __value) => { if (___ctx is LorneNo.Views.ProductionSettingsLQTView view) { TrySetInstance_xBind_22(view, __value); } }, new string[]{ "ViewModel.ACInputConfig.PhaseDelayThreeCurrent" })))
                 );
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c45, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
                 c45.CreationComplete();

@@ -17,11 +17,11 @@ namespace LorneNo.Views
 		private IProductionSettingsLQTView_Bindings Bindings;
 		#pragma warning restore 0169
 
-		private sealed partial class amj
+		private sealed partial class ProductionSettingsLQTViewBindings
 		{
 			internal global::LorneNo.Views.ProductionSettingsLQTView __that;
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rjs(global::Microsoft.UI.Xaml.Data.Binding binding) => __that.BindToOutputInterfaceScom(binding);
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Via_BindToOutputInterfaceScom(global::Microsoft.UI.Xaml.Data.Binding binding) => __that.BindToOutputInterfaceScom(binding);
 		}
 
 		private sealed partial class __Xamlc
@@ -371,7 +371,7 @@ namespace LorneNo.Views
 			var components = new ComponentInitializer();
 			var acInputs = new __Xamlc { __that = this };
 			var voltage = new ComponentBindings { __that = this };
-			var fields = new amj { __that = this };
+			var fields = new ProductionSettingsLQTViewBindings { __that = this };
 
 			var page = new global::Microsoft.UI.Xaml.Controls.Grid { Margin = new global::Microsoft.UI.Xaml.Thickness(10), Padding = new global::Microsoft.UI.Xaml.Thickness(10) };
 			page.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = global::Microsoft.UI.Xaml.GridLength.Auto });
@@ -415,34 +415,34 @@ namespace LorneNo.Views
 			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageOverRangeLabel), Set(new global::CustomControls.NumericTextBox(), voltage.Set_component_16)));
 			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageAccuracyLabel), Set(new global::CustomControls.NumericTextBox(), voltage.Set_component_17)));
 			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageScaleLabel), Set(new global::CustomControls.NumericTextBox(), voltage.Set_component_18)));
-			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageAutoZeroLabel), Set(new global::CustomControls.NumericTextBox(), fields.rfq)));
-			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageMaxLoadLabel), Set(new global::CustomControls.NumericTextBox(), fields.rft)));
+			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageAutoZeroLabel), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ACInputConfig_AutoZeroVoltage)));
+			voltagePanel.Children.Add(Row(Set(Label(), elements.SetupVoltageMaxLoadLabel), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ACInputConfig_MaxLoadVoltage)));
 			inputs.Children.Add(voltagePanel);
 			var inputsPanel = new global::Microsoft.UI.Xaml.Controls.StackPanel();
 			inputsPanel.Children.Add(inputs);
 			inputsPanel.Children.Add(Set(Title(), elements.SetupImpedanceTitle));
-			inputsPanel.Children.Add(Row(Text("L11"), Set(new global::CustomControls.NumericTextBox(), fields.rfw), Text("L12"), Set(new global::CustomControls.NumericTextBox(), fields.rfz), Text("L13"), Set(new global::CustomControls.NumericTextBox(), fields.rgc)));
-			inputsPanel.Children.Add(Row(Text("L21"), Set(new global::CustomControls.NumericTextBox(), fields.rgf), Text("L22"), Set(new global::CustomControls.NumericTextBox(), fields.rgi), Text("L23"), Set(new global::CustomControls.NumericTextBox(), fields.rgl)));
-			inputsPanel.Children.Add(Row(Text("L31"), Set(new global::CustomControls.NumericTextBox(), fields.rgo), Text("L32"), Set(new global::CustomControls.NumericTextBox(), fields.rgr), Text("L33"), Set(new global::CustomControls.NumericTextBox(), fields.rgu)));
+			inputsPanel.Children.Add(Row(Text("L11"), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ProtectiveImpedence_LEleven), Text("L12"), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ProtectiveImpedence_LTwelve), Text("L13"), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ProtectiveImpedence_LThirteen)));
+			inputsPanel.Children.Add(Row(Text("L21"), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ProtectiveImpedence_LTwentyOne), Text("L22"), Set(new global::CustomControls.NumericTextBox(), fields.XBind_ViewModel_ProtectiveImpedence_LTwentyTwo), Text("L23"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_26)));
+			inputsPanel.Children.Add(Row(Text("L31"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_27), Text("L32"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_28), Text("L33"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_29)));
 			inputsPanel.Children.Add(Set(Title(), components.InitializeAcInputsFrequencyConfigLabel));
-			inputsPanel.Children.Add(Row(Set(Label(), components.InitializeAcInputsCorrectionEpsilonLabel), Set(new global::CustomControls.NumericTextBox(), fields.rgx)));
+			inputsPanel.Children.Add(Row(Set(Label(), components.InitializeAcInputsCorrectionEpsilonLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_30)));
 			inputsPanel.Children.Add(Row(Set(Label(), components.InitializeAcInputsValidRangeLabel), Set(Label(), components.InitializeAcInputsGivesLabel), Set(Label(), components.InitializeAcInputsAtLabel)));
 			inputsPanel.Children.Add(Row(Set(Label(), components.InitializeAcInputsCorrectedFrequencyLabel), Set(Label(), components.InitializeAcInputsMeasuredFrequencyLabel)));
-			inputsPanel.Children.Add(Row(Set(Label(), components.InitializeAcInputsMaxAnybusFrequencyLabel), Set(new global::CustomControls.NumericTextBox(), fields.rha), Set(Label(), components.InitializeAcInputsMaxAnybusFrequencyTextLabel)));
+			inputsPanel.Children.Add(Row(Set(Label(), components.InitializeAcInputsMaxAnybusFrequencyLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_31), Set(Label(), components.InitializeAcInputsMaxAnybusFrequencyTextLabel)));
 			pivot.Items.Add(Tab(Set(Title(), elements.SetupAcInputsHeader), inputsPanel, components.InitializePivotItem01));
 
 			// AC input calibrations (V1 and V2)
 			var calibrationV1 = new global::Microsoft.UI.Xaml.Controls.GridView { SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.None, ItemTemplate = Template(components.BuildTemplate0) };
-			fields.rhd(calibrationV1);
+			fields.Setup_component_32(calibrationV1);
 			pivot.Items.Add(Tab(Set(Title(), components.InitializeCalibrationLabel), calibrationV1, components.InitializePivotItem03));
 			var calibrationV2 = new global::Microsoft.UI.Xaml.Controls.GridView { SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.None, ItemTemplate = Template(components.BuildTemplate1) };
-			fields.rhf(calibrationV2);
+			fields.Setup_component_33(calibrationV2);
 			pivot.Items.Add(Tab(Set(Title(), components.InitializeCalibrationV2Label), calibrationV2, components.InitializePivotItem04));
 
 			// Analog outputs: configuration (SC2) and calibration (SC3)
 			var analogPivot = Set(new global::Microsoft.UI.Xaml.Controls.Pivot(), components.InitializePivot02);
 			var analogConfiguration = new global::Microsoft.UI.Xaml.Controls.GridView { SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.None, ItemTemplate = Template(components.BuildTemplate2) };
-			fields.rhh(analogConfiguration);
+			fields.Setup_component_34(analogConfiguration);
 			analogPivot.Items.Add(Tab(Set(Title(), components.InitializeConfigLabel), analogConfiguration, components.InitializePivotItem06));
 			var analogCalibration = CreateCalibrationGridView();
 			analogCalibration.SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.None;
@@ -481,12 +481,12 @@ namespace LorneNo.Views
 			device.Children.Add(Row(Set(Label(), components.InitializeDeviceSerialNumberLabel), CreateProductionTextBox("ViewModel.SerialNumber")));
 			device.Children.Add(Row(Set(Label(), components.InitializeDeviceModelLabel), CreateProductionTextBox("ViewModel.DeviceModel")));
 			device.Children.Add(Row(Set(Label(), components.InitializeDeviceAuxSupplyOneLabel), CreateProductionTextBox("ViewModel.AuxSupplyOne")));
-			device.Children.Add(Row(Set(Label(), components.InitializeDeviceAuxSupplyTwoLabel), Set(new global::Microsoft.UI.Xaml.Controls.TextBox(), fields.rie)));
-			device.Children.Add(Row(Set(Label(), components.InitializeDeviceAccuracyClassLabel), Set(new global::Microsoft.UI.Xaml.Controls.TextBox(), fields.rih)));
-			device.Children.Add(Row(Set(Label(), components.InitializeDeviceNominalFrequencyLabel), Set(new global::Microsoft.UI.Xaml.Controls.TextBox(), fields.rik)));
-			device.Children.Add(Row(Set(Label(), components.InitializeDeviceModbusInterfaceLabel), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.rin)));
-			device.Children.Add(Row(Set(Label(), components.InitializeUserSettingsUnlockedLabel), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.rir)));
-			device.Children.Add(Row(Label("Production_DeviceInfo"), Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.riv), Set(new global::Microsoft.UI.Xaml.Controls.Button(), fields.rix)));
+			device.Children.Add(Row(Set(Label(), components.InitializeDeviceAuxSupplyTwoLabel), Set(new global::Microsoft.UI.Xaml.Controls.TextBox(), fields.Setup_component_42)));
+			device.Children.Add(Row(Set(Label(), components.InitializeDeviceAccuracyClassLabel), Set(new global::Microsoft.UI.Xaml.Controls.TextBox(), fields.Setup_component_43)));
+			device.Children.Add(Row(Set(Label(), components.InitializeDeviceNominalFrequencyLabel), Set(new global::Microsoft.UI.Xaml.Controls.TextBox(), fields.Setup_component_44)));
+			device.Children.Add(Row(Set(Label(), components.InitializeDeviceModbusInterfaceLabel), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_45)));
+			device.Children.Add(Row(Set(Label(), components.InitializeUserSettingsUnlockedLabel), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_46)));
+			device.Children.Add(Row(Label("Production_DeviceInfo"), Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.Setup_component_47), Set(new global::Microsoft.UI.Xaml.Controls.Button(), fields.Setup_component_48)));
 			device.Children.Add(Row(Text("Firmware:"), Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.ApplyFirmwareText)));
 			pivot.Items.Add(Tab(Set(Title(), components.InitializeDeviceLabel), device, components.InitializePivotItem08));
 
@@ -503,7 +503,7 @@ namespace LorneNo.Views
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(this, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "ApplicationPageBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 
 			Bindings = new ProductionSettingsLQTView_Bindings(this);
-			this.Loading += fields.rla;
+			this.Loading += fields.UpdateBindingsOnLoading;
 		}
 
 		private static T Set<T>(T element, global::System.Action<T> setup)
@@ -919,20 +919,20 @@ namespace LorneNo.Views
 
 		partial class __Xamlc
 		{
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qyv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qyw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qyx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qyy;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qyz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qza;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qze;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzi;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_ScaleCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_ScaleCurrentHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler2;
 		}
 
 		partial class _ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642_LorneNoViewsProductionSettingsLQTViewSC1
@@ -1179,7 +1179,7 @@ namespace LorneNo.Views
 			}
 		}
 
-		partial class amj
+		partial class ProductionSettingsLQTViewBindings
 		{
 			private static bool TryGetInstance_xBind_100(global::LorneNo.Views.ProductionSettingsLQTView ___tctx, out object o)
 			{
@@ -1486,90 +1486,90 @@ namespace LorneNo.Views
 				sub2.LTwentyTwo = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), __value);
 				return true;
 			}
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzy;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler raa;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rab;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rac;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rad;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rae;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler raf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rag;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rah;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rai;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler raj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rak;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ral;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ram;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ran;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rao;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rap;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler raq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rar;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ras;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rat;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rau;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rav;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler raw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rax;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ray;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler raz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbo;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbr;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbs;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbt;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rby;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rbz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rca;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rce;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rch;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rci;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rck;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcl;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcm;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcn;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rco;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rcp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rde;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdi;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler rdl;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LElevenHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LElevenHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwelveHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwelveHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirteenHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirteenHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyThreeHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler3;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler4;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler5;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler6;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_FrequencyConfiguration_MaxAnybusFrequencyHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputCalibrationV1ListHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputCalibrationV2ListHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputProductionSettingsConfigurationListHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAuxSupplyTwoIsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAuxSupplyTwoTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAccuracyClassIsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAccuracyClassTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindNominalFrequencyIsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindNominalFrequencyTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindModbusInterfaceIsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindModbusInterfaceItemsSourceHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindModbusInterfaceSelectedItemHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindUserSettingsIsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindUserSettingsItemsSourceHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindUserSettingsSelectedItemHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindWatchdogCounterTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindClearWatchDogCommandHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindFirmwareHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindBinaryOutputListHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindViewHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindActiveAdcSampleRatesHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAdcSampleRateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindViewHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindActiveAcMeasureUpdateRatesHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAcMeasureUpdateRateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindViewHandler3;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindActiveAnalogOutputUpdateRatesHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAnalogOutputUpdateRateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindViewHandler4;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindActiveOutputInterfaceScomHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_Via_BindToOutputInterfaceScomHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NumericTextBox1_IsEnabled_BindingApplyHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler CustomControls_NumericTextBox_Value_BindingApplyHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NumericTextBox1_IsEnabled_BindingApplyHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler CustomControls_NumericTextBox_Value_BindingApplyHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NumericTextBox1_IsEnabled_BindingApplyHandler3;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler CustomControls_NumericTextBox_Value_BindingApplyHandler3;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NumericTextBox1_IsEnabled_BindingApplyHandler4;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler CustomControls_NumericTextBox_Value_BindingApplyHandler4;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CoreSettings_CoreMonitorModeHandler;
 		}
 
 		partial class ComponentBindings
 		{
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzl;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzm;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzn;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzo;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzr;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzs;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzt;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler qzw;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent11IsCheckedHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent11IsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent12VisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent13VisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent14IsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent14ValueHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent15IsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent15ValueHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent16IsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent16ValueHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent17IsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent17ValueHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent18IsEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindComponent18ValueHandler;
 		}
 		private class ProductionSettingsLQTView_Bindings : IProductionSettingsLQTView_Bindings
 		{

@@ -2,9 +2,9 @@ namespace LorneNo.Views
 {
 	public sealed partial class ProductionSettingsLQTView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amj
+		private sealed partial class ProductionSettingsLQTViewBindings
 		{
-			internal void rgl(global::CustomControls.NumericTextBox control)
+			internal void Setup_component_26(global::CustomControls.NumericTextBox control)
 			{
 				// Keeping the control in this component field lets the view reach this field after
 				// the tree is built. The binding calls below all act on the same instance.
@@ -25,13 +25,13 @@ namespace LorneNo.Views
 				enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 				// The delegate is cached in a field on this holder. Every later build that reaches
 				// here reuses one handler instead of allocating a new one per call.
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = ral;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = XBind_SelfHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				// The handler is created only on first use. Both the field and the local take the
 				// same instance, so the field and the binding never hold different delegates.
 				if (enabledHandler == null)
 				{
-					ral = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgm);
+					XBind_SelfHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self);
 					enabledHandler = created;
 				}
 
@@ -47,10 +47,10 @@ namespace LorneNo.Views
 				// lambda in the matching provider. With OneWay, typed values would be shown but
 				// never stored.
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = ram;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_ProtectiveImpedence_LTwentyThreeHandler;
 				if (valueHandler == null)
 				{
-					ram = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgn);
+					XBind_ViewModel_ProtectiveImpedence_LTwentyThreeHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LTwentyThree);
 					valueHandler = created;
 				}
 
@@ -69,7 +69,7 @@ namespace LorneNo.Views
 				control.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgm(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// The source handed to EnabledConverter is the view itself, not a view model
 				// property. Both the setter and the property path list are null, so nothing is
@@ -82,7 +82,7 @@ namespace LorneNo.Views
 					null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgn(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LTwentyThree(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -130,7 +130,7 @@ namespace LorneNo.Views
 			/// This method follows the same pattern as the one above, for the LThirtyOne impedance
 			/// box. Its helpers use index 54, so each box's helper pair is two apart from the next.
 			/// </summary>
-			internal void rgo(global::CustomControls.NumericTextBox control)
+			internal void Setup_component_27(global::CustomControls.NumericTextBox control)
 			{
 				__that._component_27 = control;
 				global::CustomControls.NumericTextBox enabledTarget = control;
@@ -141,11 +141,11 @@ namespace LorneNo.Views
 					typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
 					global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = ran;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = XBind_SelfHandler2;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if (enabledHandler == null)
 				{
-					ran = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgp);
+					XBind_SelfHandler2 = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self2);
 					enabledHandler = created;
 				}
 
@@ -158,10 +158,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = rao;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler;
 				if (valueHandler == null)
 				{
-					rao = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgq);
+					XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LThirtyOne);
 					valueHandler = created;
 				}
 
@@ -176,7 +176,7 @@ namespace LorneNo.Views
 				control.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgp(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self2(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -186,7 +186,7 @@ namespace LorneNo.Views
 					null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgq(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LThirtyOne(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -227,7 +227,7 @@ namespace LorneNo.Views
 			/// This is the same pattern for the LThirtyTwo impedance box, which uses helper index
 			/// 56.
 			/// </summary>
-			internal void rgr(global::CustomControls.NumericTextBox control)
+			internal void Setup_component_28(global::CustomControls.NumericTextBox control)
 			{
 				__that._component_28 = control;
 				global::CustomControls.NumericTextBox enabledTarget = control;
@@ -238,11 +238,11 @@ namespace LorneNo.Views
 					typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
 					global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = rap;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = XBind_SelfHandler3;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if (enabledHandler == null)
 				{
-					rap = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgs);
+					XBind_SelfHandler3 = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self3);
 					enabledHandler = created;
 				}
 
@@ -255,10 +255,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = raq;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler;
 				if (valueHandler == null)
 				{
-					raq = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgt);
+					XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LThirtyTwo);
 					valueHandler = created;
 				}
 
@@ -273,7 +273,7 @@ namespace LorneNo.Views
 				control.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgs(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self3(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -283,7 +283,7 @@ namespace LorneNo.Views
 					null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgt(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LThirtyTwo(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -324,7 +324,7 @@ namespace LorneNo.Views
 			/// This is the same pattern for the LThirtyThree impedance box, which uses helper index
 			/// 58.
 			/// </summary>
-			internal void rgu(global::CustomControls.NumericTextBox control)
+			internal void Setup_component_29(global::CustomControls.NumericTextBox control)
 			{
 				__that._component_29 = control;
 				global::CustomControls.NumericTextBox enabledTarget = control;
@@ -335,11 +335,11 @@ namespace LorneNo.Views
 					typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
 					global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = rar;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = XBind_SelfHandler4;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if (enabledHandler == null)
 				{
-					rar = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgv);
+					XBind_SelfHandler4 = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self4);
 					enabledHandler = created;
 				}
 
@@ -352,10 +352,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = ras;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler;
 				if (valueHandler == null)
 				{
-					ras = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgw);
+					XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LThirtyThree);
 					valueHandler = created;
 				}
 
@@ -370,7 +370,7 @@ namespace LorneNo.Views
 				control.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgv(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self4(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -380,7 +380,7 @@ namespace LorneNo.Views
 					null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgw(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LThirtyThree(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -421,7 +421,7 @@ namespace LorneNo.Views
 			/// This is the same pattern for the scaled frequency correction box, which uses helper
 			/// index 60. The stored value is the scaled figure named in its path.
 			/// </summary>
-			internal void rgx(global::CustomControls.NumericTextBox control)
+			internal void Setup_component_30(global::CustomControls.NumericTextBox control)
 			{
 				__that._component_30 = control;
 				global::CustomControls.NumericTextBox enabledTarget = control;
@@ -432,11 +432,11 @@ namespace LorneNo.Views
 					typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
 					global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = rat;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = XBind_SelfHandler5;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if (enabledHandler == null)
 				{
-					rat = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgy);
+					XBind_SelfHandler5 = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self5);
 					enabledHandler = created;
 				}
 
@@ -449,10 +449,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = rau;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler;
 				if (valueHandler == null)
 				{
-					rau = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rgz);
+					XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaled);
 					valueHandler = created;
 				}
 
@@ -467,7 +467,7 @@ namespace LorneNo.Views
 				control.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgy(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self5(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -477,7 +477,7 @@ namespace LorneNo.Views
 					null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rgz(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaled(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -518,7 +518,7 @@ namespace LorneNo.Views
 			/// This is the same pattern for the maximum frequency limit box, which uses helper
 			/// index 62.
 			/// </summary>
-			internal void rha(global::CustomControls.NumericTextBox control)
+			internal void Setup_component_31(global::CustomControls.NumericTextBox control)
 			{
 				__that._component_31 = control;
 				global::CustomControls.NumericTextBox enabledTarget = control;
@@ -529,11 +529,11 @@ namespace LorneNo.Views
 					typeof(global::Microsoft.UI.Xaml.Data.IValueConverter),
 					global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				enabledBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = rav;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler enabledHandler = XBind_SelfHandler6;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler created;
 				if (enabledHandler == null)
 				{
-					rav = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rhb);
+					XBind_SelfHandler6 = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self6);
 					enabledHandler = created;
 				}
 
@@ -546,10 +546,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty valueProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding valueBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 				valueBinding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = raw;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler valueHandler = XBind_ViewModel_FrequencyConfiguration_MaxAnybusFrequencyHandler;
 				if (valueHandler == null)
 				{
-					raw = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(rhc);
+					XBind_ViewModel_FrequencyConfiguration_MaxAnybusFrequencyHandler = created = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_FrequencyConfiguration_MaxAnybusFrequency);
 					valueHandler = created;
 				}
 
@@ -564,7 +564,7 @@ namespace LorneNo.Views
 				control.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rhb(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self6(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -574,7 +574,7 @@ namespace LorneNo.Views
 					null);
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rhc(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_FrequencyConfiguration_MaxAnybusFrequency(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -616,7 +616,7 @@ namespace LorneNo.Views
 			/// binding. It has no setter, and the mode is OneWay, so the grid never writes the list
 			/// back.
 			/// </summary>
-			internal void rhd(global::Microsoft.UI.Xaml.Controls.GridView gridView)
+			internal void Setup_component_32(global::Microsoft.UI.Xaml.Controls.GridView gridView)
 			{
 				__that._component_32 = gridView;
 				gridView.SetBinding(
@@ -626,7 +626,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 						},
-						rax ?? (rax = rhe)));
+						XBind_ViewModel_ACInputCalibrationV1ListHandler ?? (XBind_ViewModel_ACInputCalibrationV1ListHandler = XBind_ViewModel_ACInputCalibrationV1List)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					gridView,
 					__baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
@@ -635,7 +635,7 @@ namespace LorneNo.Views
 				gridView.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rhe(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputCalibrationV1List(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -666,7 +666,7 @@ namespace LorneNo.Views
 			/// The grid binding is the same as above, for the second input calibration list. Its
 			/// helper index is 64.
 			/// </summary>
-			internal void rhf(global::Microsoft.UI.Xaml.Controls.GridView gridView)
+			internal void Setup_component_33(global::Microsoft.UI.Xaml.Controls.GridView gridView)
 			{
 				__that._component_33 = gridView;
 				gridView.SetBinding(
@@ -676,14 +676,14 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 						},
-						ray ?? (ray = rhg)));
+						XBind_ViewModel_ACInputCalibrationV2ListHandler ?? (XBind_ViewModel_ACInputCalibrationV2ListHandler = XBind_ViewModel_ACInputCalibrationV2List)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					gridView,
 					__baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
 				gridView.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rhg(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputCalibrationV2List(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,
@@ -714,7 +714,7 @@ namespace LorneNo.Views
 			/// The grid binding is the same again, for the analog output settings list. Its helper
 			/// index is 65.
 			/// </summary>
-			internal void rhh(global::Microsoft.UI.Xaml.Controls.GridView gridView)
+			internal void Setup_component_34(global::Microsoft.UI.Xaml.Controls.GridView gridView)
 			{
 				__that._component_34 = gridView;
 				gridView.SetBinding(
@@ -724,14 +724,14 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 						},
-						raz ?? (raz = rhi)));
+						XBind_ViewModel_AnalogOutputProductionSettingsConfigurationListHandler ?? (XBind_ViewModel_AnalogOutputProductionSettingsConfigurationListHandler = XBind_ViewModel_AnalogOutputProductionSettingsConfigurationList)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					gridView,
 					__baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
 				gridView.CreationComplete();
 			}
 
-			internal global::Microsoft.UI.Xaml.Data.Binding rhi(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_AnalogOutputProductionSettingsConfigurationList(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 					___b,

@@ -12,7 +12,7 @@ namespace LorneNo.Views
 {
     public sealed partial class ProductionSettingsLQTView : UserControl
     {
-        private sealed partial class amj
+        private sealed partial class ProductionSettingsLQTViewBindings
         {
             /// <summary>
             /// Returns false when the path cannot be walked, for example a null ViewModel or
@@ -28,7 +28,7 @@ namespace LorneNo.Views
                 // Binding TextBlock.Text
                 firmwareText.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(
                     new Binding { Mode = BindingMode.OneWay },
-                    rcc ??= new ApplyExtensions.BindingApplyHandler(BindFirmware)));
+                    BindFirmwareHandler ??= new ApplyExtensions.BindingApplyHandler(BindFirmware)));
                 // Firmware text is read-only display, hence the one-way binding.
                 Complete(firmwareText);
             }
@@ -44,7 +44,7 @@ namespace LorneNo.Views
                 // Binding ItemsControl.ItemsSource
                 binaryOutputList.SetBinding(ItemsControl.ItemsSourceProperty, ApplyExtensions.BindingApply(
                     new Binding { Mode = BindingMode.OneWay },
-                    rcd ??= new ApplyExtensions.BindingApplyHandler(BindBinaryOutputList)));
+                    BindBinaryOutputListHandler ??= new ApplyExtensions.BindingApplyHandler(BindBinaryOutputList)));
                 // The binary output list only reflects the view model collection; edits to the
                 // grid do not flow back.
                 Complete(binaryOutputList);
@@ -60,17 +60,17 @@ namespace LorneNo.Views
                 // A fresh handler object is made for each combo box. It holds only a weak
                 // reference to the view, so the SelectionChanged subscription does not keep the
                 // view alive after it leaves the tree.
-                amo handler = new amo();
+                SelectionChanged_AdcSampleRateSelection_Forwarder handler = new SelectionChanged_AdcSampleRateSelection_Forwarder();
                 __that._component_51 = comboBox;
                 // Bindings are set before SelectionChanged is hooked up, so selection changes
                 // caused by the initial binding pass are not seen by the handler.
                 BindSelection(comboBox,
-                    rce ??= new ApplyExtensions.BindingApplyHandler(BindView),
-                    rcf ??= new ApplyExtensions.BindingApplyHandler(BindActiveAdcSampleRates),
-                    rcg ??= new ApplyExtensions.BindingApplyHandler(BindAdcSampleRate));
+                    BindViewHandler ??= new ApplyExtensions.BindingApplyHandler(BindView),
+                    BindActiveAdcSampleRatesHandler ??= new ApplyExtensions.BindingApplyHandler(BindActiveAdcSampleRates),
+                    BindAdcSampleRateHandler ??= new ApplyExtensions.BindingApplyHandler(BindAdcSampleRate));
                 // SelectionChanged
                 handler.SelectionChanged_AdcSampleRateSelection_That = ((IWeakReferenceProvider)__that).WeakReference;
-                comboBox.SelectionChanged += handler.rlf;
+                comboBox.SelectionChanged += handler.Forward_AdcSampleRateSelection;
                 // Complete runs last, after all bindings and handlers are attached, so the element
                 // is marked as created only when fully wired.
                 Complete(comboBox);
@@ -90,15 +90,15 @@ namespace LorneNo.Views
             {
                 // Same pattern as the ADC sample rate list: weakly referenced handler, shared
                 // selection bindings, then completion.
-                amp handler = new amp();
+                SelectionChanged_AcMeasureUpdateRateSelection_Forwarder handler = new SelectionChanged_AcMeasureUpdateRateSelection_Forwarder();
                 __that._component_52 = comboBox;
                 BindSelection(comboBox,
-                    rch ??= new ApplyExtensions.BindingApplyHandler(BindView),
-                    rci ??= new ApplyExtensions.BindingApplyHandler(BindActiveAcMeasureUpdateRates),
-                    rcj ??= new ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRate));
+                    BindViewHandler2 ??= new ApplyExtensions.BindingApplyHandler(BindView),
+                    BindActiveAcMeasureUpdateRatesHandler ??= new ApplyExtensions.BindingApplyHandler(BindActiveAcMeasureUpdateRates),
+                    BindAcMeasureUpdateRateHandler ??= new ApplyExtensions.BindingApplyHandler(BindAcMeasureUpdateRate));
                 // SelectionChanged
                 handler.SelectionChanged_AcMeasureUpdateRateSelection_That = ((IWeakReferenceProvider)__that).WeakReference;
-                comboBox.SelectionChanged += handler.rlg;
+                comboBox.SelectionChanged += handler.Forward_AcMeasureUpdateRateSelection;
                 Complete(comboBox);
             }
 
@@ -115,15 +115,15 @@ namespace LorneNo.Views
             internal void ApplyAnalogOutputUpdateRateSelection(ComboBox comboBox)
             {
                 // Same pattern as the ADC sample rate list, for the analog output update rate.
-                amq handler = new amq();
+                SelectionChanged_AnalogOutputUpdateRateSelection_Forwarder handler = new SelectionChanged_AnalogOutputUpdateRateSelection_Forwarder();
                 __that._component_53 = comboBox;
                 BindSelection(comboBox,
-                    rck ??= new ApplyExtensions.BindingApplyHandler(BindView),
-                    rcl ??= new ApplyExtensions.BindingApplyHandler(BindActiveAnalogOutputUpdateRates),
-                    rcm ??= new ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRate));
+                    BindViewHandler3 ??= new ApplyExtensions.BindingApplyHandler(BindView),
+                    BindActiveAnalogOutputUpdateRatesHandler ??= new ApplyExtensions.BindingApplyHandler(BindActiveAnalogOutputUpdateRates),
+                    BindAnalogOutputUpdateRateHandler ??= new ApplyExtensions.BindingApplyHandler(BindAnalogOutputUpdateRate));
                 // SelectionChanged
                 handler.SelectionChanged_AnalogOutputUpdateRateSelection_That = ((IWeakReferenceProvider)__that).WeakReference;
-                comboBox.SelectionChanged += handler.rlh;
+                comboBox.SelectionChanged += handler.Forward_AnalogOutputUpdateRateSelection;
                 Complete(comboBox);
             }
 
@@ -139,17 +139,17 @@ namespace LorneNo.Views
 
             internal void ApplyOutputInterfaceScomSelection(ComboBox comboBox)
             {
-                // Same pattern as the other lists; the selected item binding here goes through rjs
+                // Same pattern as the other lists; the selected item binding here goes through XBind_Via_BindToOutputInterfaceScom
                 // rather than a named path method.
-                amr handler = new amr();
+                SelectionChanged_OutputInterfaceSCOMSelection_Forwarder handler = new SelectionChanged_OutputInterfaceSCOMSelection_Forwarder();
                 __that._component_54 = comboBox;
                 BindSelection(comboBox,
-                    rcn ??= new ApplyExtensions.BindingApplyHandler(BindView),
-                    rco ??= new ApplyExtensions.BindingApplyHandler(BindActiveOutputInterfaceScom),
-                    rcp ??= new ApplyExtensions.BindingApplyHandler(rjs));
+                    BindViewHandler4 ??= new ApplyExtensions.BindingApplyHandler(BindView),
+                    BindActiveOutputInterfaceScomHandler ??= new ApplyExtensions.BindingApplyHandler(BindActiveOutputInterfaceScom),
+                    XBind_Via_BindToOutputInterfaceScomHandler ??= new ApplyExtensions.BindingApplyHandler(XBind_Via_BindToOutputInterfaceScom));
                 // SelectionChanged
                 handler.SelectionChanged_OutputInterfaceSCOMSelection_That = ((IWeakReferenceProvider)__that).WeakReference;
-                comboBox.SelectionChanged += handler.rli;
+                comboBox.SelectionChanged += handler.Forward_OutputInterfaceSCOMSelection;
                 Complete(comboBox);
             }
 

@@ -4,7 +4,7 @@ namespace LorneNo.Views
 {
     public sealed partial class ProductionSettingsLQTView : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-  		private sealed partial class amj 
+  		private sealed partial class ProductionSettingsLQTViewBindings 
 		{
 		/// <summary>
 		/// Wires one NumericTextBox to the AC input auto-zero voltage. It stores the control in the
@@ -13,7 +13,7 @@ namespace LorneNo.Views
 		/// CreationComplete, which comes last so the control finishes with its bindings already in
 		/// place.
 		/// </summary>
-		internal   void rfq( global::CustomControls.NumericTextBox c73 )    { 
+		internal   void XBind_ViewModel_ACInputConfig_AutoZeroVoltage( global::CustomControls.NumericTextBox c73 )    { 
 			__that.@_component_19 = c73;
 
 			 global::CustomControls.NumericTextBox obj74 = c73;
@@ -30,10 +30,10 @@ namespace LorneNo.Views
 
 			// Each apply delegate is cached in its own field, so it is built on first use and the
 			// same delegate is reused after that.
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate74 = this.@qzx;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate74 = this.@XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler;
             if (applyDelegate74 is null)
             {
-                this.@qzx = applyDelegate74 = (___b) => {
+                this.@XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler = applyDelegate74 = (___b) => {
 			// This IsEnabled binding has no property path and no setter. Its source is the view
 			// itself, and only when the context is a ProductionSettingsLQTView; any other context
 			// yields default, so the converter sees the whole view rather than a single value.
@@ -54,10 +54,10 @@ namespace LorneNo.Views
 			// view model, and view model changes come back into the box.
 			bindingBase76.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate75 = this.@qzy;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate75 = this.@XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler2;
             if (applyDelegate75 is null)
             {
-                this.@qzy = applyDelegate75 = (___b) => {
+                this.@XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler2 = applyDelegate75 = (___b) => {
 			// The getter reports false when the context is not this view or when
 			// TryGetInstance_xBind_38 cannot resolve the path, so an unresolved path produces no
 			// value. The setter writes back only when the context is this view. The path list
@@ -83,7 +83,7 @@ namespace LorneNo.Views
 		/// Same wiring as the auto-zero field, but Value follows ACInputConfig.MaxLoadVoltage
 		/// through the _xBind_40 accessors, and the control is kept in _component_20.
 		/// </summary>
-		internal   void rft( global::CustomControls.NumericTextBox c76 )    { 
+		internal   void XBind_ViewModel_ACInputConfig_MaxLoadVoltage( global::CustomControls.NumericTextBox c76 )    { 
 			__that.@_component_20 = c76;
 
 			 global::CustomControls.NumericTextBox obj77 = c76;
@@ -93,10 +93,10 @@ namespace LorneNo.Views
 			 bindingBase77.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 			bindingBase77.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate76 = this.@qzz;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate76 = this.@XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler;
             if (applyDelegate76 is null)
             {
-                this.@qzz = applyDelegate76 = (___b) => {
+                this.@XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler = applyDelegate76 = (___b) => {
 			// The IsEnabled source is again the view itself with no path, so this field's enabled
 			// state comes from the same converter input as the others.
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
@@ -114,10 +114,10 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Data.Binding bindingBase78 = new global::Microsoft.UI.Xaml.Data.Binding();
 			bindingBase78.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate77 = this.@raa;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate77 = this.@XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler2;
             if (applyDelegate77 is null)
             {
-                this.@raa = applyDelegate77 = (___b) => {
+                this.@XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler2 = applyDelegate77 = (___b) => {
 			// The getter and setter both go through the _xBind_40 helpers. A failed resolve gives
 			// (false, default), which leaves the box without a value from the view model.
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_40(___tctx, out var bindResult40) ? (true, bindResult40) : (false, default)) : (false, default),
@@ -139,7 +139,7 @@ namespace LorneNo.Views
 		/// order match the other fields, so a change to the pattern has to be made in all seven
 		/// methods.
 		/// </summary>
-		internal   void rfw( global::CustomControls.NumericTextBox c83 )    { 
+		internal   void XBind_ViewModel_ProtectiveImpedence_LEleven( global::CustomControls.NumericTextBox c83 )    { 
 			__that.@_component_21 = c83;
 
 			 global::CustomControls.NumericTextBox obj84 = c83;
@@ -149,10 +149,10 @@ namespace LorneNo.Views
 			 bindingBase84.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 			bindingBase84.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate83 = this.@rab;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate83 = this.@XBind_ViewModel_ProtectiveImpedence_LElevenHandler;
             if (applyDelegate83 is null)
             {
-                this.@rab = applyDelegate83 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LElevenHandler = applyDelegate83 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
@@ -168,10 +168,10 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Data.Binding bindingBase85 = new global::Microsoft.UI.Xaml.Data.Binding();
 			bindingBase85.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate84 = this.@rac;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate84 = this.@XBind_ViewModel_ProtectiveImpedence_LElevenHandler2;
             if (applyDelegate84 is null)
             {
-                this.@rac = applyDelegate84 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LElevenHandler2 = applyDelegate84 = (___b) => {
 			// The path segment is spelled "ProtectiveImpedence", and it must match the view
 			// model's property name exactly, or the binding does not resolve.
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_42(___tctx, out var bindResult42) ? (true, bindResult42) : (false, default)) : (false, default),
@@ -192,7 +192,7 @@ namespace LorneNo.Views
 		/// Binds ProtectiveImpedence.LTwelve through the _xBind_44 accessors, kept in
 		/// _component_22.
 		/// </summary>
-		internal   void rfz( global::CustomControls.NumericTextBox c86 )    { 
+		internal   void XBind_ViewModel_ProtectiveImpedence_LTwelve( global::CustomControls.NumericTextBox c86 )    { 
 			__that.@_component_22 = c86;
 
 			 global::CustomControls.NumericTextBox obj87 = c86;
@@ -202,10 +202,10 @@ namespace LorneNo.Views
 			 bindingBase87.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 			bindingBase87.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate86 = this.@rad;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate86 = this.@XBind_ViewModel_ProtectiveImpedence_LTwelveHandler;
             if (applyDelegate86 is null)
             {
-                this.@rad = applyDelegate86 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LTwelveHandler = applyDelegate86 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
@@ -221,10 +221,10 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Data.Binding bindingBase88 = new global::Microsoft.UI.Xaml.Data.Binding();
 			bindingBase88.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate87 = this.@rae;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate87 = this.@XBind_ViewModel_ProtectiveImpedence_LTwelveHandler2;
             if (applyDelegate87 is null)
             {
-                this.@rae = applyDelegate87 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LTwelveHandler2 = applyDelegate87 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_44(___tctx, out var bindResult44) ? (true, bindResult44) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_44( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LTwelve"}
@@ -243,7 +243,7 @@ namespace LorneNo.Views
 		/// Binds ProtectiveImpedence.LThirteen through the _xBind_46 accessors, kept in
 		/// _component_23.
 		/// </summary>
-		internal   void rgc( global::CustomControls.NumericTextBox c89 )    { 
+		internal   void XBind_ViewModel_ProtectiveImpedence_LThirteen( global::CustomControls.NumericTextBox c89 )    { 
 			__that.@_component_23 = c89;
 
 			 global::CustomControls.NumericTextBox obj90 = c89;
@@ -253,10 +253,10 @@ namespace LorneNo.Views
 			 bindingBase90.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 			bindingBase90.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate89 = this.@raf;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate89 = this.@XBind_ViewModel_ProtectiveImpedence_LThirteenHandler;
             if (applyDelegate89 is null)
             {
-                this.@raf = applyDelegate89 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LThirteenHandler = applyDelegate89 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
@@ -272,10 +272,10 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Data.Binding bindingBase91 = new global::Microsoft.UI.Xaml.Data.Binding();
 			bindingBase91.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate90 = this.@rag;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate90 = this.@XBind_ViewModel_ProtectiveImpedence_LThirteenHandler2;
             if (applyDelegate90 is null)
             {
-                this.@rag = applyDelegate90 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LThirteenHandler2 = applyDelegate90 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_46(___tctx, out var bindResult46) ? (true, bindResult46) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_46( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LThirteen"}
@@ -294,7 +294,7 @@ namespace LorneNo.Views
 		/// Binds ProtectiveImpedence.LTwentyOne through the _xBind_48 accessors, kept in
 		/// _component_24.
 		/// </summary>
-		internal   void rgf( global::CustomControls.NumericTextBox c93 )    { 
+		internal   void XBind_ViewModel_ProtectiveImpedence_LTwentyOne( global::CustomControls.NumericTextBox c93 )    { 
 			__that.@_component_24 = c93;
 
 			 global::CustomControls.NumericTextBox obj94 = c93;
@@ -304,10 +304,10 @@ namespace LorneNo.Views
 			 bindingBase94.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 			bindingBase94.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate93 = this.@rah;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate93 = this.@XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler;
             if (applyDelegate93 is null)
             {
-                this.@rah = applyDelegate93 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler = applyDelegate93 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
@@ -323,10 +323,10 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Data.Binding bindingBase95 = new global::Microsoft.UI.Xaml.Data.Binding();
 			bindingBase95.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate94 = this.@rai;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate94 = this.@XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler2;
             if (applyDelegate94 is null)
             {
-                this.@rai = applyDelegate94 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler2 = applyDelegate94 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_48(___tctx, out var bindResult48) ? (true, bindResult48) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_48( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LTwentyOne"}
@@ -345,7 +345,7 @@ namespace LorneNo.Views
 		/// Binds ProtectiveImpedence.LTwentyTwo through the _xBind_50 accessors, kept in
 		/// _component_25.
 		/// </summary>
-		internal   void rgi( global::CustomControls.NumericTextBox c96 )    { 
+		internal   void XBind_ViewModel_ProtectiveImpedence_LTwentyTwo( global::CustomControls.NumericTextBox c96 )    { 
 			__that.@_component_25 = c96;
 
 			 global::CustomControls.NumericTextBox obj97 = c96;
@@ -355,10 +355,10 @@ namespace LorneNo.Views
 			 bindingBase97.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 			bindingBase97.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate96 = this.@raj;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate96 = this.@XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler;
             if (applyDelegate96 is null)
             {
-                this.@raj = applyDelegate96 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler = applyDelegate96 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ((___ctx is global::LorneNo.Views.ProductionSettingsLQTView)) ? ( true, ___ctx) : default ,
 						null,
 						null
@@ -374,10 +374,10 @@ namespace LorneNo.Views
 			global::Microsoft.UI.Xaml.Data.Binding bindingBase98 = new global::Microsoft.UI.Xaml.Data.Binding();
 			bindingBase98.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
 
-			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate97 = this.@rak;
+			global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler applyDelegate97 = this.@XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler2;
             if (applyDelegate97 is null)
             {
-                this.@rak = applyDelegate97 = (___b) => {
+                this.@XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler2 = applyDelegate97 = (___b) => {
 			return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b,  __that,___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ? (TryGetInstance_xBind_50(___tctx, out var bindResult50) ? (true, bindResult50) : (false, default)) : (false, default),
 					(___ctx, __value) => { if ( ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx ) {  TrySetInstance_xBind_50( ___tctx , __value );  } },
 						new[]{"ViewModel.ProtectiveImpedence.LTwentyTwo"}

@@ -24,9 +24,9 @@ namespace LorneNo.Views
 {
 	public sealed partial class ProductionSettingsLQTView : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amj
+		private sealed partial class ProductionSettingsLQTViewBindings
 		{
-			internal void rie(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
+			internal void Setup_component_42(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
 			{
 				__that._component_42 = textBox;
 				textBox.SetBinding(
@@ -35,7 +35,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime, }, 
-					rbo ?? (rbo = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAuxSupplyTwoIsEnabled)))
+					BindAuxSupplyTwoIsEnabledHandler ?? (BindAuxSupplyTwoIsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAuxSupplyTwoIsEnabled)))
 				);
 				textBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -43,7 +43,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay, }, 
-					rbp ?? (rbp = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAuxSupplyTwoText)))
+					BindAuxSupplyTwoTextHandler ?? (BindAuxSupplyTwoTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAuxSupplyTwoText)))
 				);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBox,
@@ -68,7 +68,7 @@ namespace LorneNo.Views
 				}, new[] { "ViewModel.AuxSupplyTwo" });
 			}
 
-			internal void rih(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
+			internal void Setup_component_43(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
 			{
 				__that._component_43 = textBox;
 				textBox.SetBinding(
@@ -77,7 +77,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime, }, 
-					rbq ?? (rbq = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAccuracyClassIsEnabled)))
+					BindAccuracyClassIsEnabledHandler ?? (BindAccuracyClassIsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAccuracyClassIsEnabled)))
 				);
 				textBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -85,7 +85,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay, }, 
-					rbr ?? (rbr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAccuracyClassText)))
+					BindAccuracyClassTextHandler ?? (BindAccuracyClassTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindAccuracyClassText)))
 				);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBox,
@@ -110,7 +110,7 @@ namespace LorneNo.Views
 				}, new[] { "ViewModel.AccuracyClass" });
 			}
 
-			internal void rik(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
+			internal void Setup_component_44(global::Microsoft.UI.Xaml.Controls.TextBox textBox)
 			{
 				__that._component_44 = textBox;
 				textBox.SetBinding(
@@ -119,7 +119,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime, }, 
-					rbs ?? (rbs = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNominalFrequencyIsEnabled)))
+					BindNominalFrequencyIsEnabledHandler ?? (BindNominalFrequencyIsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNominalFrequencyIsEnabled)))
 				);
 				textBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -127,7 +127,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay, }, 
-					rbt ?? (rbt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNominalFrequencyText)))
+					BindNominalFrequencyTextHandler ?? (BindNominalFrequencyTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindNominalFrequencyText)))
 				);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBox,
@@ -152,9 +152,9 @@ namespace LorneNo.Views
 				}, new[] { "ViewModel.NominalFrequency" });
 			}
 
-			internal void rin(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_45(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var __bindingState = new global::LorneNo.Views.ProductionSettingsLQTView.amm()
+				var __bindingState = new global::LorneNo.Views.ProductionSettingsLQTView.SelectionChanged_ModbusInterfaceActiveSelection_Forwarder()
 				;
 				__that._component_45 = comboBox;
 				comboBox.SetBinding(
@@ -163,7 +163,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime, }, 
-					rbu ?? (rbu = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindModbusInterfaceIsEnabled)))
+					BindModbusInterfaceIsEnabledHandler ?? (BindModbusInterfaceIsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindModbusInterfaceIsEnabled)))
 				);
 				comboBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -171,7 +171,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, }, 
-					rbv ?? (rbv = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindModbusInterfaceItemsSource)))
+					BindModbusInterfaceItemsSourceHandler ?? (BindModbusInterfaceItemsSourceHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindModbusInterfaceItemsSource)))
 				);
 				comboBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -179,10 +179,10 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, }, 
-					rbw ?? (rbw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindModbusInterfaceSelectedItem)))
+					BindModbusInterfaceSelectedItemHandler ?? (BindModbusInterfaceSelectedItemHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindModbusInterfaceSelectedItem)))
 				);
 				__bindingState.SelectionChanged_ModbusInterfaceActiveSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				comboBox.SelectionChanged += __bindingState.rld;
+				comboBox.SelectionChanged += __bindingState.Forward_ModbusInterfaceActiveSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					comboBox,
 					__baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642
@@ -205,9 +205,9 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx && global::LorneNo.Views.ProductionSettingsLQTView.TryGetInstance_xBind_88(___tctx, out var value) ? (true, value) : (false, null), null, new[] { "ViewModel.ModbusInterfaceActive" });
 			}
 
-			internal void rir(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
+			internal void Setup_component_46(global::Microsoft.UI.Xaml.Controls.ComboBox comboBox)
 			{
-				var __bindingState = new global::LorneNo.Views.ProductionSettingsLQTView.amn()
+				var __bindingState = new global::LorneNo.Views.ProductionSettingsLQTView.SelectionChanged_UserSettingsSelection_Forwarder()
 				;
 				__that._component_46 = comboBox;
 				comboBox.SetBinding(
@@ -216,7 +216,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime, }, 
-					rbx ?? (rbx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindUserSettingsIsEnabled)))
+					BindUserSettingsIsEnabledHandler ?? (BindUserSettingsIsEnabledHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindUserSettingsIsEnabled)))
 				);
 				comboBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -224,7 +224,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, }, 
-					rby ?? (rby = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindUserSettingsItemsSource)))
+					BindUserSettingsItemsSourceHandler ?? (BindUserSettingsItemsSourceHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindUserSettingsItemsSource)))
 				);
 				comboBox.SetBinding(
 					global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -232,10 +232,10 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, }, 
-					rbz ?? (rbz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindUserSettingsSelectedItem)))
+					BindUserSettingsSelectedItemHandler ?? (BindUserSettingsSelectedItemHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindUserSettingsSelectedItem)))
 				);
 				__bindingState.SelectionChanged_UserSettingsSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				comboBox.SelectionChanged += __bindingState.rle;
+				comboBox.SelectionChanged += __bindingState.Forward_UserSettingsSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					comboBox,
 					__baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642
@@ -258,7 +258,7 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx && global::LorneNo.Views.ProductionSettingsLQTView.TryGetInstance_xBind_91(___tctx, out var value) ? (true, value) : (false, null), null, new[] { "ViewModel.UserSettingsUnlocked" });
 			}
 
-			internal void riv(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_component_47(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				__that._component_47 = textBlock;
 				textBlock.SetBinding(
@@ -267,7 +267,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, }, 
-					rca ?? (rca = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindWatchdogCounterText)))
+					BindWatchdogCounterTextHandler ?? (BindWatchdogCounterTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindWatchdogCounterText)))
 				);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
@@ -281,7 +281,7 @@ namespace LorneNo.Views
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLQTView ___tctx && global::LorneNo.Views.ProductionSettingsLQTView.TryGetInstance_xBind_92(___tctx, out var value) ? (true, value) : (false, null), null, new[] { "ViewModel.WatchdogCounter" });
 			}
 
-			internal void rix(global::Microsoft.UI.Xaml.Controls.Button button)
+			internal void Setup_component_48(global::Microsoft.UI.Xaml.Controls.Button button)
 			{
 				__that._component_48 = button;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(button, "Production_DeviceInfoClearButton");
@@ -291,7 +291,7 @@ namespace LorneNo.Views
 		            new global::Microsoft.UI.Xaml.Data.Binding()
 		            
 			        {Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, }, 
-					rcb ?? (rcb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindClearWatchDogCommand)))
+					BindClearWatchDogCommandHandler ?? (BindClearWatchDogCommandHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindClearWatchDogCommand)))
 				);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					button,

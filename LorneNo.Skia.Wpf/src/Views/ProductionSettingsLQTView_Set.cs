@@ -20,7 +20,7 @@ partial class ProductionSettingsLQTView
 				global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty,
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 					{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
-				, qzj ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent11IsChecked)
+				, BindComponent11IsCheckedHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent11IsChecked)
 				)
 			);
 			// The enabled binding is OneTime, unlike the IsChecked binding, so the checkbox keeps
@@ -35,7 +35,7 @@ partial class ProductionSettingsLQTView
 						Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 					}
-				, qzk ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent11IsEnabled)
+				, BindComponent11IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent11IsEnabled)
 				)
 			);
 
@@ -106,7 +106,7 @@ partial class ProductionSettingsLQTView
 						ConverterParameter = "SwitchI1I2PositionActive",
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 					}
-				, qzl ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent12Visibility)
+				, BindComponent12VisibilityHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent12Visibility)
 				)
 			);
 
@@ -145,7 +145,7 @@ partial class ProductionSettingsLQTView
 						ConverterParameter = "SwitchI1I2PositionInActive",
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 					}
-				, qzm ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent13Visibility)
+				, BindComponent13VisibilityHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent13Visibility)
 				)
 			);
 
@@ -183,14 +183,14 @@ partial class ProductionSettingsLQTView
 						Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 					}
-				, qzn ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent14IsEnabled)
+				, BindComponent14IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent14IsEnabled)
 				)
 			);
 			instance.SetBinding(
 				global::CustomControls.NumericTextBox.ValueProperty,
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 					{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
-				, qzo ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent14Value)
+				, BindComponent14ValueHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent14Value)
 				)
 			);
 
@@ -245,14 +245,14 @@ partial class ProductionSettingsLQTView
 						Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 					}
-				, qzp ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent15IsEnabled)
+				, BindComponent15IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent15IsEnabled)
 				)
 			);
 			instance.SetBinding(
 				global::CustomControls.NumericTextBox.ValueProperty,
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 					{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
-				, qzq ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent15Value)
+				, BindComponent15ValueHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent15Value)
 				)
 			);
 
@@ -305,14 +305,14 @@ partial class ProductionSettingsLQTView
 						Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 					}
-				, qzr ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent16IsEnabled)
+				, BindComponent16IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent16IsEnabled)
 				)
 			);
 			instance.SetBinding(
 				global::CustomControls.NumericTextBox.ValueProperty,
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 					{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
-				, qzs ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent16Value)
+				, BindComponent16ValueHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent16Value)
 				)
 			);
 
@@ -365,14 +365,14 @@ partial class ProductionSettingsLQTView
 						Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 					}
-				, qzt ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent17IsEnabled)
+				, BindComponent17IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent17IsEnabled)
 				)
 			);
 			instance.SetBinding(
 				global::CustomControls.NumericTextBox.ValueProperty,
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 					{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
-				, qzu ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent17Value)
+				, BindComponent17ValueHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent17Value)
 				)
 			);
 
@@ -424,14 +424,14 @@ partial class ProductionSettingsLQTView
 						Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_),
 						Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime
 					}
-				, qzv ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent18IsEnabled)
+				, BindComponent18IsEnabledHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent18IsEnabled)
 				)
 			);
 			instance.SetBinding(
 				global::CustomControls.NumericTextBox.ValueProperty,
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding
 					{Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
-				, qzw ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent18Value)
+				, BindComponent18ValueHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(BindComponent18Value)
 				)
 			);
 

@@ -4,12 +4,12 @@ namespace LorneNo.Views
 {
 	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			/// <summary>
 			/// TextBox OverRangeCurrent
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swk(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_OverRangeCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Reads and writes go through TryGetInstance_xBind_8 and TrySetInstance_xBind_8,
 				// so a missing ViewModel or ACInputConfig returns (false, null) instead of
@@ -23,13 +23,13 @@ namespace LorneNo.Views
 			/// creation complete. CreationComplete comes last so the control finishes
 			/// initialization with both bindings already in place.
 			/// </summary>
-			internal void swl(global::CustomControls.NumericTextBox c24)
+			internal void Setup_component_4(global::CustomControls.NumericTextBox c24)
 			{
 				// The control is stored on the view before any binding is set. Code that uses
 				// _component_4 can then reach the same instance that holds the bindings.
 				__that._component_4 = c24;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c24).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, sqx ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swm)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c24).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sqy ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swn)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c24).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c24).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_AccuracyCurrent)));
 				// The base URI is set before CreationComplete so that relative resource references
 				// on the control resolve against this view.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c24, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -39,7 +39,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swm(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// IsEnabled binds to the view itself, and EnabledConverter derives the boolean
 				// from it. The getter and setter are null because this binding is one-way and
@@ -51,7 +51,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swn(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_AccuracyCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Two-way Value binding for AccuracyCurrent. It works like the OverRangeCurrent
 				// binding but uses the xBind_10 accessor pair. Edits only write back when the
@@ -64,11 +64,11 @@ namespace LorneNo.Views
 			/// caches the handler delegate, so rebuilding the bindings reuses one instance per
 			/// field.
 			/// </summary>
-			internal void swo(global::CustomControls.NumericTextBox c27)
+			internal void Setup_component_5(global::CustomControls.NumericTextBox c27)
 			{
 				__that._component_5 = c27;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c27).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, sqz ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swp)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c27).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sra ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swq)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c27).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler2 ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self2)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c27).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_ScaleCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_ScaleCurrent)));
 				// Same base URI as the other fields. Every field in this view has to share the
 				// view's own URI.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c27, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -78,7 +78,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swp(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self2(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Identical to the other IsEnabled providers. Every field gets its enabled state
 				// from the same view-level source through EnabledConverter, so all fields turn on
@@ -89,7 +89,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swq(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_ScaleCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// ScaleCurrent uses the xBind_12 accessor pair. The accessor index, the path
 				// string and the target property have to change together, or reads and writes
@@ -101,13 +101,13 @@ namespace LorneNo.Views
 			/// Wires the ScaleCurrent field into _component_6, following the same order: store,
 			/// IsEnabled, Value, base URI, complete.
 			/// </summary>
-			internal void swr(global::CustomControls.NumericTextBox c30)
+			internal void Setup_component_6(global::CustomControls.NumericTextBox c30)
 			{
 				// Storing the control before SetBinding keeps the component field in step even if
 				// setting a binding throws.
 				__that._component_6 = c30;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c30).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srb ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sws)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c30).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, src ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swt)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c30).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler3 ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self3)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c30).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_AutoZeroCurrent)));
 				// The base URI must be set before CreationComplete, as it is for the other fields.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c30, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				(c30 as global::Microsoft.UI.Xaml.FrameworkElement).CreationComplete();
@@ -116,7 +116,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding sws(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self3(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// The IsEnabled source is the view itself, so the path is empty and there is no
 				// setter.
@@ -126,7 +126,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swt(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_AutoZeroCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// AutoZeroCurrent uses the xBind_14 accessor pair. The path string given here
 				// drives change tracking for this field.
@@ -136,12 +136,12 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Wires the AutoZeroCurrent field into _component_7.
 			/// </summary>
-			internal void swu(global::CustomControls.NumericTextBox c33)
+			internal void Setup_component_7(global::CustomControls.NumericTextBox c33)
 			{
 				// The component slot is assigned before the bindings, matching the other fields.
 				__that._component_7 = c33;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c33).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srd ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swv)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c33).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sre ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sww)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c33).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler4 ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self4)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c33).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_MaxLoadCurrent)));
 				// Same base URI as the sibling fields.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c33, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				(c33 as global::Microsoft.UI.Xaml.FrameworkElement).CreationComplete();
@@ -150,7 +150,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swv(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self4(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// The enabled state comes from the view through EnabledConverter, as it does for
 				// every field.
@@ -160,7 +160,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding sww(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_MaxLoadCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// MaxLoadCurrent uses the xBind_16 accessor pair. The path and the accessor index
 				// must stay paired.
@@ -170,12 +170,12 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Wires the MaxLoadCurrent field into _component_8.
 			/// </summary>
-			internal void swx(global::CustomControls.NumericTextBox c37)
+			internal void Setup_component_8(global::CustomControls.NumericTextBox c37)
 			{
 				// The component slot is assigned before binding.
 				__that._component_8 = c37;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c37).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srf ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swy)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c37).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, srg ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(swz)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c37).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler5 ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self5)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c37).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrent)));
 				// The base URI is set before completion.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c37, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				(c37 as global::Microsoft.UI.Xaml.FrameworkElement).CreationComplete();
@@ -184,7 +184,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swy(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self5(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Same IsEnabled provider as the others, with no path and no setter.
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default, null, null);
@@ -193,7 +193,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding swz(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// PhaseDelayOneCurrent uses the xBind_18 accessor pair. The three phase delays use
 				// 18, 20 and 22 in order, so any reorder must keep each index matched to its path.
@@ -203,12 +203,12 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Wires the PhaseDelayOneCurrent field into _component_9.
 			/// </summary>
-			internal void sxa(global::CustomControls.NumericTextBox c41)
+			internal void Setup_component_9(global::CustomControls.NumericTextBox c41)
 			{
 				// The component slot is assigned before binding.
 				__that._component_9 = c41;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c41).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srh ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sxb)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c41).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sri ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sxc)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c41).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler6 ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self6)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c41).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrent)));
 				// The base URI is set before completion.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c41, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				(c41 as global::Microsoft.UI.Xaml.FrameworkElement).CreationComplete();
@@ -217,7 +217,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding sxb(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self6(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Same IsEnabled provider as the others.
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default, null, null);
@@ -226,7 +226,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding sxc(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// PhaseDelayTwoCurrent uses the xBind_20 accessor pair.
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View view && TryGetInstance_xBind_20(view, out var instance) ? (true, instance) : (false, null), (___ctx, __value) => { if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View tmpInstance) { TrySetInstance_xBind_20(tmpInstance, __value); } }, new[]{"ViewModel.ACInputConfig.PhaseDelayTwoCurrent"});
@@ -235,12 +235,12 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Wires the PhaseDelayTwoCurrent field into _component_10.
 			/// </summary>
-			internal void sxd(global::CustomControls.NumericTextBox c45)
+			internal void Setup_component_10(global::CustomControls.NumericTextBox c45)
 			{
 				// The component slot is assigned before binding.
 				__that._component_10 = c45;
-				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srj ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sxe)));
-				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, srk ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sxf)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_ ), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, XBind_SelfHandler7 ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self7)));
+				((global::Microsoft.UI.Xaml.FrameworkElement)c45).SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler ??= new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrent)));
 				// The base URI is set before completion.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c45, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				(c45 as global::Microsoft.UI.Xaml.FrameworkElement).CreationComplete();
@@ -249,7 +249,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Is Enabled
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding sxe(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self7(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// Same IsEnabled provider as the others.
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, (___ctx) => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default, null, null);
@@ -258,7 +258,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// NumericTextBox  Value
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding sxf(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrent(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				// PhaseDelayThreeCurrent uses the xBind_22 accessor pair. A null link anywhere in
 				// ViewModel.ACInputConfig makes the getter report no value instead of failing.

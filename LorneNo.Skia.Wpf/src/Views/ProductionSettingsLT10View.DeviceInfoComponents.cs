@@ -2,7 +2,7 @@ namespace LorneNo.Views
 {
     public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class amv
+        private sealed partial class ProductionSettingsLT10ViewBindings
         {
             /// <summary>
             /// Create a component of type global::Microsoft.UI.Xaml.Controls.ComboBox
@@ -20,19 +20,19 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.ComboBox)c184).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        stp ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_InputConnectionEnumsHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.ComboBox)c184).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        stq ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_80(__owner_25, out var inst) ? (true, inst) : (false, default), null, new string[]{"ViewModel.InputConnectionEnums"})
+                        XBind_ViewModel_InputConnectionEnumsHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_80(__owner_25, out var inst) ? (true, inst) : (false, default), null, new string[]{"ViewModel.InputConnectionEnums"})
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.ComboBox)c184).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay },
-                        str ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_81(__owner_25, out var inst) ? (true, inst) : (false, default), null, new string[]{"ViewModel.InputConnection"})
+                        XBind_ViewModel_InputConnectionHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_81(__owner_25, out var inst) ? (true, inst) : (false, default), null, new string[]{"ViewModel.InputConnection"})
                     )
                 );
                 // Only a weak reference to the view is captured, so the ComboBox's
@@ -72,13 +72,13 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c187).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        sts ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_CalibrationDateHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c187).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        stt ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_83(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_83(___owner_25, __value);}}, new string[]{"ViewModel.CalibrationDate"})
+                        XBind_ViewModel_CalibrationDateHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_83(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_83(___owner_25, __value);}}, new string[]{"ViewModel.CalibrationDate"})
                     )
                 );
                 // Text is bound TwoWay to ViewModel.CalibrationDate. Reads go through
@@ -106,13 +106,13 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c190).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        stu ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_CalibratedByHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c190).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        stv ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_85(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_85(___owner_25, __value);}}, new string[]{"ViewModel.CalibratedBy"})
+                        XBind_ViewModel_CalibratedByHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_85(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_85(___owner_25, __value);}}, new string[]{"ViewModel.CalibratedBy"})
                     )
                 );
                 // Text is bound TwoWay to ViewModel.CalibratedBy through the xBind_85 get and set
@@ -137,13 +137,13 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c193).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        stw ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_SerialNumberHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c193).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        stx ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_87(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_87(___owner_25, __value);}}, new string[]{"ViewModel.SerialNumber"})
+                        XBind_ViewModel_SerialNumberHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_87(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_87(___owner_25, __value);}}, new string[]{"ViewModel.SerialNumber"})
                     )
                 );
                 // Text is bound TwoWay to ViewModel.SerialNumber through the xBind_87 get and set
@@ -168,13 +168,13 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c196).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        sty ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_DeviceModelHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c196).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        stz ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_89(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_89(___owner_25, __value);}}, new string[]{"ViewModel.DeviceModel"})
+                        XBind_ViewModel_DeviceModelHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_89(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_89(___owner_25, __value);}}, new string[]{"ViewModel.DeviceModel"})
                     )
                 );
                 // Text is bound TwoWay to ViewModel.DeviceModel through the xBind_89 get and set
@@ -198,13 +198,13 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c199).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        sua ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_AuxSupplyOneHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c199).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        sub ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_91(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_91(___owner_25, __value);}}, new string[]{"ViewModel.AuxSupplyOne"})
+                        XBind_ViewModel_AuxSupplyOneHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_91(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_91(___owner_25, __value);}}, new string[]{"ViewModel.AuxSupplyOne"})
                     )
                 );
                 // Text is bound TwoWay to ViewModel.AuxSupplyOne through the xBind_91 get and set
@@ -229,13 +229,13 @@ namespace LorneNo.Views
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c202).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime },
-                        suc ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
+                        XBind_ViewModel_AuxSupplyTwoHandler ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : (false, default), null, null)
                     )
                 );
                 ((global::Microsoft.UI.Xaml.Controls.TextBox)c202).SetBinding(
                     global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty,
                     Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay },
-                        sud ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_93(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_93(___owner_25, __value);}}, new string[]{"ViewModel.AuxSupplyTwo"})
+                        XBind_ViewModel_AuxSupplyTwoHandler2 ??= ___b =>  global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx=>___ctx is global::LorneNo.Views.ProductionSettingsLT10View __owner_25 && global::LorneNo.Views.ProductionSettingsLT10View.TryGetInstance_xBind_93(__owner_25, out var inst) ? (true, inst) : (false, default), (___ctx, __value)=>{if(___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___owner_25){global::LorneNo.Views.ProductionSettingsLT10View.TrySetInstance_xBind_93(___owner_25, __value);}}, new string[]{"ViewModel.AuxSupplyTwo"})
                     )
                 );
                 // Text is bound TwoWay to ViewModel.AuxSupplyTwo through the xBind_93 get and set

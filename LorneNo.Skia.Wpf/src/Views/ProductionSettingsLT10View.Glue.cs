@@ -30,7 +30,7 @@ namespace LorneNo.Views
 		private IProductionSettingsLT10View_Bindings Bindings;
 		#pragma warning restore 0169
 
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			internal global::LorneNo.Views.ProductionSettingsLT10View __that;
 		}
@@ -52,71 +52,71 @@ namespace LorneNo.Views
 			}
 		}
 
-		private sealed class ana
+		private sealed class SelectionChanged_AdcSampleRateSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AdcSampleRateSelection_That;
 
-			internal void teg(object AdcSampleRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AdcSampleRateSelection_e)
+			internal void Forward_AdcSampleRateSelection(object AdcSampleRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AdcSampleRateSelection_e)
 			{
 				(SelectionChanged_AdcSampleRateSelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.AdcSampleRateSelection(AdcSampleRateSelection_sender, AdcSampleRateSelection_e);
 			}
 		}
 
-		private sealed class anb
+		private sealed class SelectionChanged_AcMeasureUpdateRateSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AcMeasureUpdateRateSelection_That;
 
-			internal void teh(object AcMeasureUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AcMeasureUpdateRateSelection_e)
+			internal void Forward_AcMeasureUpdateRateSelection(object AcMeasureUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AcMeasureUpdateRateSelection_e)
 			{
 				(SelectionChanged_AcMeasureUpdateRateSelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.AcMeasureUpdateRateSelection(AcMeasureUpdateRateSelection_sender, AcMeasureUpdateRateSelection_e);
 			}
 		}
 
-		private sealed class anc
+		private sealed class SelectionChanged_AnalogOutputUpdateRateSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AnalogOutputUpdateRateSelection_That;
 
-			internal void tei(object AnalogOutputUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AnalogOutputUpdateRateSelection_e)
+			internal void Forward_AnalogOutputUpdateRateSelection(object AnalogOutputUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AnalogOutputUpdateRateSelection_e)
 			{
 				(SelectionChanged_AnalogOutputUpdateRateSelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.AnalogOutputUpdateRateSelection(AnalogOutputUpdateRateSelection_sender, AnalogOutputUpdateRateSelection_e);
 			}
 		}
 
-		private sealed class ane
+		private sealed class SelectionChanged_OutputInterfaceSCOMSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_OutputInterfaceSCOMSelection_That;
 
-			internal void tej(object OutputInterfaceSCOMSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceSCOMSelection_e)
+			internal void Forward_OutputInterfaceSCOMSelection(object OutputInterfaceSCOMSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceSCOMSelection_e)
 			{
 				(SelectionChanged_OutputInterfaceSCOMSelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.OutputInterfaceSCOMSelection(OutputInterfaceSCOMSelection_sender, OutputInterfaceSCOMSelection_e);
 			}
 		}
 
-		private sealed class anf
+		private sealed class SelectionChanged_OutputInterfaceAnalogSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_OutputInterfaceAnalogSelection_That;
 
-			internal void tek(object OutputInterfaceAnalogSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceAnalogSelection_e)
+			internal void Forward_OutputInterfaceAnalogSelection(object OutputInterfaceAnalogSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceAnalogSelection_e)
 			{
 				(SelectionChanged_OutputInterfaceAnalogSelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.OutputInterfaceAnalogSelection(OutputInterfaceAnalogSelection_sender, OutputInterfaceAnalogSelection_e);
 			}
 		}
 
-		private sealed class ang
+		private sealed class SelectionChanged_OutputInterfaceBinarySelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_OutputInterfaceBinarySelection_That;
 
-			internal void tel(object OutputInterfaceBinarySelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceBinarySelection_e)
+			internal void Forward_OutputInterfaceBinarySelection(object OutputInterfaceBinarySelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceBinarySelection_e)
 			{
 				(SelectionChanged_OutputInterfaceBinarySelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.OutputInterfaceBinarySelection(OutputInterfaceBinarySelection_sender, OutputInterfaceBinarySelection_e);
 			}
 		}
 
-		private sealed class amx
+		private sealed class SelectionChanged_LedProfileSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_LedProfileSelection_That;
 
-			internal void ted(object LedProfileSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs LedProfileSelection_e)
+			internal void Forward_LedProfileSelection(object LedProfileSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs LedProfileSelection_e)
 			{
 				(SelectionChanged_LedProfileSelection_That.Target as global::LorneNo.Views.ProductionSettingsLT10View)?.LedProfileSelection(LedProfileSelection_sender, LedProfileSelection_e);
 			}
@@ -136,7 +136,7 @@ namespace LorneNo.Views
 			this.Resources["TranslationConverter"] = new global::LorneNo.BindingConverters.TranslationConverter();
 			this.Resources["VisibilityConverter"] = new global::LorneNo.BindingConverters.ProductionSettingsVisibilityConverter();
 			var labels = new XamlApplyHelper();
-			var fields = new amv { __that = this };
+			var fields = new ProductionSettingsLT10ViewBindings { __that = this };
 
 			var page = new global::Microsoft.UI.Xaml.Controls.Grid { Margin = new global::Microsoft.UI.Xaml.Thickness(10), Padding = new global::Microsoft.UI.Xaml.Thickness(10) };
 			page.RowDefinitions.Add(new global::Microsoft.UI.Xaml.Controls.RowDefinition { Height = global::Microsoft.UI.Xaml.GridLength.Auto });
@@ -160,24 +160,24 @@ namespace LorneNo.Views
 			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentNominalRangeLabel), Set(new global::CustomControls.NumericTextBox(), ConfigureNominalRangeCurrentBox)));
 			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentMaxRangeLabel), Set(new global::CustomControls.NumericTextBox(), ConfigureMaxRangeCurrentBox)));
 			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentOverRangeLabel), Set(new global::CustomControls.NumericTextBox(), ConfigureThirdRangeCurrentBox)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentAccuracyLabel), Set(new global::CustomControls.NumericTextBox(), fields.swl)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentScaleLabel), Set(new global::CustomControls.NumericTextBox(), fields.swo)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentAutoZeroLabel), Set(new global::CustomControls.NumericTextBox(), fields.swr)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentMaxLoadLabel), Set(new global::CustomControls.NumericTextBox(), fields.swu)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyPhaseDelayLabel35), Set(new global::CustomControls.NumericTextBox(), fields.swx)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyPhaseDelayLabel39), Set(new global::CustomControls.NumericTextBox(), fields.sxa)));
-			current.Children.Add(Row(Set(Label(), labels.ApplyPhaseDelayLabel43), Set(new global::CustomControls.NumericTextBox(), fields.sxd)));
-			current.Children.Add(Row(Set(Label(), labels.ApplySwitchI1I2Label), Set(new global::Microsoft.UI.Xaml.Controls.CheckBox(), fields.sxg),
-				Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.sxj),
-				Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.sxl)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentAccuracyLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_4)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentScaleLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_5)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentAutoZeroLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_6)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyCurrentMaxLoadLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_7)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyPhaseDelayLabel35), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_8)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyPhaseDelayLabel39), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_9)));
+			current.Children.Add(Row(Set(Label(), labels.ApplyPhaseDelayLabel43), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_10)));
+			current.Children.Add(Row(Set(Label(), labels.ApplySwitchI1I2Label), Set(new global::Microsoft.UI.Xaml.Controls.CheckBox(), fields.Setup_component_11),
+				Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.Setup_component_12),
+				Set(new global::Microsoft.UI.Xaml.Controls.TextBlock { VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center }, fields.Setup_component_13)));
 			inputs.Children.Add(current);
 			var voltage = Set(new global::Microsoft.UI.Xaml.Controls.StackPanel(), labels.ApplyVoltageColumn);
 			voltage.Children.Add(Set(Title(), labels.ApplyVoltageSettingsTitle));
-			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageNominalRangeLabel), Set(new global::CustomControls.NumericTextBox(), fields.sxn)));
-			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageMaxRangeLabel), Set(new global::CustomControls.NumericTextBox(), fields.sxq)));
-			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageOverRangeLabel), Set(new global::CustomControls.NumericTextBox(), fields.sxt)));
-			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageAccuracyLabel), Set(new global::CustomControls.NumericTextBox(), fields.sxw)));
-			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageScaleLabel), Set(new global::CustomControls.NumericTextBox(), fields.sxz)));
+			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageNominalRangeLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_14)));
+			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageMaxRangeLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_15)));
+			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageOverRangeLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_16)));
+			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageAccuracyLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_17)));
+			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageScaleLabel), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_18)));
 			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageAutoZeroLabel), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent19)));
 			voltage.Children.Add(Row(Set(Label(), labels.ApplyVoltageMaxLoadLabel), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent20)));
 			inputs.Children.Add(voltage);
@@ -185,21 +185,21 @@ namespace LorneNo.Views
 			inputsPanel.Children.Add(inputs);
 			inputsPanel.Children.Add(Set(Title(), labels.ApplyImpedanceTitle));
 			inputsPanel.Children.Add(Row(Text("L11"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent21), Text("L12"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent22), Text("L13"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent23)));
-			inputsPanel.Children.Add(Row(Text("L21"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent24), Text("L22"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent25), Text("L23"), Set(new global::CustomControls.NumericTextBox(), fields.syx)));
-			inputsPanel.Children.Add(Row(Text("L31"), Set(new global::CustomControls.NumericTextBox(), fields.sza), Text("L32"), Set(new global::CustomControls.NumericTextBox(), fields.szd), Text("L33"), Set(new global::CustomControls.NumericTextBox(), fields.szg)));
-			inputsPanel.Children.Add(Row(Label("Production_AcInputsCorrectionEpsilon"), Set(new global::CustomControls.NumericTextBox(), fields.szj)));
+			inputsPanel.Children.Add(Row(Text("L21"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent24), Text("L22"), Set(new global::CustomControls.NumericTextBox(), fields.BuildComponent25), Text("L23"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_26)));
+			inputsPanel.Children.Add(Row(Text("L31"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_27), Text("L32"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_28), Text("L33"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_29)));
+			inputsPanel.Children.Add(Row(Label("Production_AcInputsCorrectionEpsilon"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_30)));
 			pivot.Items.Add(Set(new global::Microsoft.UI.Xaml.Controls.PivotItem { Header = Set(Title(), labels.ApplyAcInputsHeader), Content = inputsPanel }, labels.ApplyAcInputsPivotItem));
 
 			// LT10 calibration constants
 			var calibration = new global::Microsoft.UI.Xaml.Controls.StackPanel();
-			calibration.Children.Add(Row(Text("Kp"), Set(new global::CustomControls.NumericTextBox(), fields.szm)));
-			calibration.Children.Add(Row(Text("Kf2"), Set(new global::CustomControls.NumericTextBox(), fields.szp)));
-			calibration.Children.Add(Row(Text("Kf1"), Set(new global::CustomControls.NumericTextBox(), fields.szs)));
-			calibration.Children.Add(Row(Text("Kf0"), Set(new global::CustomControls.NumericTextBox(), fields.szv)));
-			calibration.Children.Add(Row(Text("Ka2"), Set(new global::CustomControls.NumericTextBox(), fields.szy)));
-			calibration.Children.Add(Row(Text("Ka1"), Set(new global::CustomControls.NumericTextBox(), fields.tab)));
-			calibration.Children.Add(Row(Text("Ka0"), Set(new global::CustomControls.NumericTextBox(), fields.tae)));
-			calibration.Children.Add(Row(Text("ADC gain"), Set(new global::CustomControls.NumericTextBox(), fields.tah)));
+			calibration.Children.Add(Row(Text("Kp"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_31)));
+			calibration.Children.Add(Row(Text("Kf2"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_32)));
+			calibration.Children.Add(Row(Text("Kf1"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_33)));
+			calibration.Children.Add(Row(Text("Kf0"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_34)));
+			calibration.Children.Add(Row(Text("Ka2"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_35)));
+			calibration.Children.Add(Row(Text("Ka1"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_36)));
+			calibration.Children.Add(Row(Text("Ka0"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_37)));
+			calibration.Children.Add(Row(Text("ADC gain"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_38)));
 			pivot.Items.Add(new global::Microsoft.UI.Xaml.Controls.PivotItem { Header = Label("Production_Calibration"), Content = calibration });
 
 			// Analog outputs: configuration (SC0) and calibration (SC1)
@@ -209,27 +209,27 @@ namespace LorneNo.Views
 				SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.None,
 				ItemTemplate = Template(owner => new _ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf_LorneNoViewsProductionSettingsLT10ViewSC0().Build(owner)),
 			};
-			fields.tak(analogConfiguration);
+			fields.Setup_component_39(analogConfiguration);
 			analogPivot.Items.Add(new global::Microsoft.UI.Xaml.Controls.PivotItem { Header = Set(Title(), labels.ApplyConfigHeader), Content = analogConfiguration });
 			var analogCalibration = new global::Microsoft.UI.Xaml.Controls.GridView
 			{
 				SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.None,
 				ItemTemplate = Template(owner => new _ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf_LorneNoViewsProductionSettingsLT10ViewSC1().Build(owner)),
 			};
-			fields.tam(analogCalibration);
+			fields.Setup_component_40(analogCalibration);
 			analogPivot.Items.Add(new global::Microsoft.UI.Xaml.Controls.PivotItem { Header = Label("Production_Calibration"), Content = analogCalibration });
 			pivot.Items.Add(new global::Microsoft.UI.Xaml.Controls.PivotItem { Header = Label("Production_AnalogOutputs"), Content = analogPivot });
 
 			// Core settings
 			var core = new global::Microsoft.UI.Xaml.Controls.StackPanel();
-			core.Children.Add(Row(Label("Production_CoreADCSampleRate"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tce)));
-			core.Children.Add(Row(Label("Production_CoreACUpdateRate"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tci)));
-			core.Children.Add(Row(Label("Production_CoreAOUpdateRate"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tcm)));
-			core.Children.Add(Row(Label("Production_CoreOutputInterfaceSCOM"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tcq)));
-			core.Children.Add(Row(Label("Production_CoreOutputInterfaceAnalog"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tcu)));
-			core.Children.Add(Row(Label("Production_CoreOutputInterfaceBinary"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tcy)));
-			core.Children.Add(Row(Label("Production_CoreLEDProfile"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.tdc)));
-			core.Children.Add(Row(Label("Production_CoreLowerLimit"), Set(new global::CustomControls.NumericTextBox(), fields.tdg), Set(new global::CustomControls.NumericTextBox(), fields.tdj)));
+			core.Children.Add(Row(Label("Production_CoreADCSampleRate"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_55)));
+			core.Children.Add(Row(Label("Production_CoreACUpdateRate"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_56)));
+			core.Children.Add(Row(Label("Production_CoreAOUpdateRate"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_57)));
+			core.Children.Add(Row(Label("Production_CoreOutputInterfaceSCOM"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_58)));
+			core.Children.Add(Row(Label("Production_CoreOutputInterfaceAnalog"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_59)));
+			core.Children.Add(Row(Label("Production_CoreOutputInterfaceBinary"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_60)));
+			core.Children.Add(Row(Label("Production_CoreLEDProfile"), Set(new global::Microsoft.UI.Xaml.Controls.ComboBox(), fields.Setup_component_61)));
+			core.Children.Add(Row(Label("Production_CoreLowerLimit"), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_62), Set(new global::CustomControls.NumericTextBox(), fields.Setup_component_63)));
 			core.Children.Add(Row(Label("Production_CoreMiddleLimit"), Set(new global::CustomControls.NumericTextBox(), fields.SetMiddleLimitOneBox), Set(new global::CustomControls.NumericTextBox(), fields.SetMiddleLimitTwoBox)));
 			core.Children.Add(Row(Label("Production_CoreUpperLimit"), Set(new global::CustomControls.NumericTextBox(), fields.SetUpperLimitOneBox), Set(new global::CustomControls.NumericTextBox(), fields.SetUpperLimitTwoBox)));
 			core.Children.Add(Row(Label("Production_CoreOperationalMode"), Set(new global::CustomControls.NumericTextBox(), fields.SetCoreMonitorModeBox)));
@@ -1189,7 +1189,7 @@ namespace LorneNo.Views
 			}
 		}
 
-		partial class amv
+		partial class ProductionSettingsLT10ViewBindings
 		{
 			private static bool TryGetInstance_xBind_10(global::LorneNo.Views.ProductionSettingsLT10View ___tctx, out object o)
 			{
@@ -1343,125 +1343,125 @@ namespace LorneNo.Views
 				sub2.OverRangeCurrent = (double)global::Microsoft.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(double), __value);
 				return true;
 			}
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sqx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sqy;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sqz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sra;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler src;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sre;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sri;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srl;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srm;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srn;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sro;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srr;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srs;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srt;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sru;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sry;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler srz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssa;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sse;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssi;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssl;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssm;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssn;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sso;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssr;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sss;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sst;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssy;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ssz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sta;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler std;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ste;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sth;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sti;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stl;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stm;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stn;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sto;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler str;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sts;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stt;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sty;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler stz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sua;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sub;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler suc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sud;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sur;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sus;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sut;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler suu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler suv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler suw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sux;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler suy;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler suz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sva;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler sve;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svi;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svk;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svl;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svm;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svn;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svo;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svp;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svr;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svs;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svt;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svv;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler svy;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AccuracyCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_ScaleCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler3;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler4;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler5;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayOneCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler6;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayTwoCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler7;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_PhaseDelayThreeCurrentHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply61_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply61_1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply62_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply63_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply64_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply64_1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply66_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply66_1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply67_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply67_1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply68_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply68_1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply69_0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler Apply69_1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LElevenHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LElevenHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwelveHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwelveHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirteenHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirteenHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler8;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LTwentyThreeHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler9;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler10;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler11;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler12;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler13;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10KpHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler14;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10Kf2Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler15;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10Kf1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler16;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10Kf0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler17;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10Ka2Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler18;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10Ka1Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler19;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10Ka0Handler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_SelfHandler20;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_Lt10AdcGainHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputProductionSettingsConfigurationListHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AnalogOutputProductionSettingsCalibrationListHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputConnectionEnumsHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputConnectionEnumsHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_InputConnectionHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CalibrationDateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CalibrationDateHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CalibratedByHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_CalibratedByHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SerialNumberHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_SerialNumberHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_DeviceModelHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_DeviceModelHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AuxSupplyOneHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AuxSupplyOneHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AuxSupplyTwoHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_AuxSupplyTwoHandler2;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAdcSampleRateEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAdcSampleRatesHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAdcSampleRateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAcMeasureUpdateRateEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAcMeasureUpdateRatesHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAcMeasureUpdateRateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAnalogOutputUpdateRateEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAnalogOutputUpdateRatesHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindAnalogOutputUpdateRateHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindOutputInterfaceScomEnabledHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindOutputInterfaceScomOptionsHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler BindOutputInterfaceScomHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyOutputInterfaceAnalogEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyOutputInterfaceAnalogItemsBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyOutputInterfaceAnalogSelectionBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyOutputInterfaceBinaryEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyOutputInterfaceBinaryItemsBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyOutputInterfaceBinarySelectionBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLedProfileEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLedProfileItemsBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLedProfileSelectionBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLowerLimitOneEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLowerLimitOneValueBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLowerLimitTwoEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyLowerLimitTwoValueBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetMiddleLimitOneEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetMiddleLimitOneValueBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetMiddleLimitTwoEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetMiddleLimitTwoValueBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetUpperLimitOneEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetUpperLimitOneValueBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetUpperLimitTwoEnabledBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetUpperLimitTwoValueBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler GetCoreMonitorModeBindingHandler;
 		}
 //MEMBERS
 	}

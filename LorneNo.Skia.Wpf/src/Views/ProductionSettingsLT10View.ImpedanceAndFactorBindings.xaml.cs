@@ -5,7 +5,7 @@ namespace LorneNo.Views
 	/// </summary>
 	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amv {
+		private sealed partial class ProductionSettingsLT10ViewBindings {
 			/// <summary>
 			/// Wires one NumericTextBox: records it as _component_26, binds IsEnabled once through
 			/// EnabledConverter with the view itself as source, and binds Value two-way to
@@ -13,7 +13,7 @@ namespace LorneNo.Views
 			/// repeat this pattern with their own component slot, handler fields and path.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void syx(global::CustomControls.NumericTextBox c99)
+			internal void Setup_component_26(global::CustomControls.NumericTextBox c99)
 			{
 				this.__that._component_26 = c99;
 				global::CustomControls.NumericTextBox element = c99;
@@ -27,18 +27,18 @@ namespace LorneNo.Views
 				// Later changes on the view do not re-enable or disable the box unless the binding
 				// is set again.
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				// The handler is built on first use and cached in ssn, so later calls reuse the
+				// The handler is built on first use and cached in XBind_SelfHandler8, so later calls reuse the
 				// same delegate instead of allocating a new one for each control creation.
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = ssn;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler8;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					// Assigning ssn and g together keeps the cached field and the local in step. o
+					// Assigning XBind_SelfHandler8 and g together keeps the cached field and the local in step. o
 					// then always holds a usable handler before BindingApply runs.
-					ssn = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(syy);
+					XBind_SelfHandler8 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self8);
 					o = g;
 				}
-				// BindingApply hands the binding to the handler (syy) before SetBinding. That is
+				// BindingApply hands the binding to the handler (XBind_Self8) before SetBinding. That is
 				// where the x:Bind provider is attached, so the converter and mode must already be
 				// set on b at this point.
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -49,13 +49,13 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				// TwoWay lets edits in the box flow back into the view model, and view model
-				// changes update the box. Writes go through the setter lambda in syz.
+				// changes update the box. Writes go through the setter lambda in XBind_ViewModel_ProtectiveImpedence_LTwentyThree.
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = sso;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_ProtectiveImpedence_LTwentyThreeHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					sso = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(syz);
+					XBind_ViewModel_ProtectiveImpedence_LTwentyThreeHandler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LTwentyThree);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -75,7 +75,7 @@ namespace LorneNo.Views
 			/// from it. It has no setter and no dependency paths, so it is read only and never
 			/// re-evaluated because a property changed.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding syy(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self8(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -96,7 +96,7 @@ namespace LorneNo.Views
 			/// type or when TryGetInstance_xBind_52 cannot resolve the path. The setter writes back
 			/// only when the context is the view, and any other context is ignored without error.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding syz(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LTwentyThree(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -125,11 +125,11 @@ namespace LorneNo.Views
 						)
 				;
 			/// <summary>
-			/// Same wiring as syx for _component_27, with the Value path
-			/// ViewModel.ProtectiveImpedence.LThirtyOne. The handlers are cached in ssp and ssq.
+			/// Same wiring as Setup_component_26 for _component_27, with the Value path
+			/// ViewModel.ProtectiveImpedence.LThirtyOne. The handlers are cached in XBind_SelfHandler9 and XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void sza(global::CustomControls.NumericTextBox c103)
+			internal void Setup_component_27(global::CustomControls.NumericTextBox c103)
 			{
 				this.__that._component_27 = c103;
 				global::CustomControls.NumericTextBox element = c103;
@@ -140,11 +140,11 @@ namespace LorneNo.Views
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)
 					;
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = ssp;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler9;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					ssp = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szb);
+					XBind_SelfHandler9 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self9);
 					o = g;
 				}
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -155,11 +155,11 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = ssq;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					ssq = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szc);
+					XBind_ViewModel_ProtectiveImpedence_LThirtyOneHandler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LThirtyOne);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -170,10 +170,10 @@ namespace LorneNo.Views
 				c103.CreationComplete();
 			}
 			/// <summary>
-			/// Same read-only view-as-source provider as syy, used for the IsEnabled binding of
+			/// Same read-only view-as-source provider as XBind_Self8, used for the IsEnabled binding of
 			/// _component_27.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szb(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self9(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -192,7 +192,7 @@ namespace LorneNo.Views
 			/// TrySetInstance_xBind_54. The string array lists the path the binding tracks for
 			/// changes.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szc(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LThirtyOne(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -217,10 +217,10 @@ namespace LorneNo.Views
 				;
 			/// <summary>
 			/// Same wiring for _component_28, bound to ViewModel.ProtectiveImpedence.LThirtyTwo.
-			/// The handlers are cached in ssr and sss.
+			/// The handlers are cached in XBind_SelfHandler10 and XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void szd(global::CustomControls.NumericTextBox c106)
+			internal void Setup_component_28(global::CustomControls.NumericTextBox c106)
 			{
 				this.__that._component_28 = c106;
 				global::CustomControls.NumericTextBox element = c106;
@@ -231,11 +231,11 @@ namespace LorneNo.Views
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)
 					;
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = ssr;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler10;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					ssr = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(sze);
+					XBind_SelfHandler10 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self10);
 					o = g;
 				}
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -246,11 +246,11 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = sss;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					sss = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szf);
+					XBind_ViewModel_ProtectiveImpedence_LThirtyTwoHandler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LThirtyTwo);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -260,7 +260,7 @@ namespace LorneNo.Views
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c106, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c106.CreationComplete();
 			}
-			internal global::Microsoft.UI.Xaml.Data.Binding sze(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self10(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -279,7 +279,7 @@ namespace LorneNo.Views
 			/// getter fails when the context or the path does not resolve, and the setter drops
 			/// writes from any context other than the view.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szf(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LThirtyTwo(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -304,10 +304,10 @@ namespace LorneNo.Views
 				;
 			/// <summary>
 			/// Same wiring for _component_29, bound to ViewModel.ProtectiveImpedence.LThirtyThree.
-			/// The handlers are cached in sst and ssu.
+			/// The handlers are cached in XBind_SelfHandler11 and XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void szg(global::CustomControls.NumericTextBox c109)
+			internal void Setup_component_29(global::CustomControls.NumericTextBox c109)
 			{
 				this.__that._component_29 = c109;
 				global::CustomControls.NumericTextBox element = c109;
@@ -318,11 +318,11 @@ namespace LorneNo.Views
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)
 					;
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = sst;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler11;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					sst = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szh);
+					XBind_SelfHandler11 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self11);
 					o = g;
 				}
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -333,11 +333,11 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = ssu;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					ssu = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szi);
+					XBind_ViewModel_ProtectiveImpedence_LThirtyThreeHandler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_ProtectiveImpedence_LThirtyThree);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -347,7 +347,7 @@ namespace LorneNo.Views
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c109, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c109.CreationComplete();
 			}
-			internal global::Microsoft.UI.Xaml.Data.Binding szh(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self11(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -364,7 +364,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Two-way provider for LThirtyThree through the _58 accessors.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szi(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_ProtectiveImpedence_LThirtyThree(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -390,10 +390,10 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Same wiring for _component_30. Unlike the four impedance boxes above, its Value is
 			/// bound to ViewModel.FrequencyConfiguration.CorrectionEpsilonScaled. The handlers are
-			/// cached in ssv and ssw.
+			/// cached in XBind_SelfHandler12 and XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void szj(global::CustomControls.NumericTextBox c116)
+			internal void Setup_component_30(global::CustomControls.NumericTextBox c116)
 			{
 				this.__that._component_30 = c116;
 				global::CustomControls.NumericTextBox element = c116;
@@ -404,11 +404,11 @@ namespace LorneNo.Views
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)
 					;
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = ssv;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler12;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					ssv = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szk);
+					XBind_SelfHandler12 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self12);
 					o = g;
 				}
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -419,11 +419,11 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = ssw;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					ssw = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szl);
+					XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaledHandler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaled);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -433,7 +433,7 @@ namespace LorneNo.Views
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c116, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c116.CreationComplete();
 			}
-			internal global::Microsoft.UI.Xaml.Data.Binding szk(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self12(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -452,7 +452,7 @@ namespace LorneNo.Views
 			/// runs through FrequencyConfiguration, and the getter fails when any step along it
 			/// does not resolve.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szl(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_FrequencyConfiguration_CorrectionEpsilonScaled(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -477,10 +477,10 @@ namespace LorneNo.Views
 				;
 			/// <summary>
 			/// Same wiring for _component_31, with Value bound directly to ViewModel.Lt10Kp. The
-			/// handlers are cached in ssx and ssy.
+			/// handlers are cached in XBind_SelfHandler13 and XBind_ViewModel_Lt10KpHandler.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void szm(global::CustomControls.NumericTextBox c136)
+			internal void Setup_component_31(global::CustomControls.NumericTextBox c136)
 			{
 				this.__that._component_31 = c136;
 				global::CustomControls.NumericTextBox element = c136;
@@ -491,11 +491,11 @@ namespace LorneNo.Views
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)
 					;
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = ssx;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler13;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					ssx = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szn);
+					XBind_SelfHandler13 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self13);
 					o = g;
 				}
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -506,11 +506,11 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = ssy;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_Lt10KpHandler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					ssy = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szo);
+					XBind_ViewModel_Lt10KpHandler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_Lt10Kp);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -520,7 +520,7 @@ namespace LorneNo.Views
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c136, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c136.CreationComplete();
 			}
-			internal global::Microsoft.UI.Xaml.Data.Binding szn(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self13(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -538,7 +538,7 @@ namespace LorneNo.Views
 			/// Two-way provider for Lt10Kp through the _62 accessors. The path is one level below
 			/// ViewModel, with no intermediate settings object.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szo(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_Lt10Kp(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -563,10 +563,10 @@ namespace LorneNo.Views
 				;
 			/// <summary>
 			/// Same wiring for _component_32, with Value bound to ViewModel.Lt10Kf2. The handlers
-			/// are cached in ssz and sta.
+			/// are cached in XBind_SelfHandler14 and XBind_ViewModel_Lt10Kf2Handler.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "PartialTypeWithSinglePart", Justification = "Compilation pass")]
-			internal void szp(global::CustomControls.NumericTextBox c143)
+			internal void Setup_component_32(global::CustomControls.NumericTextBox c143)
 			{
 				this.__that._component_32 = c143;
 				global::CustomControls.NumericTextBox element = c143;
@@ -577,11 +577,11 @@ namespace LorneNo.Views
 					, typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)
 					;
 				b.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = ssz;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler o = XBind_SelfHandler14;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g;
 				if (o is null)
 				{
-					ssz = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szq);
+					XBind_SelfHandler14 = g = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_Self14);
 					o = g;
 				}
 				element.SetBinding(propertyValue, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -592,11 +592,11 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.DependencyProperty propertyValue_ = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding d = new global::Microsoft.UI.Xaml.Data.Binding();
 				d.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = sta;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler p_ = XBind_ViewModel_Lt10Kf2Handler;
 				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler g_;
 				if (p_ is null)
 				{
-					sta = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(szr);
+					XBind_ViewModel_Lt10Kf2Handler = g_ = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_ViewModel_Lt10Kf2);
 					p_ = g_;
 				}
 				element_.SetBinding(propertyValue_, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
@@ -606,7 +606,7 @@ namespace LorneNo.Views
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c143, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c143.CreationComplete();
 			}
-			internal global::Microsoft.UI.Xaml.Data.Binding szq(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_Self14(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{
@@ -625,7 +625,7 @@ namespace LorneNo.Views
 			/// by two for each control, from _52 to _64, and each provider must call the pair that
 			/// matches its own path.
 			/// </summary>
-			internal global::Microsoft.UI.Xaml.Data.Binding szr(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_Lt10Kf2(global::Microsoft.UI.Xaml.Data.Binding ___b)
 				=> global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(
 							___b, __that, ___ctx =>
 							{

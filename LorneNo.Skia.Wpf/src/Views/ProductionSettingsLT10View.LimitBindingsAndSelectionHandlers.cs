@@ -17,7 +17,7 @@ namespace LorneNo.Views
 	/// </summary>
 	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			/// <summary>
 			/// Wires the MiddleLimitOne box in a fixed order: store the reference, bind IsEnabled,
@@ -33,11 +33,11 @@ namespace LorneNo.Views
 				// IsEnabled is bound OneTime, so changing the view model while the page is shown
 				// does not enable or disable the box. OnPageLoaded runs Bindings.Update to re-read
 				// it.
-				c261.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, svq ?? (svq = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitOneEnabledBinding))));
+				c261.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, GetMiddleLimitOneEnabledBindingHandler ?? (GetMiddleLimitOneEnabledBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitOneEnabledBinding))));
 				// The TwoWay binding writes values typed into the box back to
 				// ViewModel.CoreSettings.MiddleLimitOne through the setter in
 				// GetMiddleLimitOneValueBinding.
-				c261.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, svr ?? (svr = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitOneValueBinding))));
+				c261.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, GetMiddleLimitOneValueBindingHandler ?? (GetMiddleLimitOneValueBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitOneValueBinding))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c261, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// Call CreationComplete to support delayed effect of Style and Template.
 				c261.CreationComplete();
@@ -75,8 +75,8 @@ namespace LorneNo.Views
 				__that._component_65 = c265;
 				// The handler delegate is created on first use and then cached in its field. Later
 				// calls reuse the same instance instead of allocating a new one.
-				c265.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, svs ?? (svs = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitTwoEnabledBinding))));
-				c265.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, svt ?? (svt = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitTwoValueBinding))));
+				c265.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, GetMiddleLimitTwoEnabledBindingHandler ?? (GetMiddleLimitTwoEnabledBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitTwoEnabledBinding))));
+				c265.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, GetMiddleLimitTwoValueBindingHandler ?? (GetMiddleLimitTwoValueBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetMiddleLimitTwoValueBinding))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c265, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// Call CreationComplete to support delayed effect of Style and Template.
 				c265.CreationComplete();
@@ -105,8 +105,8 @@ namespace LorneNo.Views
 			internal void SetUpperLimitOneBox(global::CustomControls.NumericTextBox c269)
 			{
 				__that._component_66 = c269;
-				c269.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, svu ?? (svu = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitOneEnabledBinding))));
-				c269.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, svv ?? (svv = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitOneValueBinding))));
+				c269.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, GetUpperLimitOneEnabledBindingHandler ?? (GetUpperLimitOneEnabledBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitOneEnabledBinding))));
+				c269.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, GetUpperLimitOneValueBindingHandler ?? (GetUpperLimitOneValueBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitOneValueBinding))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c269, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// Call CreationComplete to support delayed effect of Style and Template.
 				c269.CreationComplete();
@@ -135,8 +135,8 @@ namespace LorneNo.Views
 			internal void SetUpperLimitTwoBox(global::CustomControls.NumericTextBox c273)
 			{
 				__that._component_67 = c273;
-				c273.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, svw ?? (svw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitTwoEnabledBinding))));
-				c273.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, svx ?? (svx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitTwoValueBinding))));
+				c273.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, GetUpperLimitTwoEnabledBindingHandler ?? (GetUpperLimitTwoEnabledBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitTwoEnabledBinding))));
+				c273.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, GetUpperLimitTwoValueBindingHandler ?? (GetUpperLimitTwoValueBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetUpperLimitTwoValueBinding))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c273, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// Call CreationComplete to support delayed effect of Style and Template.
 				c273.CreationComplete();
@@ -167,7 +167,7 @@ namespace LorneNo.Views
 				__that._component_68 = c278;
 				// This binding is OneWay and goes through TranslationConverter, so the box only
 				// shows the mode. Anything typed into it is never written back to CoreMonitorMode.
-				c278.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_) }, svy ?? (svy = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetCoreMonitorModeBinding))));
+				c278.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)(object)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_) }, GetCoreMonitorModeBindingHandler ?? (GetCoreMonitorModeBindingHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(GetCoreMonitorModeBinding))));
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c278, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// Call CreationComplete to support delayed effect of Style and Template.
 				c278.CreationComplete();

@@ -3,16 +3,16 @@ namespace LorneNo.Views
     #pragma warning disable 108 // new keyword hiding
     public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			/// <summary>
 			/// Builds the analog output interface ComboBox: it stores the control on the view,
 			/// binds enabled state, items and selection, hooks SelectionChanged, then marks
 			/// creation complete.
 			/// </summary>
-			internal void tcu(global::Microsoft.UI.Xaml.Controls.ComboBox c243)
+			internal void Setup_component_59(global::Microsoft.UI.Xaml.Controls.ComboBox c243)
 			{
-				global::LorneNo.Views.ProductionSettingsLT10View.anf analogSelectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.anf();
+				global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_OutputInterfaceAnalogSelection_Forwarder analogSelectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_OutputInterfaceAnalogSelection_Forwarder();
 				__that._component_59 = c243;
 				global::Microsoft.UI.Xaml.Controls.ComboBox obj = c243;
 				global::Microsoft.UI.Xaml.DependencyProperty isEnabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
@@ -25,10 +25,10 @@ namespace LorneNo.Views
 				// Each Apply handler is cached in a field on first use and reused after that, so
 				// one delegate serves every control built through this helper instead of a new one
 				// per call.
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = svd;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = ApplyOutputInterfaceAnalogEnabledBindingHandler;
 				if (obj2 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (svd = ApplyOutputInterfaceAnalogEnabledBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (ApplyOutputInterfaceAnalogEnabledBindingHandler = ApplyOutputInterfaceAnalogEnabledBinding);
 					obj2 = bindingApplyHandler2;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, obj2));
@@ -39,10 +39,10 @@ namespace LorneNo.Views
 				// user does flows back through this binding.
 				binding2.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding2.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj4 = sve;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj4 = ApplyOutputInterfaceAnalogItemsBindingHandler;
 				if (obj4 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (sve = ApplyOutputInterfaceAnalogItemsBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (ApplyOutputInterfaceAnalogItemsBindingHandler = ApplyOutputInterfaceAnalogItemsBinding);
 					obj4 = bindingApplyHandler3;
 				}
 				// ItemsSource is bound before SelectedItem so that the items are already present
@@ -57,10 +57,10 @@ namespace LorneNo.Views
 				// through the SelectionChanged handler, not through this binding.
 				binding3.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding3.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj6 = svf;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj6 = ApplyOutputInterfaceAnalogSelectionBindingHandler;
 				if (obj6 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler4 = (svf = ApplyOutputInterfaceAnalogSelectionBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler4 = (ApplyOutputInterfaceAnalogSelectionBindingHandler = ApplyOutputInterfaceAnalogSelectionBinding);
 					obj6 = bindingApplyHandler4;
 				}
 				obj5.SetBinding(selectedItemProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding3, obj6));
@@ -68,7 +68,7 @@ namespace LorneNo.Views
 				// subscription on the ComboBox does not by itself keep the view alive after it is
 				// removed.
 				analogSelectionHandler.SelectionChanged_OutputInterfaceAnalogSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)c243).SelectionChanged += analogSelectionHandler.tek;
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)c243).SelectionChanged += analogSelectionHandler.Forward_OutputInterfaceAnalogSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c243, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				// CreationComplete is called last, after every binding and handler is attached, so
 				// the control finishes setup with all of them in place.
@@ -126,19 +126,19 @@ namespace LorneNo.Views
 			/// Builds the binary output interface ComboBox in the same order as the analog one,
 			/// with its own cached handlers and its own selection handler.
 			/// </summary>
-			internal void tcy(global::Microsoft.UI.Xaml.Controls.ComboBox c246)
+			internal void Setup_component_60(global::Microsoft.UI.Xaml.Controls.ComboBox c246)
 			{
-				global::LorneNo.Views.ProductionSettingsLT10View.ang binarySelectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.ang();
+				global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_OutputInterfaceBinarySelection_Forwarder binarySelectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_OutputInterfaceBinarySelection_Forwarder();
 				__that._component_60 = c246;
 				global::Microsoft.UI.Xaml.Controls.ComboBox obj = c246;
 				global::Microsoft.UI.Xaml.DependencyProperty isEnabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				binding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = svg;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = ApplyOutputInterfaceBinaryEnabledBindingHandler;
 				if (obj2 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (svg = ApplyOutputInterfaceBinaryEnabledBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (ApplyOutputInterfaceBinaryEnabledBindingHandler = ApplyOutputInterfaceBinaryEnabledBinding);
 					obj2 = bindingApplyHandler2;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, obj2));
@@ -147,10 +147,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding2.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding2.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj4 = svh;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj4 = ApplyOutputInterfaceBinaryItemsBindingHandler;
 				if (obj4 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (svh = ApplyOutputInterfaceBinaryItemsBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (ApplyOutputInterfaceBinaryItemsBindingHandler = ApplyOutputInterfaceBinaryItemsBinding);
 					obj4 = bindingApplyHandler3;
 				}
 				obj3.SetBinding(itemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, obj4));
@@ -159,15 +159,15 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding3 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding3.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding3.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj6 = svi;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj6 = ApplyOutputInterfaceBinarySelectionBindingHandler;
 				if (obj6 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler4 = (svi = ApplyOutputInterfaceBinarySelectionBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler4 = (ApplyOutputInterfaceBinarySelectionBindingHandler = ApplyOutputInterfaceBinarySelectionBinding);
 					obj6 = bindingApplyHandler4;
 				}
 				obj5.SetBinding(selectedItemProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding3, obj6));
 				binarySelectionHandler.SelectionChanged_OutputInterfaceBinarySelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)c246).SelectionChanged += binarySelectionHandler.tel;
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)c246).SelectionChanged += binarySelectionHandler.Forward_OutputInterfaceBinarySelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c246, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c246.CreationComplete();
 			}
@@ -213,19 +213,19 @@ namespace LorneNo.Views
 			/// Builds the LED profile ComboBox in the same pattern: enabled state, translated items
 			/// and selection, then the selection handler.
 			/// </summary>
-			internal void tdc(global::Microsoft.UI.Xaml.Controls.ComboBox c249)
+			internal void Setup_component_61(global::Microsoft.UI.Xaml.Controls.ComboBox c249)
 			{
-				global::LorneNo.Views.ProductionSettingsLT10View.amx ledProfileSelectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.amx();
+				global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_LedProfileSelection_Forwarder ledProfileSelectionHandler = new global::LorneNo.Views.ProductionSettingsLT10View.SelectionChanged_LedProfileSelection_Forwarder();
 				__that._component_61 = c249;
 				global::Microsoft.UI.Xaml.Controls.ComboBox obj = c249;
 				global::Microsoft.UI.Xaml.DependencyProperty isEnabledProperty = global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				binding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = svj;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = ApplyLedProfileEnabledBindingHandler;
 				if (obj2 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (svj = ApplyLedProfileEnabledBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (ApplyLedProfileEnabledBindingHandler = ApplyLedProfileEnabledBinding);
 					obj2 = bindingApplyHandler2;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, obj2));
@@ -234,10 +234,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding2.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding2.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj4 = svk;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj4 = ApplyLedProfileItemsBindingHandler;
 				if (obj4 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (svk = ApplyLedProfileItemsBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (ApplyLedProfileItemsBindingHandler = ApplyLedProfileItemsBinding);
 					obj4 = bindingApplyHandler3;
 				}
 				obj3.SetBinding(itemsSourceProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, obj4));
@@ -246,15 +246,15 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding3 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding3.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay;
 				binding3.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj6 = svl;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj6 = ApplyLedProfileSelectionBindingHandler;
 				if (obj6 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler4 = (svl = ApplyLedProfileSelectionBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler4 = (ApplyLedProfileSelectionBindingHandler = ApplyLedProfileSelectionBinding);
 					obj6 = bindingApplyHandler4;
 				}
 				obj5.SetBinding(selectedItemProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding3, obj6));
 				ledProfileSelectionHandler.SelectionChanged_LedProfileSelection_That = ((global::Uno.UI.DataBinding.IWeakReferenceProvider)__that).WeakReference;
-				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)c249).SelectionChanged += ledProfileSelectionHandler.ted;
+				((global::Microsoft.UI.Xaml.Controls.Primitives.Selector)c249).SelectionChanged += ledProfileSelectionHandler.Forward_LedProfileSelection;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c249, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				c249.CreationComplete();
 			}
@@ -300,7 +300,7 @@ namespace LorneNo.Views
 			/// Builds the first lower limit field. Unlike the ComboBoxes it has no converter on its
 			/// value and no SelectionChanged handler; edits flow back through a TwoWay binding.
 			/// </summary>
-			internal void tdg(global::CustomControls.NumericTextBox c253)
+			internal void Setup_component_62(global::CustomControls.NumericTextBox c253)
 			{
 				__that._component_62 = c253;
 				global::CustomControls.NumericTextBox obj = c253;
@@ -308,10 +308,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				binding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = svm;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = ApplyLowerLimitOneEnabledBindingHandler;
 				if (obj2 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (svm = ApplyLowerLimitOneEnabledBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (ApplyLowerLimitOneEnabledBindingHandler = ApplyLowerLimitOneEnabledBinding);
 					obj2 = bindingApplyHandler2;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, obj2));
@@ -323,10 +323,10 @@ namespace LorneNo.Views
 				// TwoWay lets a value typed into the field be written back to the lower limit in
 				// the settings as well as shown from it.
 				binding2.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj3 = svn;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj3 = ApplyLowerLimitOneValueBindingHandler;
 				if (obj3 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (svn = ApplyLowerLimitOneValueBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (ApplyLowerLimitOneValueBindingHandler = ApplyLowerLimitOneValueBinding);
 					obj3 = bindingApplyHandler3;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, obj3));
@@ -368,7 +368,7 @@ namespace LorneNo.Views
 			/// Builds the second lower limit field, mirroring the first: a OneTime enabled binding
 			/// followed by a TwoWay value binding.
 			/// </summary>
-			internal void tdj(global::CustomControls.NumericTextBox c257)
+			internal void Setup_component_63(global::CustomControls.NumericTextBox c257)
 			{
 				__that._component_63 = c257;
 				global::CustomControls.NumericTextBox obj = c257;
@@ -376,10 +376,10 @@ namespace LorneNo.Views
 				global::Microsoft.UI.Xaml.Data.Binding binding = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_);
 				binding.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = svo;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj2 = ApplyLowerLimitTwoEnabledBindingHandler;
 				if (obj2 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (svo = ApplyLowerLimitTwoEnabledBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler2 = (ApplyLowerLimitTwoEnabledBindingHandler = ApplyLowerLimitTwoEnabledBinding);
 					obj2 = bindingApplyHandler2;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding, obj2));
@@ -387,10 +387,10 @@ namespace LorneNo.Views
 				isEnabledProperty = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
 				binding2.Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay;
-				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj3 = svp;
+				global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler? obj3 = ApplyLowerLimitTwoValueBindingHandler;
 				if (obj3 == null)
 				{
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (svp = ApplyLowerLimitTwoValueBinding);
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bindingApplyHandler3 = (ApplyLowerLimitTwoValueBindingHandler = ApplyLowerLimitTwoValueBinding);
 					obj3 = bindingApplyHandler3;
 				}
 				obj.SetBinding(isEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, obj3));

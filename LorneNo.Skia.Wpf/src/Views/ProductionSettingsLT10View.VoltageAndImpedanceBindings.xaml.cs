@@ -22,7 +22,7 @@ namespace LorneNo.Views
 {
 	public sealed partial class ProductionSettingsLT10View : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			/// <summary>
 			/// Builds the automatic zero voltage field. The other six builders follow the same
@@ -41,7 +41,7 @@ namespace LorneNo.Views
 				// it had on load.
 				MUXC21UQ.SetBinding(
 					dp103,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, srz ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21UR = c73;
 				global::Microsoft.UI.Xaml.DependencyProperty dp104 = global::CustomControls.NumericTextBox.ValueProperty;
@@ -51,7 +51,7 @@ namespace LorneNo.Views
 				// TryGetInstance_xBind_38.
 				MUXC21UR.SetBinding(
 					dp104,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, ssa ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_38 && TryGetInstance_xBind_38(___ctx_38, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_38) TrySetInstance_xBind_38(___ctx_38, __value);}, new global::System.String[]{"ViewModel.ACInputConfig.AutoZeroVoltage"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_AutoZeroVoltageHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_38 && TryGetInstance_xBind_38(___ctx_38, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_38) TrySetInstance_xBind_38(___ctx_38, __value);}, new global::System.String[]{"ViewModel.ACInputConfig.AutoZeroVoltage"})))
 				);
 
 				// The base URI is set before CreationComplete, so the field can resolve relative
@@ -64,7 +64,7 @@ namespace LorneNo.Views
 
 			/// <summary>
 			/// Builds the maximum load voltage field. It differs from the builder above only in the
-			/// delegate slots (ssb, ssc) and the xBind index 40.
+			/// delegate slots (XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler, XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler2) and the xBind index 40.
 			/// </summary>
 			internal void BuildComponent20(global::CustomControls.NumericTextBox c76)
 			{
@@ -76,7 +76,7 @@ namespace LorneNo.Views
 				// is enabled or disabled once, when it is built.
 				MUXC21UW.SetBinding(
 					dp105,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, ssb ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21UX = c76;
 				global::Microsoft.UI.Xaml.DependencyProperty dp106 = global::CustomControls.NumericTextBox.ValueProperty;
@@ -85,7 +85,7 @@ namespace LorneNo.Views
 				// setter pair is keyed by the index 40, which must match the path.
 				MUXC21UX.SetBinding(
 					dp106,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, ssc ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_40 && TryGetInstance_xBind_40(___ctx_40, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_40) TrySetInstance_xBind_40(___ctx_40, __value);}, new global::System.String[]{"ViewModel.ACInputConfig.MaxLoadVoltage"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ACInputConfig_MaxLoadVoltageHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_40 && TryGetInstance_xBind_40(___ctx_40, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_40) TrySetInstance_xBind_40(___ctx_40, __value);}, new global::System.String[]{"ViewModel.ACInputConfig.MaxLoadVoltage"})))
 				);
 
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c76, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -94,7 +94,7 @@ namespace LorneNo.Views
 
 			/// <summary>
 			/// Builds the first protective impedance field, which is bound to LEleven. Its
-			/// delegates are cached in ssd and sse.
+			/// delegates are cached in XBind_ViewModel_ProtectiveImpedence_LElevenHandler and XBind_ViewModel_ProtectiveImpedence_LElevenHandler2.
 			/// </summary>
 			internal void BuildComponent21(global::CustomControls.NumericTextBox c83)
 			{
@@ -104,7 +104,7 @@ namespace LorneNo.Views
 
 				MUXC21UY.SetBinding(
 					dp107,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, ssd ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ProtectiveImpedence_LElevenHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21UZ = c83;
 				global::Microsoft.UI.Xaml.DependencyProperty dp108 = global::CustomControls.NumericTextBox.ValueProperty;
@@ -113,7 +113,7 @@ namespace LorneNo.Views
 				// so a rename there has to be made here too.
 				MUXC21UZ.SetBinding(
 					dp108,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sse ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_42 && TryGetInstance_xBind_42(___ctx_42, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_42) TrySetInstance_xBind_42(___ctx_42, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LEleven"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ProtectiveImpedence_LElevenHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_42 && TryGetInstance_xBind_42(___ctx_42, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_42) TrySetInstance_xBind_42(___ctx_42, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LEleven"})))
 				);
 
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c83, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -122,7 +122,7 @@ namespace LorneNo.Views
 
 			/// <summary>
 			/// Builds the protective impedance field bound to LTwelve. Its delegates are cached in
-			/// ssf and ssg, and it uses xBind index 44.
+			/// XBind_ViewModel_ProtectiveImpedence_LTwelveHandler and XBind_ViewModel_ProtectiveImpedence_LTwelveHandler2, and it uses xBind index 44.
 			/// </summary>
 			internal void BuildComponent22(global::CustomControls.NumericTextBox c86)
 			{
@@ -132,14 +132,14 @@ namespace LorneNo.Views
 
 				MUXC21Va.SetBinding(
 					dp109,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, ssf ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ProtectiveImpedence_LTwelveHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21Vb = c86;
 				global::Microsoft.UI.Xaml.DependencyProperty dp110 = global::CustomControls.NumericTextBox.ValueProperty;
 
 				MUXC21Vb.SetBinding(
 					dp110,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, ssg ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_44 && TryGetInstance_xBind_44(___ctx_44, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_44) TrySetInstance_xBind_44(___ctx_44, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LTwelve"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ProtectiveImpedence_LTwelveHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_44 && TryGetInstance_xBind_44(___ctx_44, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_44) TrySetInstance_xBind_44(___ctx_44, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LTwelve"})))
 				);
 
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c86, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -148,7 +148,7 @@ namespace LorneNo.Views
 
 			/// <summary>
 			/// Builds the protective impedance field bound to LThirteen. Its delegates are cached
-			/// in ssh and ssi, and it uses xBind index 46.
+			/// in XBind_ViewModel_ProtectiveImpedence_LThirteenHandler and XBind_ViewModel_ProtectiveImpedence_LThirteenHandler2, and it uses xBind index 46.
 			/// </summary>
 			internal void BuildComponent23(global::CustomControls.NumericTextBox c89)
 			{
@@ -158,14 +158,14 @@ namespace LorneNo.Views
 
 				MUXC21Vc.SetBinding(
 					dp111,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, ssh ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ProtectiveImpedence_LThirteenHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21Vd = c89;
 				global::Microsoft.UI.Xaml.DependencyProperty dp112 = global::CustomControls.NumericTextBox.ValueProperty;
 
 				MUXC21Vd.SetBinding(
 					dp112,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, ssi ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_46 && TryGetInstance_xBind_46(___ctx_46, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_46) TrySetInstance_xBind_46(___ctx_46, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LThirteen"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ProtectiveImpedence_LThirteenHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_46 && TryGetInstance_xBind_46(___ctx_46, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_46) TrySetInstance_xBind_46(___ctx_46, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LThirteen"})))
 				);
 
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c89, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -174,7 +174,7 @@ namespace LorneNo.Views
 
 			/// <summary>
 			/// Builds the protective impedance field bound to LTwentyOne. Its delegates are cached
-			/// in ssj and ssk, and it uses xBind index 48.
+			/// in XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler and XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler2, and it uses xBind index 48.
 			/// </summary>
 			internal void BuildComponent24(global::CustomControls.NumericTextBox c93)
 			{
@@ -184,14 +184,14 @@ namespace LorneNo.Views
 
 				MUXC21Ve.SetBinding(
 					dp113,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, ssj ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21Vf = c93;
 				global::Microsoft.UI.Xaml.DependencyProperty dp114 = global::CustomControls.NumericTextBox.ValueProperty;
 
 				MUXC21Vf.SetBinding(
 					dp114,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, ssk ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_48 && TryGetInstance_xBind_48(___ctx_48, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_48) TrySetInstance_xBind_48(___ctx_48, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LTwentyOne"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ProtectiveImpedence_LTwentyOneHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_48 && TryGetInstance_xBind_48(___ctx_48, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_48) TrySetInstance_xBind_48(___ctx_48, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LTwentyOne"})))
 				);
 
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c93, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
@@ -200,7 +200,7 @@ namespace LorneNo.Views
 
 			/// <summary>
 			/// Builds the last protective impedance field, bound to LTwentyTwo. Its delegates are
-			/// cached in ssl and ssm, and it uses xBind index 50.
+			/// cached in XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler and XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler2, and it uses xBind index 50.
 			/// </summary>
 			internal void BuildComponent25(global::CustomControls.NumericTextBox c96)
 			{
@@ -212,7 +212,7 @@ namespace LorneNo.Views
 
 				MUXC21Vg.SetBinding(
 					dp115,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, ssl ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("EnabledConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ? (true, ___ctx) : default), null, null)))
 				);
 				global::CustomControls.NumericTextBox MUXC21Vh = c96;
 				global::Microsoft.UI.Xaml.DependencyProperty dp116 = global::CustomControls.NumericTextBox.ValueProperty;
@@ -221,7 +221,7 @@ namespace LorneNo.Views
 				// and path triple has to stay aligned with its own index.
 				MUXC21Vh.SetBinding(
 					dp116,
-					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, ssm ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_50 && TryGetInstance_xBind_50(___ctx_50, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_50) TrySetInstance_xBind_50(___ctx_50, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LTwentyTwo"})))
+					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, XBind_ViewModel_ProtectiveImpedence_LTwentyTwoHandler2 ??= (___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => ___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_50 && TryGetInstance_xBind_50(___ctx_50, out var ___value) ? (true, ___value) : default, (___ctx, __value) => {if (___ctx is global::LorneNo.Views.ProductionSettingsLT10View ___ctx_50) TrySetInstance_xBind_50(___ctx_50, __value);}, new global::System.String[]{"ViewModel.ProtectiveImpedence.LTwentyTwo"})))
 				);
 
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c96, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);

@@ -4,25 +4,25 @@ namespace LorneNo.Views
 {
     partial class ProductionSettingsLT10View 
 	{
-		private sealed partial class amv
+		private sealed partial class ProductionSettingsLT10ViewBindings
 		{
 			/// <summary>
 			/// Wires the I1/I2 swap checkbox. The order is: store the element, attach its bindings,
 			/// set the base URI, then call CreationComplete last so the element is finished only
 			/// after all of its bindings exist.
 			/// </summary>
-			internal void sxg(global::Microsoft.UI.Xaml.Controls.CheckBox switchCheckBox)
+			internal void Setup_component_11(global::Microsoft.UI.Xaml.Controls.CheckBox switchCheckBox)
 			{
 
 				// Keeps a reference to the checkbox on the view, so later binding updates can
 				// reach this instance.
 				this.__that._component_11 = switchCheckBox;
-				// The provider delegate is created on first use and cached in srl. Later calls
+				// The provider delegate is created on first use and cached in Apply61_0Handler. Later calls
 				// reuse the same Apply61_0 instead of allocating a new closure.
-				switchCheckBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, srl ?? (srl = Apply61_0))); // Binding ViewModel.ACInputConfig.SwitchI1I2Position
+				switchCheckBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, Apply61_0Handler ?? (Apply61_0Handler = Apply61_0))); // Binding ViewModel.ACInputConfig.SwitchI1I2Position
 				// This IsEnabled binding has no path, so the EnabledConverter receives the whole
 				// view as its input. OneWay means the converter result never writes back.
-				switchCheckBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srm ?? (srm = Apply61_1)));
+				switchCheckBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, Apply61_1Handler ?? (Apply61_1Handler = Apply61_1)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(switchCheckBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				switchCheckBox.CreationComplete();
 			}
@@ -51,7 +51,7 @@ global::Microsoft.UI.Xaml.Data.Binding Apply61_1(global::Microsoft.UI.Xaml.Data.
 			/// Wires the label shown for the "active" switch state. Its text comes from the
 			/// localized resource key set through x:Uid.
 			/// </summary>
-			internal void sxj(global::Microsoft.UI.Xaml.Controls.TextBlock activeText)
+			internal void Setup_component_12(global::Microsoft.UI.Xaml.Controls.TextBlock activeText)
 			{
 
 				this.__that._component_12 = activeText;
@@ -61,7 +61,7 @@ global::Microsoft.UI.Xaml.Data.Binding Apply61_1(global::Microsoft.UI.Xaml.Data.
 				// OneTime means the VisibilityConverter runs once, when the binding is first
 				// evaluated. The ConverterParameter tells the converter which of the two states
 				// makes this label visible.
-				activeText.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"VisibilityConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "SwitchI1I2PositionActive", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, srn ?? (srn = Apply62_0))); // Binding ViewModel.ACInputConfig.SwitchI1I2Position
+				activeText.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"VisibilityConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "SwitchI1I2PositionActive", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, Apply62_0Handler ?? (Apply62_0Handler = Apply62_0))); // Binding ViewModel.ACInputConfig.SwitchI1I2Position
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(activeText, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				activeText.CreationComplete();
 			}
@@ -79,14 +79,14 @@ global::Microsoft.UI.Xaml.Data.Binding Apply62_0(global::Microsoft.UI.Xaml.Data.
 			/// parameter, so the converter can show exactly one of the two labels for a given
 			/// value.
 			/// </summary>
-			internal void sxl(global::Microsoft.UI.Xaml.Controls.TextBlock inactiveText)
+			internal void Setup_component_13(global::Microsoft.UI.Xaml.Controls.TextBlock inactiveText)
 			{
 
 				this.__that._component_13 = inactiveText;
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(inactiveText, "Production_SwitchI1I2InActive");
 				// Same OneTime rule as the active label. The only difference is the converter
 				// parameter string.
-				inactiveText.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"VisibilityConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "SwitchI1I2PositionInActive", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, sro ?? (sro = Apply63_0))); // Binding ViewModel.ACInputConfig.SwitchI1I2Position
+				inactiveText.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"VisibilityConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), ConverterParameter = "SwitchI1I2PositionInActive", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime }, Apply63_0Handler ?? (Apply63_0Handler = Apply63_0))); // Binding ViewModel.ACInputConfig.SwitchI1I2Position
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(inactiveText, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				inactiveText.CreationComplete();
 			}
@@ -103,16 +103,16 @@ global::Microsoft.UI.Xaml.Data.Binding Apply63_0(global::Microsoft.UI.Xaml.Data.
 			/// Wires the nominal range field. Like the other numeric boxes, it gets one enable
 			/// binding that takes the view as its input and one two-way value binding.
 			/// </summary>
-			internal void sxn(global::CustomControls.NumericTextBox nominalRangeBox)
+			internal void Setup_component_14(global::CustomControls.NumericTextBox nominalRangeBox)
 			{
 
 				this.__that._component_14 = nominalRangeBox;
 				// Enabling uses the same EnabledConverter as the checkbox, so all these fields are
 				// switched on and off by one shared rule.
-				nominalRangeBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srp ?? (srp = Apply64_0)));
+				nominalRangeBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, Apply64_0Handler ?? (Apply64_0Handler = Apply64_0)));
 				// TwoWay lets edits in the NumericTextBox flow into NominalRangeVoltage through
 				// TrySetInstance_xBind_28.
-				nominalRangeBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, srq ?? (srq = Apply64_1))); // Binding ViewModel.ACInputConfig.NominalRangeVoltage
+				nominalRangeBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, Apply64_1Handler ?? (Apply64_1Handler = Apply64_1))); // Binding ViewModel.ACInputConfig.NominalRangeVoltage
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(nominalRangeBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				nominalRangeBox.CreationComplete();
 			}
@@ -133,12 +133,12 @@ global::Microsoft.UI.Xaml.Data.Binding Apply64_1(global::Microsoft.UI.Xaml.Data.
 			/// Max range field; it is wired exactly like the nominal field but uses accessor index
 			/// 30.
 			/// </summary>
-			internal void sxq(global::CustomControls.NumericTextBox maxRangeBox)
+			internal void Setup_component_15(global::CustomControls.NumericTextBox maxRangeBox)
 			{
 
 				this.__that._component_15 = maxRangeBox;
-				maxRangeBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srr ?? (srr = Apply66_0)));
-				maxRangeBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, srs ?? (srs = Apply66_1))); // Binding ViewModel.ACInputConfig.MaxRangeVoltage
+				maxRangeBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, Apply66_0Handler ?? (Apply66_0Handler = Apply66_0)));
+				maxRangeBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, Apply66_1Handler ?? (Apply66_1Handler = Apply66_1))); // Binding ViewModel.ACInputConfig.MaxRangeVoltage
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(maxRangeBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				maxRangeBox.CreationComplete();
 			}
@@ -156,12 +156,12 @@ global::Microsoft.UI.Xaml.Data.Binding Apply66_1(global::Microsoft.UI.Xaml.Data.
 			/// <summary>
 			/// Over-range field, bound to OverRangeVoltage through accessor index 32.
 			/// </summary>
-			internal void sxt(global::CustomControls.NumericTextBox overRangeBox)
+			internal void Setup_component_16(global::CustomControls.NumericTextBox overRangeBox)
 			{
 
 				this.__that._component_16 = overRangeBox;
-				overRangeBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srt ?? (srt = Apply67_0)));
-				overRangeBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sru ?? (sru = Apply67_1))); // Binding ViewModel.ACInputConfig.OverRangeVoltage
+				overRangeBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, Apply67_0Handler ?? (Apply67_0Handler = Apply67_0)));
+				overRangeBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, Apply67_1Handler ?? (Apply67_1Handler = Apply67_1))); // Binding ViewModel.ACInputConfig.OverRangeVoltage
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(overRangeBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				overRangeBox.CreationComplete();
 			}
@@ -177,12 +177,12 @@ global::Microsoft.UI.Xaml.Data.Binding Apply67_1(global::Microsoft.UI.Xaml.Data.
 			/// <summary>
 			/// Accuracy field, bound to AccuracyVoltage through accessor index 34.
 			/// </summary>
-			internal void sxw(global::CustomControls.NumericTextBox accuracyBox)
+			internal void Setup_component_17(global::CustomControls.NumericTextBox accuracyBox)
 			{
 
 				this.__that._component_17 = accuracyBox;
-				accuracyBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srv ?? (srv = Apply68_0)));
-				accuracyBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, srw ?? (srw = Apply68_1))); // Binding ViewModel.ACInputConfig.AccuracyVoltage
+				accuracyBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, Apply68_0Handler ?? (Apply68_0Handler = Apply68_0)));
+				accuracyBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, Apply68_1Handler ?? (Apply68_1Handler = Apply68_1))); // Binding ViewModel.ACInputConfig.AccuracyVoltage
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(accuracyBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				accuracyBox.CreationComplete();
 			}
@@ -198,12 +198,12 @@ global::Microsoft.UI.Xaml.Data.Binding Apply68_1(global::Microsoft.UI.Xaml.Data.
 			/// <summary>
 			/// Scale field, bound to ScaleVoltage through accessor index 36.
 			/// </summary>
-			internal void sxz(global::CustomControls.NumericTextBox scaleBox)
+			internal void Setup_component_18(global::CustomControls.NumericTextBox scaleBox)
 			{
 
 				this.__that._component_18 = scaleBox;
-				scaleBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, srx ?? (srx = Apply69_0)));
-				scaleBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, sry ?? (sry = Apply69_1))); // Binding ViewModel.ACInputConfig.ScaleVoltage
+				scaleBox.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( @"EnabledConverter" , typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, Apply69_0Handler ?? (Apply69_0Handler = Apply69_0)));
+				scaleBox.SetBinding(global::CustomControls.NumericTextBox.ValueProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }, Apply69_1Handler ?? (Apply69_1Handler = Apply69_1))); // Binding ViewModel.ACInputConfig.ScaleVoltage
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(scaleBox, __baseUri_ProductionSettingsLT10View_507901cf9149aa2c811746d73d2dc2cf);
 				scaleBox.CreationComplete();
 			}

@@ -767,7 +767,7 @@ namespace LorneNo.Views
 			}
 		}
 
-		partial class anm
+		partial class ReportViewDCBindings2
 		{
 			private static bool TryGetInstance_xBind_1(global::LorneNo.Views.ReportViewDC ___tctx, out object o)
 			{

@@ -2,7 +2,7 @@ namespace LorneNo.Views
 {
 	public sealed partial class ReportViewDC : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		private sealed partial class anm
+		private sealed partial class ReportViewDCBindings2
 		{
 			// Methods
 			internal void ApplySerialNumberText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
@@ -10,7 +10,7 @@ namespace LorneNo.Views
 				(this.__that._component_2) = textBlock;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 0);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 1);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlk ?? (this.tlk = this.BindSerialNumber)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindSerialNumberHandler ?? (this.BindSerialNumberHandler = this.BindSerialNumber)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -36,7 +36,7 @@ namespace LorneNo.Views
 				(this.__that._component_3) = textBlock;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 1);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 1);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tll ?? (this.tll = this.BindFirmware)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindFirmwareHandler ?? (this.BindFirmwareHandler = this.BindFirmware)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -60,7 +60,7 @@ namespace LorneNo.Views
 			internal void ApplyDeviceNameText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				(this.__that._component_4) = textBlock;
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlm ?? (this.tlm = this.BindDeviceName)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindDeviceNameHandler ?? (this.BindDeviceNameHandler = this.BindDeviceName)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -86,7 +86,7 @@ namespace LorneNo.Views
 				(this.__that._component_5) = textBlock;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 0);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 1);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tln ?? (this.tln = this.BindInputSource)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindInputSourceHandler ?? (this.BindInputSourceHandler = this.BindInputSource)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -113,7 +113,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, @"MeasurementDC_SubType");
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 1);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlo ?? (this.tlo = this.BindSubtypeLabelVisibility)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindSubtypeLabelVisibilityHandler ?? (this.BindSubtypeLabelVisibilityHandler = this.BindSubtypeLabelVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -139,8 +139,8 @@ namespace LorneNo.Views
 				(this.__that._component_7) = textBlock;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 1);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 1);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlp ?? (this.tlp = this.BindSubtype)));
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlq ?? (this.tlq = this.BindSubtypeVisibility)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindSubtypeHandler ?? (this.BindSubtypeHandler = this.BindSubtype)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindSubtypeVisibilityHandler ?? (this.BindSubtypeVisibilityHandler = this.BindSubtypeVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -179,7 +179,7 @@ namespace LorneNo.Views
 				(this.__that._component_8) = textBlock;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 2);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 1);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlr ?? (this.tlr = this.BindRange)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindRangeHandler ?? (this.BindRangeHandler = this.BindRange)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -206,7 +206,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, @"MeasurementDC_ReferenceResistance");
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 3);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tls ?? (this.tls = this.BindReferenceResistanceLabelVisibility)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindReferenceResistanceLabelVisibilityHandler ?? (this.BindReferenceResistanceLabelVisibilityHandler = this.BindReferenceResistanceLabelVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -230,7 +230,7 @@ namespace LorneNo.Views
 			internal void ApplyReferenceResistanceText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				(this.__that._component_10) = textBlock;
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlt ?? (this.tlt = this.BindReferenceResistance)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindReferenceResistanceHandler ?? (this.BindReferenceResistanceHandler = this.BindReferenceResistance)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -256,7 +256,7 @@ namespace LorneNo.Views
 				(this.__that._component_11) = panel;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(panel, 3);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(panel, 1);
-				panel.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlu ?? (this.tlu = this.BindReferenceResistancePanelVisibility)));
+				panel.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindReferenceResistancePanelVisibilityHandler ?? (this.BindReferenceResistancePanelVisibilityHandler = this.BindReferenceResistancePanelVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					panel,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -283,7 +283,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, @"MeasurementDC_ResistanceOffset");
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 4);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlv ?? (this.tlv = this.BindResistanceOffsetLabelVisibility)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindResistanceOffsetLabelVisibilityHandler ?? (this.BindResistanceOffsetLabelVisibilityHandler = this.BindResistanceOffsetLabelVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -307,7 +307,7 @@ namespace LorneNo.Views
 			internal void ApplyResistanceOffsetText(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				(this.__that._component_13) = textBlock;
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlw ?? (this.tlw = this.BindResistanceOffset)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindResistanceOffsetHandler ?? (this.BindResistanceOffsetHandler = this.BindResistanceOffset)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -333,7 +333,7 @@ namespace LorneNo.Views
 				(this.__that._component_14) = panel;
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(panel, 4);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(panel, 1);
-				panel.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tlx ?? (this.tlx = this.BindResistanceOffsetPanelVisibility)));
+				panel.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindResistanceOffsetPanelVisibilityHandler ?? (this.BindResistanceOffsetPanelVisibilityHandler = this.BindResistanceOffsetPanelVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					panel,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61
@@ -360,7 +360,7 @@ namespace LorneNo.Views
 				global::Uno.UI.Helpers.MarkupHelper.SetXUid(textBlock, @"MeasurementDC_TempOffset");
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(textBlock, 5);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(textBlock, 0);
-				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.tly ?? (this.tly = this.BindTemperatureOffsetLabelVisibility)));
+				textBlock.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, this.BindTemperatureOffsetLabelVisibilityHandler ?? (this.BindTemperatureOffsetLabelVisibilityHandler = this.BindTemperatureOffsetLabelVisibility)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(
 					textBlock,
 					__baseUri_ReportViewDC_cbe9da61ff3a40b0507ce7ac62506c61

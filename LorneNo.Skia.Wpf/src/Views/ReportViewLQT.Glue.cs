@@ -27,26 +27,26 @@ namespace LorneNo.Views
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PrintCanvasSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "PrintCanvas");
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _columnGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "columnGrid");
 
-		private sealed partial class anp
+		private sealed partial class ReportViewLQTBindings
 		{
 			internal global::LorneNo.Views.ReportViewLQT __that;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uel;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uem;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uen;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ueo;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uep;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ueq;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uer;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ues;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uet;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ueu;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uev;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uew;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uex;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uey;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uez;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyAnalogOutputReportBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyHasAnalogOutputBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyBinaryOutputTypeBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyBinaryOutputReportBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyHasBinaryOutputBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyBaudRateBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyStopBitBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyParityBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyModeBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyMappingBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplySlaveIdBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyHasModbusBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyProfibusAddressBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler ApplyProcessDataSetNameBindingHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ViewModel_HasProfibusHandler;
 
-			internal global::Microsoft.UI.Xaml.Data.Binding uil(global::Microsoft.UI.Xaml.Data.Binding binding)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_ViewModel_HasProfibus(global::Microsoft.UI.Xaml.Data.Binding binding)
 			{
 				return BindToView(binding, "ViewModel.HasProfibus");
 			}
@@ -406,7 +406,7 @@ namespace LorneNo.Views
 			this.Resources["VisibilityConverter"] = new global::LorneNo.BindingConverters.ReportLabelVisibilityConverter();
 			var apply = new XamlApplier();
 			var init = new ElementInitializers();
-			var outputs = new anp { __that = this };
+			var outputs = new ReportViewLQTBindings { __that = this };
 
 			var printCanvas = new global::Microsoft.UI.Xaml.Controls.Grid
 			{
@@ -520,7 +520,7 @@ namespace LorneNo.Views
 			apply.ApplyAnalogOutputsHeaderPanel(analogHeader);
 			analogHeader.Children.Add(Configured(new global::Microsoft.UI.Xaml.Controls.TextBlock { FontSize = 18, FontWeight = global::Microsoft.UI.Text.FontWeights.Bold }, apply.ApplyAnalogOutputsTitle));
 			var analogRange = new global::Microsoft.UI.Xaml.Controls.TextBlock { FontSize = 18, FontWeight = global::Microsoft.UI.Text.FontWeights.Bold };
-			analogRange.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, outputs.uem ?? (outputs.uem = outputs.ApplyAnalogOutputRangeBinding)));
+			analogRange.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(new global::Microsoft.UI.Xaml.Data.Binding { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay }, outputs.ApplyHasAnalogOutputBindingHandler ?? (outputs.ApplyHasAnalogOutputBindingHandler = outputs.ApplyAnalogOutputRangeBinding)));
 			analogHeader.Children.Add(analogRange);
 			analogPanel.Children.Add(analogHeader);
 			var analogColumns = new global::Microsoft.UI.Xaml.Controls.Grid

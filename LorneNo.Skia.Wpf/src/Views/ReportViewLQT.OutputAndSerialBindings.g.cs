@@ -10,7 +10,7 @@ namespace LorneNo.Views
     /// </summary>
     public sealed partial class ReportViewLQT
     {
-        private sealed partial class anp
+        private sealed partial class ReportViewLQTBindings
         {
             private Binding BindToView(Binding binding, string path)
             {
@@ -33,7 +33,7 @@ namespace LorneNo.Views
             {
                 __that._component_22 = repeater;
                 Grid.SetRow(repeater, 2);
-                repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, uel ?? (uel = ApplyAnalogOutputReportBinding)));
+                repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ApplyAnalogOutputReportBindingHandler ?? (ApplyAnalogOutputReportBindingHandler = ApplyAnalogOutputReportBinding)));
             }
 
             internal Binding ApplyAnalogOutputReportBinding(Binding binding)
@@ -45,7 +45,7 @@ namespace LorneNo.Views
             {
                 __that._component_23 = panel;
                 Grid.SetRow(panel, 6);
-                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasAnalogOutput", FallbackValue = "Collapsed" }, uem ?? (uem = ApplyHasAnalogOutputBinding)));
+                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasAnalogOutput", FallbackValue = "Collapsed" }, ApplyHasAnalogOutputBindingHandler ?? (ApplyHasAnalogOutputBindingHandler = ApplyHasAnalogOutputBinding)));
             }
 
             internal Binding ApplyHasAnalogOutputBinding(Binding binding)
@@ -56,7 +56,7 @@ namespace LorneNo.Views
             internal void SetupBinaryOutputTypeText(TextBlock text)
             {
                 __that._component_24 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, uen ?? (uen = ApplyBinaryOutputTypeBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ApplyBinaryOutputTypeBindingHandler ?? (ApplyBinaryOutputTypeBindingHandler = ApplyBinaryOutputTypeBinding)));
             }
 
             internal Binding ApplyBinaryOutputTypeBinding(Binding binding)
@@ -68,7 +68,7 @@ namespace LorneNo.Views
             {
                 __that._component_25 = repeater;
                 Grid.SetRow(repeater, 2);
-                repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ueo ?? (ueo = ApplyBinaryOutputReportBinding)));
+                repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ApplyBinaryOutputReportBindingHandler ?? (ApplyBinaryOutputReportBindingHandler = ApplyBinaryOutputReportBinding)));
             }
 
             internal Binding ApplyBinaryOutputReportBinding(Binding binding)
@@ -80,7 +80,7 @@ namespace LorneNo.Views
             {
                 __that._component_26 = panel;
                 Grid.SetRow(panel, 7);
-                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasBinaryOutput", FallbackValue = "Collapsed" }, uep ?? (uep = ApplyHasBinaryOutputBinding)));
+                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasBinaryOutput", FallbackValue = "Collapsed" }, ApplyHasBinaryOutputBindingHandler ?? (ApplyHasBinaryOutputBindingHandler = ApplyHasBinaryOutputBinding)));
             }
 
             internal Binding ApplyHasBinaryOutputBinding(Binding binding)
@@ -91,7 +91,7 @@ namespace LorneNo.Views
             internal void SetupBaudRateText(TextBlock text)
             {
                 __that._component_27 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ueq ?? (ueq = ApplyBaudRateBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ApplyBaudRateBindingHandler ?? (ApplyBaudRateBindingHandler = ApplyBaudRateBinding)));
             }
 
             internal Binding ApplyBaudRateBinding(Binding binding)
@@ -102,7 +102,7 @@ namespace LorneNo.Views
             internal void SetupStopBitText(TextBlock text)
             {
                 __that._component_28 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, uer ?? (uer = ApplyStopBitBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ApplyStopBitBindingHandler ?? (ApplyStopBitBindingHandler = ApplyStopBitBinding)));
             }
 
             internal Binding ApplyStopBitBinding(Binding binding)
@@ -113,7 +113,7 @@ namespace LorneNo.Views
             internal void SetupParityText(TextBlock text)
             {
                 __that._component_29 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ues ?? (ues = ApplyParityBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ApplyParityBindingHandler ?? (ApplyParityBindingHandler = ApplyParityBinding)));
             }
 
             internal Binding ApplyParityBinding(Binding binding)
@@ -124,7 +124,7 @@ namespace LorneNo.Views
             internal void SetupModeText(TextBlock text)
             {
                 __that._component_30 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, uet ?? (uet = ApplyModeBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ApplyModeBindingHandler ?? (ApplyModeBindingHandler = ApplyModeBinding)));
             }
 
             internal Binding ApplyModeBinding(Binding binding)
@@ -135,7 +135,7 @@ namespace LorneNo.Views
             internal void SetupMappingText(TextBlock text)
             {
                 __that._component_31 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ueu ?? (ueu = ApplyMappingBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("TranslationConverter") }, ApplyMappingBindingHandler ?? (ApplyMappingBindingHandler = ApplyMappingBinding)));
             }
 
             internal Binding ApplyMappingBinding(Binding binding)
@@ -146,7 +146,7 @@ namespace LorneNo.Views
             internal void SetupSlaveIdText(TextBlock text)
             {
                 __that._component_32 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, uev ?? (uev = ApplySlaveIdBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ApplySlaveIdBindingHandler ?? (ApplySlaveIdBindingHandler = ApplySlaveIdBinding)));
             }
 
             internal Binding ApplySlaveIdBinding(Binding binding)
@@ -158,7 +158,7 @@ namespace LorneNo.Views
             {
                 __that._component_33 = panel;
                 Grid.SetRow(panel, 8);
-                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasModbus", FallbackValue = "Collapsed" }, uew ?? (uew = ApplyHasModbusBinding)));
+                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasModbus", FallbackValue = "Collapsed" }, ApplyHasModbusBindingHandler ?? (ApplyHasModbusBindingHandler = ApplyHasModbusBinding)));
             }
 
             internal Binding ApplyHasModbusBinding(Binding binding)
@@ -169,7 +169,7 @@ namespace LorneNo.Views
             internal void SetupProfibusAddressText(TextBlock text)
             {
                 __that._component_34 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, uex ?? (uex = ApplyProfibusAddressBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ApplyProfibusAddressBindingHandler ?? (ApplyProfibusAddressBindingHandler = ApplyProfibusAddressBinding)));
             }
 
             internal Binding ApplyProfibusAddressBinding(Binding binding)
@@ -180,7 +180,7 @@ namespace LorneNo.Views
             internal void SetupProcessDataSetNameText(TextBlock text)
             {
                 __that._component_35 = text;
-                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, uey ?? (uey = ApplyProcessDataSetNameBinding)));
+                text.SetBinding(TextBlock.TextProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay }, ApplyProcessDataSetNameBindingHandler ?? (ApplyProcessDataSetNameBindingHandler = ApplyProcessDataSetNameBinding)));
             }
 
             internal Binding ApplyProcessDataSetNameBinding(Binding binding)
@@ -192,7 +192,7 @@ namespace LorneNo.Views
             {
                 __that._component_36 = panel;
                 Grid.SetRow(panel, 9);
-                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasProfibus", FallbackValue = "Collapsed" }, uez ?? (uez = uil)));
+                panel.SetBinding(UIElement.VisibilityProperty, ApplyExtensions.BindingApply(new Binding { Mode = BindingMode.OneWay, Converter = FindConverter("VisibilityConverter"), ConverterParameter = "HasProfibus", FallbackValue = "Collapsed" }, XBind_ViewModel_HasProfibusHandler ?? (XBind_ViewModel_HasProfibusHandler = XBind_ViewModel_HasProfibus)));
             }
         }
     }

@@ -26,27 +26,27 @@ namespace LorneNo.Views
 			set => _columnGridSubject.ElementInstance = value;
 		}
 
-		private sealed partial class ans
+		private sealed partial class ReportViewLT10Bindings
 		{
 			internal global::LorneNo.Views.ReportViewLT10 __that;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler upw;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler upx;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler upy;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler upz;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqa;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqb;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqc;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqd;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqe;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqf;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqg;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqh;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqi;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqj;
-			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler uqk;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NominalCurrentLabelVisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NominalCurrentValueTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NominalCurrentPanelVisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler NominalFrequencyValueTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler AccuracyClassValueTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler MaxVoltageLabelVisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler MaxVoltageValueTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler MaxVoltagePanelVisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler MaxCurrentLabelVisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler MaxCurrentValueTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler MaxCurrentPanelVisibilityHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler DeviceNameTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler PrimaryVoltageTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler PrimaryVoltageUnitTextHandler;
+			internal global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_MainPageVM_AvailableModelsHandler;
 
 			[global::System.Runtime.CompilerServices.CompilerGenerated]
-			internal global::Microsoft.UI.Xaml.Data.Binding uso(global::Microsoft.UI.Xaml.Data.Binding ___b)
+			internal global::Microsoft.UI.Xaml.Data.Binding XBind_MainPageVM_AvailableModels(global::Microsoft.UI.Xaml.Data.Binding ___b)
 			{
 				return global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, __that, ___ctx => (___ctx is ReportViewLT10 ___tctx) && TryGetInstance_xBind_24(___tctx, out var instance) ? (true, instance) : ((false, null)), null, new string[] { "ViewModel.InputScaleSecondaryVoltage" });
 			}
@@ -244,7 +244,7 @@ namespace LorneNo.Views
 			set => _component_9_Holder.Instance = value;
 		}
 
-		partial class ans
+		partial class ReportViewLT10Bindings
 		{
 			private static bool TryGetInstance_xBind_10(global::LorneNo.Views.ReportViewLT10 ___tctx, out object o)
 			{

@@ -17,7 +17,7 @@ namespace LorneNo.Views
 {
     public sealed partial class ReportViewLT10 : UserControl
     {
-		private sealed partial class ans
+		private sealed partial class ReportViewLT10Bindings
 		{
 			[global::System.Runtime.CompilerServices.CompilerGenerated]
 			internal void BuildNominalCurrentLabel(global::Microsoft.UI.Xaml.Controls.TextBlock c36)
@@ -43,7 +43,7 @@ namespace LorneNo.Views
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 							FallbackValue = "Collapsed"
 						},
-						upw ?? (upw = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalCurrentLabelVisibility))
+						NominalCurrentLabelVisibilityHandler ?? (NominalCurrentLabelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalCurrentLabelVisibility))
 					));
 				// The base URI is set before CreationComplete, so that relative resource
 				// references resolve against this view's markup once the element is finalized.
@@ -79,7 +79,7 @@ namespace LorneNo.Views
 							// changed on the view flows back to the view model.
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						upx ?? (upx = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalCurrentValueText))
+						NominalCurrentValueTextHandler ?? (NominalCurrentValueTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalCurrentValueText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c37, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c37.CreationComplete();
@@ -111,7 +111,7 @@ namespace LorneNo.Views
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 							FallbackValue = "Collapsed"
 						},
-						upy ?? (upy = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalCurrentPanelVisibility))
+						NominalCurrentPanelVisibilityHandler ?? (NominalCurrentPanelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalCurrentPanelVisibility))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c39, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c39.CreationComplete();
@@ -138,7 +138,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						upz ?? (upz = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalFrequencyValueText))
+						NominalFrequencyValueTextHandler ?? (NominalFrequencyValueTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(NominalFrequencyValueText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c41, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c41.CreationComplete();
@@ -163,7 +163,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqa ?? (uqa = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(AccuracyClassValueText))
+						AccuracyClassValueTextHandler ?? (AccuracyClassValueTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(AccuracyClassValueText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c43, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c43.CreationComplete();
@@ -197,7 +197,7 @@ namespace LorneNo.Views
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 							FallbackValue = "Collapsed"
 						},
-						uqb ?? (uqb = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxVoltageLabelVisibility))
+						MaxVoltageLabelVisibilityHandler ?? (MaxVoltageLabelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxVoltageLabelVisibility))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c44, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c44.CreationComplete();
@@ -218,7 +218,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqc ?? (uqc = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxVoltageValueText))
+						MaxVoltageValueTextHandler ?? (MaxVoltageValueTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxVoltageValueText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c45, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c45.CreationComplete();
@@ -253,7 +253,7 @@ namespace LorneNo.Views
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 							FallbackValue = "Collapsed"
 						},
-						uqd ?? (uqd = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxVoltagePanelVisibility))
+						MaxVoltagePanelVisibilityHandler ?? (MaxVoltagePanelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxVoltagePanelVisibility))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c47, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c47.CreationComplete();
@@ -287,7 +287,7 @@ namespace LorneNo.Views
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 							FallbackValue = "Collapsed"
 						},
-						uqe ?? (uqe = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxCurrentLabelVisibility))
+						MaxCurrentLabelVisibilityHandler ?? (MaxCurrentLabelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxCurrentLabelVisibility))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c48, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c48.CreationComplete();
@@ -308,7 +308,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqf ?? (uqf = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxCurrentValueText))
+						MaxCurrentValueTextHandler ?? (MaxCurrentValueTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxCurrentValueText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c49, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c49.CreationComplete();
@@ -340,7 +340,7 @@ namespace LorneNo.Views
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay,
 							FallbackValue = "Collapsed"
 						},
-						uqg ?? (uqg = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxCurrentPanelVisibility))
+						MaxCurrentPanelVisibilityHandler ?? (MaxCurrentPanelVisibilityHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(MaxCurrentPanelVisibility))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c51, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c51.CreationComplete();
@@ -361,7 +361,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqh ?? (uqh = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(DeviceNameText))
+						DeviceNameTextHandler ?? (DeviceNameTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(DeviceNameText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c54, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c54.CreationComplete();
@@ -384,7 +384,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqi ?? (uqi = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(PrimaryVoltageText))
+						PrimaryVoltageTextHandler ?? (PrimaryVoltageTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(PrimaryVoltageText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c72, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c72.CreationComplete();
@@ -408,7 +408,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqj ?? (uqj = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(PrimaryVoltageUnitText))
+						PrimaryVoltageUnitTextHandler ?? (PrimaryVoltageUnitTextHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(PrimaryVoltageUnitText))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c73, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c73.CreationComplete();
@@ -431,7 +431,7 @@ namespace LorneNo.Views
 						{
 							Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay
 						},
-						uqk ?? (uqk = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(uso))
+						XBind_MainPageVM_AvailableModelsHandler ?? (XBind_MainPageVM_AvailableModelsHandler = new global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler(XBind_MainPageVM_AvailableModels))
 					));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c75, __baseUri_ReportViewLT10_e2b2f96c551c89a493252eeaff1044ca);
 				c75.CreationComplete();

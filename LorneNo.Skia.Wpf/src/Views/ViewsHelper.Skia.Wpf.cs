@@ -21,14 +21,14 @@ namespace LorneNo.Views
 		/// <summary>
 		/// Provides XBind bindings management for ProductionSettingsLQTView.
 		/// </summary>
-		private sealed partial class amj
+		private sealed partial class ProductionSettingsLQTViewBindings
 		{
 			#pragma warning disable 108 // new keyword hiding
 			/// <summary>
 			/// Wires the first numeric limit box. IsEnabled comes from EnabledConverter applied to
 			/// the view, and Value is bound both ways to CoreSettings.MiddleLimitOne.
 			/// </summary>
-			internal void rkl(global::CustomControls.NumericTextBox c239)
+			internal void XBind_ViewModel_CoreSettings_MiddleLimitOne(global::CustomControls.NumericTextBox c239)
 			#pragma warning restore 108
 			{
 				this.__that._component_60 = c239;
@@ -68,7 +68,7 @@ namespace LorneNo.Views
 					);
 				// The apply delegate is stored on first use and reused afterwards, so running this
 				// setup again reuses the same delegate instead of allocating a new one.
-				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.rdd ?? (this.rdd = NumericTextBox1_IsEnabled_BindingApply)));
+				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.NumericTextBox1_IsEnabled_BindingApplyHandler ?? (this.NumericTextBox1_IsEnabled_BindingApplyHandler = NumericTextBox1_IsEnabled_BindingApply)));
 				global::CustomControls.NumericTextBox NumericTextBox2 = c239;
 				global::Microsoft.UI.Xaml.DependencyProperty CustomControls_NumericTextBox_Value_Property = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -107,7 +107,7 @@ namespace LorneNo.Views
 					}
 					, new[] { "ViewModel.CoreSettings.MiddleLimitOne" }
 					);
-				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.rde ?? (this.rde = CustomControls_NumericTextBox_Value_BindingApply)));
+				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.CustomControls_NumericTextBox_Value_BindingApplyHandler ?? (this.CustomControls_NumericTextBox_Value_BindingApplyHandler = CustomControls_NumericTextBox_Value_BindingApply)));
 				// The base URI is set only after both bindings are attached. CreationComplete must
 				// come last, because it marks the control as fully built.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c239, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
@@ -118,7 +118,7 @@ namespace LorneNo.Views
 			/// Same wiring as the MiddleLimitOne box, but for MiddleLimitTwo. Its delegates are
 			/// cached separately.
 			/// </summary>
-			internal void rko(global::CustomControls.NumericTextBox c243)
+			internal void XBind_ViewModel_CoreSettings_MiddleLimitTwo(global::CustomControls.NumericTextBox c243)
 			#pragma warning restore 108
 			{
 				this.__that._component_61 = c243;
@@ -146,7 +146,7 @@ namespace LorneNo.Views
 					, null/* setter */
 					, null/* paths */
 					);
-				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.rdf ?? (this.rdf = NumericTextBox1_IsEnabled_BindingApply)));
+				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.NumericTextBox1_IsEnabled_BindingApplyHandler2 ?? (this.NumericTextBox1_IsEnabled_BindingApplyHandler2 = NumericTextBox1_IsEnabled_BindingApply)));
 				global::CustomControls.NumericTextBox NumericTextBox2 = c243;
 				global::Microsoft.UI.Xaml.DependencyProperty CustomControls_NumericTextBox_Value_Property = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -176,7 +176,7 @@ namespace LorneNo.Views
 					}
 					, new[] { "ViewModel.CoreSettings.MiddleLimitTwo" }
 					);
-				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.rdg ?? (this.rdg = CustomControls_NumericTextBox_Value_BindingApply)));
+				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.CustomControls_NumericTextBox_Value_BindingApplyHandler2 ?? (this.CustomControls_NumericTextBox_Value_BindingApplyHandler2 = CustomControls_NumericTextBox_Value_BindingApply)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c243, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
 				c243.CreationComplete();
 			}
@@ -184,7 +184,7 @@ namespace LorneNo.Views
 			/// <summary>
 			/// Same wiring, bound to UpperLimitOne.
 			/// </summary>
-			internal void rkr(global::CustomControls.NumericTextBox c247)
+			internal void XBind_ViewModel_CoreSettings_UpperLimitOne(global::CustomControls.NumericTextBox c247)
 			#pragma warning restore 108
 			{
 				this.__that._component_62 = c247;
@@ -212,7 +212,7 @@ namespace LorneNo.Views
 					, null/* setter */
 					, null/* paths */
 					);
-				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.rdh ?? (this.rdh = NumericTextBox1_IsEnabled_BindingApply)));
+				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.NumericTextBox1_IsEnabled_BindingApplyHandler3 ?? (this.NumericTextBox1_IsEnabled_BindingApplyHandler3 = NumericTextBox1_IsEnabled_BindingApply)));
 				global::CustomControls.NumericTextBox NumericTextBox2 = c247;
 				global::Microsoft.UI.Xaml.DependencyProperty CustomControls_NumericTextBox_Value_Property = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -242,7 +242,7 @@ namespace LorneNo.Views
 					}
 					, new[] { "ViewModel.CoreSettings.UpperLimitOne" }
 					);
-				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.rdi ?? (this.rdi = CustomControls_NumericTextBox_Value_BindingApply)));
+				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.CustomControls_NumericTextBox_Value_BindingApplyHandler3 ?? (this.CustomControls_NumericTextBox_Value_BindingApplyHandler3 = CustomControls_NumericTextBox_Value_BindingApply)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c247, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
 				c247.CreationComplete();
 			}
@@ -251,7 +251,7 @@ namespace LorneNo.Views
 			/// Same wiring, bound to UpperLimitTwo. Nothing in these four methods enforces an order
 			/// between the middle and upper limits; each box writes its own value independently.
 			/// </summary>
-			internal void rku(global::CustomControls.NumericTextBox c251)
+			internal void XBind_ViewModel_CoreSettings_UpperLimitTwo(global::CustomControls.NumericTextBox c251)
 			#pragma warning restore 108
 			{
 				this.__that._component_63 = c251;
@@ -279,7 +279,7 @@ namespace LorneNo.Views
 					, null/* setter */
 					, null/* paths */
 					);
-				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.rdj ?? (this.rdj = NumericTextBox1_IsEnabled_BindingApply)));
+				NumericTextBox1.SetBinding(NumericTextBox1_IsEnabled_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding1, this.NumericTextBox1_IsEnabled_BindingApplyHandler4 ?? (this.NumericTextBox1_IsEnabled_BindingApplyHandler4 = NumericTextBox1_IsEnabled_BindingApply)));
 				global::CustomControls.NumericTextBox NumericTextBox2 = c251;
 				global::Microsoft.UI.Xaml.DependencyProperty CustomControls_NumericTextBox_Value_Property = global::CustomControls.NumericTextBox.ValueProperty;
 				global::Microsoft.UI.Xaml.Data.Binding binding2 = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -309,7 +309,7 @@ namespace LorneNo.Views
 					}
 					, new[] { "ViewModel.CoreSettings.UpperLimitTwo" }
 					);
-				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.rdk ?? (this.rdk = CustomControls_NumericTextBox_Value_BindingApply)));
+				NumericTextBox2.SetBinding(CustomControls_NumericTextBox_Value_Property, global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(binding2, this.CustomControls_NumericTextBox_Value_BindingApplyHandler4 ?? (this.CustomControls_NumericTextBox_Value_BindingApplyHandler4 = CustomControls_NumericTextBox_Value_BindingApply)));
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c251, __baseUri_ProductionSettingsLQTView_72fd26b739a4983ea800ad405b26f642);
 				c251.CreationComplete();
 			}
@@ -319,7 +319,7 @@ namespace LorneNo.Views
 			/// binding is OneWay with no setter, so anything typed into the box never reaches the
 			/// view model.
 			/// </summary>
-			internal void rkx(global::Microsoft.UI.Xaml.Controls.TextBox c256)
+			internal void XBind_ViewModel_CoreSettings_CoreMonitorMode(global::Microsoft.UI.Xaml.Controls.TextBox c256)
 			#pragma warning restore 108
 			{
 				this.__that._component_64 = c256;
@@ -328,7 +328,7 @@ namespace LorneNo.Views
 					global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, 
 					global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApply(
 						new global::Microsoft.UI.Xaml.Data.Binding() { Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay, Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TranslationConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::LorneNo.Skia.Wpf.GlobalStaticResources.__ParseContext_) }, 
-						this.rdl ?? (this.rdl = 
+						this.XBind_ViewModel_CoreSettings_CoreMonitorModeHandler ?? (this.XBind_ViewModel_CoreSettings_CoreMonitorModeHandler = 
 							___b => global::Uno.UI.Xaml.BindingHelper.SetBindingXBindProvider(___b, 
 								__that, 
 								___ctx => 
@@ -357,7 +357,7 @@ namespace LorneNo.Views
 				c256.CreationComplete();
 			}
 			#pragma warning disable 108 // new keyword hiding
-			internal void rkz(global::LorneNo.Views.ProductionSettingsLQTView c265)
+			internal void Setup_component_65(global::LorneNo.Views.ProductionSettingsLQTView c265)
 			#pragma warning restore 108
 			{
 				this.__that._component_65 = c265;
@@ -377,7 +377,7 @@ namespace LorneNo.Views
 			}
 			// Event Handlers
 
-			internal void rla(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+			internal void UpdateBindingsOnLoading(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{
 				// Update re-reads every binding, including the OneTime IsEnabled ones.
 				// UpdateResources then refreshes the resource-based values, so both run together.
@@ -391,7 +391,7 @@ namespace LorneNo.Views
 		/// screen alive. Once the view is collected, Target is null, the cast yields null and the
 		/// `?.` call does nothing, so a late selection change is dropped without an exception.
 		/// </summary>
-		private sealed class amk
+		private sealed class SelectionChanged_InputConnectionSelection_Forwarder
 		{
 			/// <summary>
 			/// Must be set before the handler is attached. A null field here would throw on the
@@ -399,97 +399,97 @@ namespace LorneNo.Views
 			/// </summary>
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_InputConnectionSelection_That;
 
-			internal void rlb(object InputConnectionSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs InputConnectionSelection_e)
+			internal void Forward_InputConnectionSelection(object InputConnectionSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs InputConnectionSelection_e)
 			{
 				(SelectionChanged_InputConnectionSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.InputConnectionSelection(InputConnectionSelection_sender, InputConnectionSelection_e);
 			}
 		}
 
-		private sealed class aml
+		private sealed class SelectionChanged_LedProfileSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_LedProfileSelection_That;
 
-			internal void rlc(object LedProfileSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs LedProfileSelection_e)
+			internal void Forward_LedProfileSelection(object LedProfileSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs LedProfileSelection_e)
 			{
 				(SelectionChanged_LedProfileSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.LedProfileSelection(LedProfileSelection_sender, LedProfileSelection_e);
 			}
 		}
 
-		private sealed class amm
+		private sealed class SelectionChanged_ModbusInterfaceActiveSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_ModbusInterfaceActiveSelection_That;
 
-			internal void rld(object ModbusInterfaceActiveSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusInterfaceActiveSelection_e)
+			internal void Forward_ModbusInterfaceActiveSelection(object ModbusInterfaceActiveSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs ModbusInterfaceActiveSelection_e)
 			{
 				(SelectionChanged_ModbusInterfaceActiveSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.ModbusInterfaceActiveSelection(ModbusInterfaceActiveSelection_sender, ModbusInterfaceActiveSelection_e);
 			}
 		}
 
-		private sealed class amn
+		private sealed class SelectionChanged_UserSettingsSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_UserSettingsSelection_That;
 
-			internal void rle(object UserSettingsSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs UserSettingsSelection_e)
+			internal void Forward_UserSettingsSelection(object UserSettingsSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs UserSettingsSelection_e)
 			{
 				(SelectionChanged_UserSettingsSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.UserSettingsSelection(UserSettingsSelection_sender, UserSettingsSelection_e);
 			}
 		}
 
-		private sealed class amo
+		private sealed class SelectionChanged_AdcSampleRateSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AdcSampleRateSelection_That;
 
-			internal void rlf(object AdcSampleRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AdcSampleRateSelection_e)
+			internal void Forward_AdcSampleRateSelection(object AdcSampleRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AdcSampleRateSelection_e)
 			{
 				(SelectionChanged_AdcSampleRateSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.AdcSampleRateSelection(AdcSampleRateSelection_sender, AdcSampleRateSelection_e);
 			}
 		}
 
-		private sealed class amp
+		private sealed class SelectionChanged_AcMeasureUpdateRateSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AcMeasureUpdateRateSelection_That;
 
-			internal void rlg(object AcMeasureUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AcMeasureUpdateRateSelection_e)
+			internal void Forward_AcMeasureUpdateRateSelection(object AcMeasureUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AcMeasureUpdateRateSelection_e)
 			{
 				(SelectionChanged_AcMeasureUpdateRateSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.AcMeasureUpdateRateSelection(AcMeasureUpdateRateSelection_sender, AcMeasureUpdateRateSelection_e);
 			}
 		}
 
-		private sealed class amq
+		private sealed class SelectionChanged_AnalogOutputUpdateRateSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_AnalogOutputUpdateRateSelection_That;
 
-			internal void rlh(object AnalogOutputUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AnalogOutputUpdateRateSelection_e)
+			internal void Forward_AnalogOutputUpdateRateSelection(object AnalogOutputUpdateRateSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs AnalogOutputUpdateRateSelection_e)
 			{
 				(SelectionChanged_AnalogOutputUpdateRateSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.AnalogOutputUpdateRateSelection(AnalogOutputUpdateRateSelection_sender, AnalogOutputUpdateRateSelection_e);
 			}
 		}
 
-		private sealed class amr
+		private sealed class SelectionChanged_OutputInterfaceSCOMSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_OutputInterfaceSCOMSelection_That;
 
-			internal void rli(object OutputInterfaceSCOMSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceSCOMSelection_e)
+			internal void Forward_OutputInterfaceSCOMSelection(object OutputInterfaceSCOMSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceSCOMSelection_e)
 			{
 				(SelectionChanged_OutputInterfaceSCOMSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.OutputInterfaceSCOMSelection(OutputInterfaceSCOMSelection_sender, OutputInterfaceSCOMSelection_e);
 			}
 		}
 
-		private sealed class ams
+		private sealed class SelectionChanged_OutputInterfaceAnalogSelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_OutputInterfaceAnalogSelection_That;
 
-			internal void rlj(object OutputInterfaceAnalogSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceAnalogSelection_e)
+			internal void Forward_OutputInterfaceAnalogSelection(object OutputInterfaceAnalogSelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceAnalogSelection_e)
 			{
 				(SelectionChanged_OutputInterfaceAnalogSelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.OutputInterfaceAnalogSelection(OutputInterfaceAnalogSelection_sender, OutputInterfaceAnalogSelection_e);
 			}
 		}
 
-		private sealed class amt
+		private sealed class SelectionChanged_OutputInterfaceBinarySelection_Forwarder
 		{
 			public global::Uno.UI.DataBinding.ManagedWeakReference SelectionChanged_OutputInterfaceBinarySelection_That;
 
-			internal void rlk(object OutputInterfaceBinarySelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceBinarySelection_e)
+			internal void Forward_OutputInterfaceBinarySelection(object OutputInterfaceBinarySelection_sender, global::Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs OutputInterfaceBinarySelection_e)
 			{
 				(SelectionChanged_OutputInterfaceBinarySelection_That.Target as global::LorneNo.Views.ProductionSettingsLQTView)?.OutputInterfaceBinarySelection(OutputInterfaceBinarySelection_sender, OutputInterfaceBinarySelection_e);
 			}

@@ -3,13 +3,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 	public sealed partial class ModbusMapping001 : Microsoft.UI.Xaml.Controls.UserControl
 	{
 		[global::System.Serializable]
-		private sealed partial class aoo
+		private sealed partial class ModbusMapping001Bindings
 		{
 			/// <summary>
 			/// Puts a value Border in the grid at row 9, column 1. Column 1 holds the framed value
 			/// cells, so every row pairs a label in another column with the value shown here.
 			/// </summary>
-			internal void ygp(global::Microsoft.UI.Xaml.Controls.Border c176)
+			internal void Setup_Border_c176(global::Microsoft.UI.Xaml.Controls.Border c176)
 			{
 				// Each Border method sets row, column and base URI before calling
 				// CreationComplete, and that order must be kept. Attached properties set after
@@ -33,7 +33,7 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 			/// both. Its placement therefore depends on its parent, not on a grid position set
 			/// here.
 			/// </summary>
-			internal void ygq(global::Microsoft.UI.Xaml.Controls.TextBlock c177)
+			internal void Setup_TextBlock_c177(global::Microsoft.UI.Xaml.Controls.TextBlock c177)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c177, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				// The TextBlock gets no position of its own, so completing it right after setting
@@ -41,7 +41,7 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c177.CreationComplete();
 			}
 
-			internal void ygr(global::Microsoft.UI.Xaml.Controls.Border c178)
+			internal void Setup_Border_c178(global::Microsoft.UI.Xaml.Controls.Border c178)
 			{
 				// Row 10, column 1. Border rows rise by one per method from 9 through 40, apart
 				// from the gap at 13. A Border and the TextBlock handled right after it form one
@@ -52,13 +52,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c178.CreationComplete();
 			}
 
-			internal void ygs(global::Microsoft.UI.Xaml.Controls.TextBlock c179)
+			internal void Setup_TextBlock_c179(global::Microsoft.UI.Xaml.Controls.TextBlock c179)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c179, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c179.CreationComplete();
 			}
 
-			internal void ygt(global::Microsoft.UI.Xaml.Controls.Border c180)
+			internal void Setup_Border_c180(global::Microsoft.UI.Xaml.Controls.Border c180)
 			{
 				// Row 11, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c180, 11);
@@ -67,13 +67,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c180.CreationComplete();
 			}
 
-			internal void ygu(global::Microsoft.UI.Xaml.Controls.TextBlock c181)
+			internal void Setup_TextBlock_c181(global::Microsoft.UI.Xaml.Controls.TextBlock c181)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c181, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c181.CreationComplete();
 			}
 
-			internal void ygv(global::Microsoft.UI.Xaml.Controls.Border c182)
+			internal void Setup_Border_c182(global::Microsoft.UI.Xaml.Controls.Border c182)
 			{
 				// Row 12, column 1, the last row before the skipped row 13.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c182, 12);
@@ -82,13 +82,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c182.CreationComplete();
 			}
 
-			internal void ygw(global::Microsoft.UI.Xaml.Controls.TextBlock c183)
+			internal void Setup_TextBlock_c183(global::Microsoft.UI.Xaml.Controls.TextBlock c183)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c183, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c183.CreationComplete();
 			}
 
-			internal void ygx(global::Microsoft.UI.Xaml.Controls.Border c184)
+			internal void Setup_Border_c184(global::Microsoft.UI.Xaml.Controls.Border c184)
 			{
 				// Row 13 gets no Border in this class: row 12 is followed by row 14. Code that
 				// counts rows by index must allow for this, and adding a Border for row 13 means
@@ -99,13 +99,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c184.CreationComplete();
 			}
 
-			internal void ygy(global::Microsoft.UI.Xaml.Controls.TextBlock c185)
+			internal void Setup_TextBlock_c185(global::Microsoft.UI.Xaml.Controls.TextBlock c185)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c185, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c185.CreationComplete();
 			}
 
-			internal void ygz(global::Microsoft.UI.Xaml.Controls.Border c186)
+			internal void Setup_Border_c186(global::Microsoft.UI.Xaml.Controls.Border c186)
 			{
 				// Row 15, column 1. From here the rows run without a gap up to 40.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c186, 15);
@@ -114,13 +114,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c186.CreationComplete();
 			}
 
-			internal void yha(global::Microsoft.UI.Xaml.Controls.TextBlock c187)
+			internal void Setup_TextBlock_c187(global::Microsoft.UI.Xaml.Controls.TextBlock c187)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c187, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c187.CreationComplete();
 			}
 
-			internal void yhb(global::Microsoft.UI.Xaml.Controls.Border c188)
+			internal void Setup_Border_c188(global::Microsoft.UI.Xaml.Controls.Border c188)
 			{
 				// Row 16, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c188, 16);
@@ -129,13 +129,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c188.CreationComplete();
 			}
 
-			internal void yhc(global::Microsoft.UI.Xaml.Controls.TextBlock c189)
+			internal void Setup_TextBlock_c189(global::Microsoft.UI.Xaml.Controls.TextBlock c189)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c189, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c189.CreationComplete();
 			}
 
-			internal void yhd(global::Microsoft.UI.Xaml.Controls.Border c190)
+			internal void Setup_Border_c190(global::Microsoft.UI.Xaml.Controls.Border c190)
 			{
 				// Row 17, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c190, 17);
@@ -144,13 +144,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c190.CreationComplete();
 			}
 
-			internal void yhe(global::Microsoft.UI.Xaml.Controls.TextBlock c191)
+			internal void Setup_TextBlock_c191(global::Microsoft.UI.Xaml.Controls.TextBlock c191)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c191, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c191.CreationComplete();
 			}
 
-			internal void yhf(global::Microsoft.UI.Xaml.Controls.Border c192)
+			internal void Setup_Border_c192(global::Microsoft.UI.Xaml.Controls.Border c192)
 			{
 				// Row 18, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c192, 18);
@@ -159,13 +159,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c192.CreationComplete();
 			}
 
-			internal void yhg(global::Microsoft.UI.Xaml.Controls.TextBlock c193)
+			internal void Setup_TextBlock_c193(global::Microsoft.UI.Xaml.Controls.TextBlock c193)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c193, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c193.CreationComplete();
 			}
 
-			internal void yhh(global::Microsoft.UI.Xaml.Controls.Border c194)
+			internal void Setup_Border_c194(global::Microsoft.UI.Xaml.Controls.Border c194)
 			{
 				// Row 19, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c194, 19);
@@ -174,13 +174,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c194.CreationComplete();
 			}
 
-			internal void yhi(global::Microsoft.UI.Xaml.Controls.TextBlock c195)
+			internal void Setup_TextBlock_c195(global::Microsoft.UI.Xaml.Controls.TextBlock c195)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c195, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c195.CreationComplete();
 			}
 
-			internal void yhj(global::Microsoft.UI.Xaml.Controls.Border c196)
+			internal void Setup_Border_c196(global::Microsoft.UI.Xaml.Controls.Border c196)
 			{
 				// Row 20, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c196, 20);
@@ -189,13 +189,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c196.CreationComplete();
 			}
 
-			internal void yhk(global::Microsoft.UI.Xaml.Controls.TextBlock c197)
+			internal void Setup_TextBlock_c197(global::Microsoft.UI.Xaml.Controls.TextBlock c197)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c197, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c197.CreationComplete();
 			}
 
-			internal void yhl(global::Microsoft.UI.Xaml.Controls.Border c198)
+			internal void Setup_Border_c198(global::Microsoft.UI.Xaml.Controls.Border c198)
 			{
 				// Row 21, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c198, 21);
@@ -204,13 +204,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c198.CreationComplete();
 			}
 
-			internal void yhm(global::Microsoft.UI.Xaml.Controls.TextBlock c199)
+			internal void Setup_TextBlock_c199(global::Microsoft.UI.Xaml.Controls.TextBlock c199)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c199, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c199.CreationComplete();
 			}
 
-			internal void yhn(global::Microsoft.UI.Xaml.Controls.Border c200)
+			internal void Setup_Border_c200(global::Microsoft.UI.Xaml.Controls.Border c200)
 			{
 				// Row 22, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c200, 22);
@@ -219,13 +219,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c200.CreationComplete();
 			}
 
-			internal void yho(global::Microsoft.UI.Xaml.Controls.TextBlock c201)
+			internal void Setup_TextBlock_c201(global::Microsoft.UI.Xaml.Controls.TextBlock c201)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c201, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c201.CreationComplete();
 			}
 
-			internal void yhp(global::Microsoft.UI.Xaml.Controls.Border c202)
+			internal void Setup_Border_c202(global::Microsoft.UI.Xaml.Controls.Border c202)
 			{
 				// Row 23, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c202, 23);
@@ -234,13 +234,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c202.CreationComplete();
 			}
 
-			internal void yhq(global::Microsoft.UI.Xaml.Controls.TextBlock c203)
+			internal void Setup_TextBlock_c203(global::Microsoft.UI.Xaml.Controls.TextBlock c203)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c203, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c203.CreationComplete();
 			}
 
-			internal void yhr(global::Microsoft.UI.Xaml.Controls.Border c204)
+			internal void Setup_Border_c204(global::Microsoft.UI.Xaml.Controls.Border c204)
 			{
 				// Row 24, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c204, 24);
@@ -249,13 +249,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c204.CreationComplete();
 			}
 
-			internal void yhs(global::Microsoft.UI.Xaml.Controls.TextBlock c205)
+			internal void Setup_TextBlock_c205(global::Microsoft.UI.Xaml.Controls.TextBlock c205)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c205, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c205.CreationComplete();
 			}
 
-			internal void yht(global::Microsoft.UI.Xaml.Controls.Border c206)
+			internal void Setup_Border_c206(global::Microsoft.UI.Xaml.Controls.Border c206)
 			{
 				// Row 25, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c206, 25);
@@ -264,13 +264,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c206.CreationComplete();
 			}
 
-			internal void yhu(global::Microsoft.UI.Xaml.Controls.TextBlock c207)
+			internal void Setup_TextBlock_c207(global::Microsoft.UI.Xaml.Controls.TextBlock c207)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c207, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c207.CreationComplete();
 			}
 
-			internal void yhv(global::Microsoft.UI.Xaml.Controls.Border c208)
+			internal void Setup_Border_c208(global::Microsoft.UI.Xaml.Controls.Border c208)
 			{
 				// Row 26, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c208, 26);
@@ -279,13 +279,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c208.CreationComplete();
 			}
 
-			internal void yhw(global::Microsoft.UI.Xaml.Controls.TextBlock c209)
+			internal void Setup_TextBlock_c209(global::Microsoft.UI.Xaml.Controls.TextBlock c209)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c209, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c209.CreationComplete();
 			}
 
-			internal void yhx(global::Microsoft.UI.Xaml.Controls.Border c210)
+			internal void Setup_Border_c210(global::Microsoft.UI.Xaml.Controls.Border c210)
 			{
 				// Row 27, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c210, 27);
@@ -294,13 +294,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c210.CreationComplete();
 			}
 
-			internal void yhy(global::Microsoft.UI.Xaml.Controls.TextBlock c211)
+			internal void Setup_TextBlock_c211(global::Microsoft.UI.Xaml.Controls.TextBlock c211)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c211, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c211.CreationComplete();
 			}
 
-			internal void yhz(global::Microsoft.UI.Xaml.Controls.Border c212)
+			internal void Setup_Border_c212(global::Microsoft.UI.Xaml.Controls.Border c212)
 			{
 				// Row 28, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c212, 28);
@@ -309,13 +309,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c212.CreationComplete();
 			}
 
-			internal void yia(global::Microsoft.UI.Xaml.Controls.TextBlock c213)
+			internal void Setup_TextBlock_c213(global::Microsoft.UI.Xaml.Controls.TextBlock c213)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c213, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c213.CreationComplete();
 			}
 
-			internal void yib(global::Microsoft.UI.Xaml.Controls.Border c214)
+			internal void Setup_Border_c214(global::Microsoft.UI.Xaml.Controls.Border c214)
 			{
 				// Row 29, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c214, 29);
@@ -324,13 +324,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c214.CreationComplete();
 			}
 
-			internal void yic(global::Microsoft.UI.Xaml.Controls.TextBlock c215)
+			internal void Setup_TextBlock_c215(global::Microsoft.UI.Xaml.Controls.TextBlock c215)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c215, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c215.CreationComplete();
 			}
 
-			internal void yid(global::Microsoft.UI.Xaml.Controls.Border c216)
+			internal void Setup_Border_c216(global::Microsoft.UI.Xaml.Controls.Border c216)
 			{
 				// Row 30, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c216, 30);
@@ -339,13 +339,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c216.CreationComplete();
 			}
 
-			internal void yie(global::Microsoft.UI.Xaml.Controls.TextBlock c217)
+			internal void Setup_TextBlock_c217(global::Microsoft.UI.Xaml.Controls.TextBlock c217)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c217, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c217.CreationComplete();
 			}
 
-			internal void yif(global::Microsoft.UI.Xaml.Controls.Border c218)
+			internal void Setup_Border_c218(global::Microsoft.UI.Xaml.Controls.Border c218)
 			{
 				// Row 31, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c218, 31);
@@ -354,13 +354,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c218.CreationComplete();
 			}
 
-			internal void yig(global::Microsoft.UI.Xaml.Controls.TextBlock c219)
+			internal void Setup_TextBlock_c219(global::Microsoft.UI.Xaml.Controls.TextBlock c219)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c219, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c219.CreationComplete();
 			}
 
-			internal void yih(global::Microsoft.UI.Xaml.Controls.Border c220)
+			internal void Setup_Border_c220(global::Microsoft.UI.Xaml.Controls.Border c220)
 			{
 				// Row 32, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c220, 32);
@@ -369,13 +369,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c220.CreationComplete();
 			}
 
-			internal void yii(global::Microsoft.UI.Xaml.Controls.TextBlock c221)
+			internal void Setup_TextBlock_c221(global::Microsoft.UI.Xaml.Controls.TextBlock c221)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c221, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c221.CreationComplete();
 			}
 
-			internal void yij(global::Microsoft.UI.Xaml.Controls.Border c222)
+			internal void Setup_Border_c222(global::Microsoft.UI.Xaml.Controls.Border c222)
 			{
 				// Row 33, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c222, 33);
@@ -384,13 +384,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c222.CreationComplete();
 			}
 
-			internal void yik(global::Microsoft.UI.Xaml.Controls.TextBlock c223)
+			internal void Setup_TextBlock_c223(global::Microsoft.UI.Xaml.Controls.TextBlock c223)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c223, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c223.CreationComplete();
 			}
 
-			internal void yil(global::Microsoft.UI.Xaml.Controls.Border c224)
+			internal void Setup_Border_c224(global::Microsoft.UI.Xaml.Controls.Border c224)
 			{
 				// Row 34, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c224, 34);
@@ -399,13 +399,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c224.CreationComplete();
 			}
 
-			internal void yim(global::Microsoft.UI.Xaml.Controls.TextBlock c225)
+			internal void Setup_TextBlock_c225(global::Microsoft.UI.Xaml.Controls.TextBlock c225)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c225, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c225.CreationComplete();
 			}
 
-			internal void yin(global::Microsoft.UI.Xaml.Controls.Border c226)
+			internal void Setup_Border_c226(global::Microsoft.UI.Xaml.Controls.Border c226)
 			{
 				// Row 35, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c226, 35);
@@ -414,13 +414,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c226.CreationComplete();
 			}
 
-			internal void yio(global::Microsoft.UI.Xaml.Controls.TextBlock c227)
+			internal void Setup_TextBlock_c227(global::Microsoft.UI.Xaml.Controls.TextBlock c227)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c227, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c227.CreationComplete();
 			}
 
-			internal void yip(global::Microsoft.UI.Xaml.Controls.Border c228)
+			internal void Setup_Border_c228(global::Microsoft.UI.Xaml.Controls.Border c228)
 			{
 				// Row 36, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c228, 36);
@@ -429,13 +429,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c228.CreationComplete();
 			}
 
-			internal void yiq(global::Microsoft.UI.Xaml.Controls.TextBlock c229)
+			internal void Setup_TextBlock_c229(global::Microsoft.UI.Xaml.Controls.TextBlock c229)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c229, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c229.CreationComplete();
 			}
 
-			internal void yir(global::Microsoft.UI.Xaml.Controls.Border c230)
+			internal void Setup_Border_c230(global::Microsoft.UI.Xaml.Controls.Border c230)
 			{
 				// Row 37, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c230, 37);
@@ -444,13 +444,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c230.CreationComplete();
 			}
 
-			internal void yis(global::Microsoft.UI.Xaml.Controls.TextBlock c231)
+			internal void Setup_TextBlock_c231(global::Microsoft.UI.Xaml.Controls.TextBlock c231)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c231, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c231.CreationComplete();
 			}
 
-			internal void yit(global::Microsoft.UI.Xaml.Controls.Border c232)
+			internal void Setup_Border_c232(global::Microsoft.UI.Xaml.Controls.Border c232)
 			{
 				// Row 38, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c232, 38);
@@ -459,13 +459,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c232.CreationComplete();
 			}
 
-			internal void yiu(global::Microsoft.UI.Xaml.Controls.TextBlock c233)
+			internal void Setup_TextBlock_c233(global::Microsoft.UI.Xaml.Controls.TextBlock c233)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c233, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c233.CreationComplete();
 			}
 
-			internal void yiv(global::Microsoft.UI.Xaml.Controls.Border c234)
+			internal void Setup_Border_c234(global::Microsoft.UI.Xaml.Controls.Border c234)
 			{
 				// Row 39, column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c234, 39);
@@ -474,13 +474,13 @@ namespace LorneNo.Views.ModbusViews.ModbusMappings
 				c234.CreationComplete();
 			}
 
-			internal void yiw(global::Microsoft.UI.Xaml.Controls.TextBlock c235)
+			internal void Setup_TextBlock_c235(global::Microsoft.UI.Xaml.Controls.TextBlock c235)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c235, __baseUri_ModbusMapping001_f01c0ce006491021667e203db46d549e);
 				c235.CreationComplete();
 			}
 
-			internal void yix(global::Microsoft.UI.Xaml.Controls.Border c236)
+			internal void Setup_Border_c236(global::Microsoft.UI.Xaml.Controls.Border c236)
 			{
 				// Row 40, column 1, the highest row index in this class. The grid needs at least
 				// 41 row definitions (indices 0 to 40) for this cell to show on its own row. With
