@@ -4,7 +4,7 @@ namespace LorneNo.Skia.Wpf.__Resources {
 
 	internal partial class _CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc_CustomCheckBoxStyleRDSC0
 	{
-		private sealed partial class agc // Visual State Groups
+		private sealed partial class CustomCheckBoxStyleRDSC0Bindings // Visual State Groups
 		{
 			internal void Visual_IndeterminateDisabled(global::Microsoft.UI.Xaml.VisualState c165)
 			{

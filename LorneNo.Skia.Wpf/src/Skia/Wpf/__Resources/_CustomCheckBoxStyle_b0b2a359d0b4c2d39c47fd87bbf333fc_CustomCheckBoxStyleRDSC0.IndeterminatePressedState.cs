@@ -2,9 +2,9 @@ namespace LorneNo.Skia.Wpf.__Resources
 {
 	internal partial class _CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc_CustomCheckBoxStyleRDSC0
 	{
-		sealed partial class agc
+		sealed partial class CustomCheckBoxStyleRDSC0Bindings
 		{
-			internal void hsq(global::Microsoft.UI.Xaml.VisualState c149)
+			internal void Setup_IndeterminatePressed(global::Microsoft.UI.Xaml.VisualState c149)
 			{
 				// The state is registered in the name scope before its storyboard exists, so
 				// lookups by "IndeterminatePressed" succeed even while the build is still

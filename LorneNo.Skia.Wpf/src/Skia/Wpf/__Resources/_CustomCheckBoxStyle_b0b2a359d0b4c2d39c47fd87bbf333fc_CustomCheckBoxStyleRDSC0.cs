@@ -7,7 +7,7 @@ namespace LorneNo.Skia.Wpf.__Resources
 
 	internal partial class _CustomCheckBoxStyle_b0b2a359d0b4c2d39c47fd87bbf333fc_CustomCheckBoxStyleRDSC0
 	{
-		private sealed partial class agc
+		private sealed partial class CustomCheckBoxStyleRDSC0Bindings
 		{
 			#region CheckedPressed @ (88,19) 
 
@@ -16,7 +16,7 @@ namespace LorneNo.Skia.Wpf.__Resources
 			/// background, border, box outline, fill and check mark to the theme's pressed colours,
 			/// the outline thickness to the checked value, and check mark opacity to 1.
 			/// </summary>
-			internal void hqj(global::Microsoft.UI.Xaml.VisualState c88)
+			internal void Setup_CheckedPressed(global::Microsoft.UI.Xaml.VisualState c88)
 			{
 				// The state is registered in the name scope before its storyboard exists, so
 				// lookups by name succeed even though the body is built lazily.
