@@ -43,7 +43,7 @@ namespace LorneNo
 {
 	public sealed partial class MainPage : global::Microsoft.UI.Xaml.Controls.Page, global::LorneNo.Core.Business.IMainPageController
 	{
-		private sealed partial class @at
+		private sealed partial class MainPageBindings
 		{
 			/// <summary>
 			/// Sets up the PROFIBUS menu entry. The steps are: record it as a component, register

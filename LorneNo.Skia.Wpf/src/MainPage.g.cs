@@ -628,7 +628,7 @@ namespace LorneNo
 			o = sub1.ShowLoadingIndication;
 			return true;
 		}
-		private sealed partial class @at
+		private sealed partial class MainPageBindings
 		{
 			internal global::LorneNo.MainPage __that;
 			internal global::LorneNo.MainPage nameScopeOwner2;

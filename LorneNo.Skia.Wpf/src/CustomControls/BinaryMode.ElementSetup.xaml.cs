@@ -4,7 +4,7 @@ namespace CustomControls
 {
     public sealed partial class BinaryMode : global::Microsoft.UI.Xaml.Controls.UserControl
     {
-        private sealed partial class j
+        private sealed partial class BinaryModeBindings2
         {
             /// <summary>
             /// Each handler below finishes one element built for this control. The base URI is set
@@ -219,7 +219,7 @@ namespace CustomControls
                 c110.CreationComplete();
             }
         }
-        private sealed partial class k
+        private sealed partial class BinaryModeBindings
         {
             public global::CustomControls.BinaryMode __that;
             /// <summary>
@@ -237,10 +237,10 @@ namespace CustomControls
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_UnitHandler2;
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ThresholdThreePropertyHandler;
             public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_UnitHandler3;
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bgl;
-            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler bgm;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_ThresholdFourPropertyHandler;
+            public global::Uno.UI.Helpers.Xaml.ApplyExtensions.BindingApplyHandler XBind_UnitHandler4;
 
-            public k()
+            public BinaryModeBindings()
             {
             }
 
