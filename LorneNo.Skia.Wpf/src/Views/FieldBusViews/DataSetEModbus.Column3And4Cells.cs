@@ -41,7 +41,7 @@ namespace LorneNo.Views.FieldBusViews
 	{
 		private sealed partial class DataSetEModbusBindings
 		{
-			internal void adbn(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row28_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				// Each TextBlock is the child of the Border set up next to it. The TextBlock takes
 				// no Grid row or column of its own, because its Border is what the Grid positions.
@@ -53,7 +53,7 @@ namespace LorneNo.Views.FieldBusViews
 			/// one that places row 47 repeat this pattern one row at a time. Each must keep a
 			/// distinct row, or two cells overlap in the same slot.
 			/// </summary>
-			internal void adbo(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row28_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				// Row and column are attached properties read by the parent Grid. They take effect
 				// only while this Border is a direct child of that Grid.
@@ -66,223 +66,223 @@ namespace LorneNo.Views.FieldBusViews
 				// final grid slot.
 				border.CreationComplete();
 			}
-			internal void adbp(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row29_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adbq(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row29_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 29);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adbr(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row30_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adbs(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row30_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 30);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adbt(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row31_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adbu(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row31_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 31);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adbv(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row32_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adbw(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row32_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 32);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adbx(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row33_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adby(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row33_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 33);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adbz(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row34_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adca(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row34_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 34);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcb(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row35_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcc(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row35_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 35);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcd(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row36_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adce(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row36_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 36);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcf(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row37_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcg(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row37_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 37);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adch(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row38_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adci(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row38_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 38);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcj(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row39_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adck(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row39_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 39);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcl(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row40_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcm(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row40_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 40);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcn(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row41_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adco(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row41_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 41);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcp(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row42_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcq(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row42_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 42);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcr(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row43_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcs(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row43_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 43);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adct(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row44_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcu(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row44_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 44);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcv(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row45_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcw(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row45_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 45);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcx(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row46_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adcy(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row46_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 46);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void adcz(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row47_Col3(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
@@ -292,7 +292,7 @@ namespace LorneNo.Views.FieldBusViews
 			/// the data set means the Grid also needs enough row definitions, or the extra cells
 			/// clamp onto the last row.
 			/// </summary>
-			internal void adda(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row47_Col3(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 47);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 3);
@@ -303,7 +303,7 @@ namespace LorneNo.Views.FieldBusViews
 			/// Text of the fifth column's header cell. It is the only cell in this part that gets
 			/// an x:Uid, so it is the only one whose text is localized.
 			/// </summary>
-			internal void addb(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row1_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				// The x:Uid ties this header to the "DataSet_RegisterAddress" resource key, so its
 				// text comes from the localized resources rather than from a literal. Renaming the
@@ -323,7 +323,7 @@ namespace LorneNo.Views.FieldBusViews
 			/// 4 are the second row and the fifth column. Row 0 is left to whatever sits above the
 			/// headers.
 			/// </summary>
-			internal void addc(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row1_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				// Grid clamps an index past its last defined row or column to that last one. A
 				// wrong number therefore stacks this cell onto another cell instead of failing.
@@ -332,7 +332,7 @@ namespace LorneNo.Views.FieldBusViews
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addd(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row2_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
@@ -341,98 +341,98 @@ namespace LorneNo.Views.FieldBusViews
 			/// Fifth column body starts at row index 2, directly under the header at index 1. Body
 			/// rows here continue through index 10.
 			/// </summary>
-			internal void adde(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row2_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 2);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addf(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row3_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void addg(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row3_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 3);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addh(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row4_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void addi(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row4_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 4);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addj(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row5_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void addk(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row5_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 5);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addl(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row6_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void addm(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row6_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 6);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addn(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row7_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void addo(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row7_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 7);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addp(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row8_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void addq(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row8_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 8);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addr(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row9_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
 			}
-			internal void adds(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row9_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 9);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(border, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				border.CreationComplete();
 			}
-			internal void addt(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Row10_Col4(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();
@@ -440,7 +440,7 @@ namespace LorneNo.Views.FieldBusViews
 			/// <summary>
 			/// Row index 10 is the last fifth-column cell placed in this part.
 			/// </summary>
-			internal void addu(global::Microsoft.UI.Xaml.Controls.Border border)
+			internal void Setup_Border_Row10_Col4(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(border, 10);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(border, 4);
@@ -451,7 +451,7 @@ namespace LorneNo.Views.FieldBusViews
 			/// This TextBlock has no x:Uid, unlike the header, so any text it shows must come from
 			/// elsewhere rather than from the localized resources.
 			/// </summary>
-			internal void addv(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
+			internal void Setup_TextBlock_Unpaired(global::Microsoft.UI.Xaml.Controls.TextBlock textBlock)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(textBlock, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 				textBlock.CreationComplete();

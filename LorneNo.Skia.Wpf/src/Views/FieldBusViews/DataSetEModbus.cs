@@ -27,7 +27,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// that cell shows. The row numbers are hard-coded, so adding or removing a register row
 		/// means shifting every later SetRow value by hand.
 		/// </summary>
-		internal void acqh(global::Microsoft.UI.Xaml.Controls.TextBlock c115)
+		internal void Setup_TextBlock_c115(global::Microsoft.UI.Xaml.Controls.TextBlock c115)
 		{
 			// The base URI is set before CreationComplete so that relative resource references
 			// inside the text resolve against this control's location once the element is
@@ -41,7 +41,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// of one, one Border per row. A gap or a repeated row number would leave an empty line or
 		/// stack two cells in the same slot.
 		/// </summary>
-		internal void acqg(global::Microsoft.UI.Xaml.Controls.Border c114)
+		internal void Setup_Border_c114(global::Microsoft.UI.Xaml.Controls.Border c114)
 		{
 			// The row index must stay below the Grid's row count. WinUI clamps a larger index to
 			// the last row, so an out-of-range value silently overlaps whatever is already there
@@ -61,7 +61,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// The TextBlock methods set no row or column. The text sits inside its Border, and the
 		/// Border alone decides where the cell appears in the Grid.
 		/// </summary>
-		internal void acqj(global::Microsoft.UI.Xaml.Controls.TextBlock c117)
+		internal void Setup_TextBlock_c117(global::Microsoft.UI.Xaml.Controls.TextBlock c117)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c117, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c117).CreationComplete();
@@ -70,7 +70,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-27 cell of column 0, the next register after the row-26 cell.
 		/// </summary>
-		internal void acqi(global::Microsoft.UI.Xaml.Controls.Border c116)
+		internal void Setup_Border_c116(global::Microsoft.UI.Xaml.Controls.Border c116)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c116, 27);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c116, 0);
@@ -78,7 +78,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c116).CreationComplete();
 		}
 
-		internal void acql(global::Microsoft.UI.Xaml.Controls.TextBlock c119)
+		internal void Setup_TextBlock_c119(global::Microsoft.UI.Xaml.Controls.TextBlock c119)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c119, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c119).CreationComplete();
@@ -87,7 +87,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-28 cell of column 0.
 		/// </summary>
-		internal void acqk(global::Microsoft.UI.Xaml.Controls.Border c118)
+		internal void Setup_Border_c118(global::Microsoft.UI.Xaml.Controls.Border c118)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c118, 28);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c118, 0);
@@ -95,7 +95,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c118).CreationComplete();
 		}
 
-		internal void acqn(global::Microsoft.UI.Xaml.Controls.TextBlock c121)
+		internal void Setup_TextBlock_c121(global::Microsoft.UI.Xaml.Controls.TextBlock c121)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c121, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c121).CreationComplete();
@@ -104,7 +104,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-29 cell of column 0.
 		/// </summary>
-		internal void acqm(global::Microsoft.UI.Xaml.Controls.Border c120)
+		internal void Setup_Border_c120(global::Microsoft.UI.Xaml.Controls.Border c120)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c120, 29);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c120, 0);
@@ -112,7 +112,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c120).CreationComplete();
 		}
 
-		internal void acqp(global::Microsoft.UI.Xaml.Controls.TextBlock c123)
+		internal void Setup_TextBlock_c123(global::Microsoft.UI.Xaml.Controls.TextBlock c123)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c123, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c123).CreationComplete();
@@ -121,7 +121,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-30 cell of column 0.
 		/// </summary>
-		internal void acqo(global::Microsoft.UI.Xaml.Controls.Border c122)
+		internal void Setup_Border_c122(global::Microsoft.UI.Xaml.Controls.Border c122)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c122, 30);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c122, 0);
@@ -129,7 +129,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c122).CreationComplete();
 		}
 
-		internal void acqr(global::Microsoft.UI.Xaml.Controls.TextBlock c125)
+		internal void Setup_TextBlock_c125(global::Microsoft.UI.Xaml.Controls.TextBlock c125)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c125, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c125).CreationComplete();
@@ -138,7 +138,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-31 cell of column 0.
 		/// </summary>
-		internal void acqq(global::Microsoft.UI.Xaml.Controls.Border c124)
+		internal void Setup_Border_c124(global::Microsoft.UI.Xaml.Controls.Border c124)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c124, 31);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c124, 0);
@@ -146,7 +146,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c124).CreationComplete();
 		}
 
-		internal void acqt(global::Microsoft.UI.Xaml.Controls.TextBlock c127)
+		internal void Setup_TextBlock_c127(global::Microsoft.UI.Xaml.Controls.TextBlock c127)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c127, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c127).CreationComplete();
@@ -155,7 +155,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-32 cell of column 0.
 		/// </summary>
-		internal void acqs(global::Microsoft.UI.Xaml.Controls.Border c126)
+		internal void Setup_Border_c126(global::Microsoft.UI.Xaml.Controls.Border c126)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c126, 32);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c126, 0);
@@ -163,7 +163,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c126).CreationComplete();
 		}
 
-		internal void acqv(global::Microsoft.UI.Xaml.Controls.TextBlock c129)
+		internal void Setup_TextBlock_c129(global::Microsoft.UI.Xaml.Controls.TextBlock c129)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c129, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c129).CreationComplete();
@@ -172,7 +172,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-33 cell of column 0.
 		/// </summary>
-		internal void acqu(global::Microsoft.UI.Xaml.Controls.Border c128)
+		internal void Setup_Border_c128(global::Microsoft.UI.Xaml.Controls.Border c128)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c128, 33);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c128, 0);
@@ -180,7 +180,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c128).CreationComplete();
 		}
 
-		internal void acqx(global::Microsoft.UI.Xaml.Controls.TextBlock c131)
+		internal void Setup_TextBlock_c131(global::Microsoft.UI.Xaml.Controls.TextBlock c131)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c131, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c131).CreationComplete();
@@ -189,7 +189,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-34 cell of column 0.
 		/// </summary>
-		internal void acqw(global::Microsoft.UI.Xaml.Controls.Border c130)
+		internal void Setup_Border_c130(global::Microsoft.UI.Xaml.Controls.Border c130)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c130, 34);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c130, 0);
@@ -197,7 +197,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c130).CreationComplete();
 		}
 
-		internal void acqz(global::Microsoft.UI.Xaml.Controls.TextBlock c133)
+		internal void Setup_TextBlock_c133(global::Microsoft.UI.Xaml.Controls.TextBlock c133)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c133, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c133).CreationComplete();
@@ -206,7 +206,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-35 cell of column 0.
 		/// </summary>
-		internal void acqy(global::Microsoft.UI.Xaml.Controls.Border c132)
+		internal void Setup_Border_c132(global::Microsoft.UI.Xaml.Controls.Border c132)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c132, 35);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c132, 0);
@@ -214,7 +214,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c132).CreationComplete();
 		}
 
-		internal void acrb(global::Microsoft.UI.Xaml.Controls.TextBlock c135)
+		internal void Setup_TextBlock_c135(global::Microsoft.UI.Xaml.Controls.TextBlock c135)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c135, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c135).CreationComplete();
@@ -223,7 +223,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-36 cell of column 0.
 		/// </summary>
-		internal void acra(global::Microsoft.UI.Xaml.Controls.Border c134)
+		internal void Setup_Border_c134(global::Microsoft.UI.Xaml.Controls.Border c134)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c134, 36);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c134, 0);
@@ -231,7 +231,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c134).CreationComplete();
 		}
 
-		internal void acrd(global::Microsoft.UI.Xaml.Controls.TextBlock c137)
+		internal void Setup_TextBlock_c137(global::Microsoft.UI.Xaml.Controls.TextBlock c137)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c137, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c137).CreationComplete();
@@ -240,7 +240,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-37 cell of column 0.
 		/// </summary>
-		internal void acrc(global::Microsoft.UI.Xaml.Controls.Border c136)
+		internal void Setup_Border_c136(global::Microsoft.UI.Xaml.Controls.Border c136)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c136, 37);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c136, 0);
@@ -248,7 +248,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c136).CreationComplete();
 		}
 
-		internal void acrf(global::Microsoft.UI.Xaml.Controls.TextBlock c139)
+		internal void Setup_TextBlock_c139(global::Microsoft.UI.Xaml.Controls.TextBlock c139)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c139, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c139).CreationComplete();
@@ -257,7 +257,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-38 cell of column 0.
 		/// </summary>
-		internal void acre(global::Microsoft.UI.Xaml.Controls.Border c138)
+		internal void Setup_Border_c138(global::Microsoft.UI.Xaml.Controls.Border c138)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c138, 38);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c138, 0);
@@ -265,7 +265,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c138).CreationComplete();
 		}
 
-		internal void acrh(global::Microsoft.UI.Xaml.Controls.TextBlock c141)
+		internal void Setup_TextBlock_c141(global::Microsoft.UI.Xaml.Controls.TextBlock c141)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c141, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c141).CreationComplete();
@@ -274,7 +274,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-39 cell of column 0.
 		/// </summary>
-		internal void acrg(global::Microsoft.UI.Xaml.Controls.Border c140)
+		internal void Setup_Border_c140(global::Microsoft.UI.Xaml.Controls.Border c140)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c140, 39);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c140, 0);
@@ -282,7 +282,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c140).CreationComplete();
 		}
 
-		internal void acrj(global::Microsoft.UI.Xaml.Controls.TextBlock c143)
+		internal void Setup_TextBlock_c143(global::Microsoft.UI.Xaml.Controls.TextBlock c143)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c143, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c143).CreationComplete();
@@ -291,7 +291,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-40 cell of column 0.
 		/// </summary>
-		internal void acri(global::Microsoft.UI.Xaml.Controls.Border c142)
+		internal void Setup_Border_c142(global::Microsoft.UI.Xaml.Controls.Border c142)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c142, 40);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c142, 0);
@@ -299,7 +299,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c142).CreationComplete();
 		}
 
-		internal void acrl(global::Microsoft.UI.Xaml.Controls.TextBlock c145)
+		internal void Setup_TextBlock_c145(global::Microsoft.UI.Xaml.Controls.TextBlock c145)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c145, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c145).CreationComplete();
@@ -308,7 +308,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-41 cell of column 0.
 		/// </summary>
-		internal void acrk(global::Microsoft.UI.Xaml.Controls.Border c144)
+		internal void Setup_Border_c144(global::Microsoft.UI.Xaml.Controls.Border c144)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c144, 41);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c144, 0);
@@ -316,7 +316,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c144).CreationComplete();
 		}
 
-		internal void acrn(global::Microsoft.UI.Xaml.Controls.TextBlock c147)
+		internal void Setup_TextBlock_c147(global::Microsoft.UI.Xaml.Controls.TextBlock c147)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c147, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c147).CreationComplete();
@@ -325,7 +325,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-42 cell of column 0.
 		/// </summary>
-		internal void acrm(global::Microsoft.UI.Xaml.Controls.Border c146)
+		internal void Setup_Border_c146(global::Microsoft.UI.Xaml.Controls.Border c146)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c146, 42);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c146, 0);
@@ -333,7 +333,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c146).CreationComplete();
 		}
 
-		internal void acrp(global::Microsoft.UI.Xaml.Controls.TextBlock c149)
+		internal void Setup_TextBlock_c149(global::Microsoft.UI.Xaml.Controls.TextBlock c149)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c149, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c149).CreationComplete();
@@ -342,7 +342,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-43 cell of column 0.
 		/// </summary>
-		internal void acro(global::Microsoft.UI.Xaml.Controls.Border c148)
+		internal void Setup_Border_c148(global::Microsoft.UI.Xaml.Controls.Border c148)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c148, 43);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c148, 0);
@@ -350,7 +350,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c148).CreationComplete();
 		}
 
-		internal void acrr(global::Microsoft.UI.Xaml.Controls.TextBlock c151)
+		internal void Setup_TextBlock_c151(global::Microsoft.UI.Xaml.Controls.TextBlock c151)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c151, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c151).CreationComplete();
@@ -359,7 +359,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-44 cell of column 0.
 		/// </summary>
-		internal void acrq(global::Microsoft.UI.Xaml.Controls.Border c150)
+		internal void Setup_Border_c150(global::Microsoft.UI.Xaml.Controls.Border c150)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c150, 44);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c150, 0);
@@ -367,7 +367,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c150).CreationComplete();
 		}
 
-		internal void acrt(global::Microsoft.UI.Xaml.Controls.TextBlock c153)
+		internal void Setup_TextBlock_c153(global::Microsoft.UI.Xaml.Controls.TextBlock c153)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c153, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c153).CreationComplete();
@@ -376,7 +376,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-45 cell of column 0.
 		/// </summary>
-		internal void acrs(global::Microsoft.UI.Xaml.Controls.Border c152)
+		internal void Setup_Border_c152(global::Microsoft.UI.Xaml.Controls.Border c152)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c152, 45);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c152, 0);
@@ -384,7 +384,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c152).CreationComplete();
 		}
 
-		internal void acrv(global::Microsoft.UI.Xaml.Controls.TextBlock c155)
+		internal void Setup_TextBlock_c155(global::Microsoft.UI.Xaml.Controls.TextBlock c155)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c155, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c155).CreationComplete();
@@ -393,7 +393,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-46 cell of column 0.
 		/// </summary>
-		internal void acru(global::Microsoft.UI.Xaml.Controls.Border c154)
+		internal void Setup_Border_c154(global::Microsoft.UI.Xaml.Controls.Border c154)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c154, 46);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c154, 0);
@@ -405,7 +405,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// This is the only TextBlock in this block that carries an x:Uid. Its text comes from the
 		/// localized resource entries keyed by that identifier, not from a fixed string.
 		/// </summary>
-		internal void acrx(global::Microsoft.UI.Xaml.Controls.TextBlock c157)
+		internal void Setup_TextBlock_c157(global::Microsoft.UI.Xaml.Controls.TextBlock c157)
 		{
 			// The identifier must match the resource key exactly, case included. A mismatch leaves
 			// the text unset rather than raising an error.
@@ -420,7 +420,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// This is the row-47 cell of column 0, the last one in this column. The Grid therefore
 		/// needs at least 48 row definitions, rows 0 to 47, for it to land in its own row.
 		/// </summary>
-		internal void acrw(global::Microsoft.UI.Xaml.Controls.Border c156)
+		internal void Setup_Border_c156(global::Microsoft.UI.Xaml.Controls.Border c156)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c156, 47);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c156, 0);
@@ -428,7 +428,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c156).CreationComplete();
 		}
 
-		internal void acrz(global::Microsoft.UI.Xaml.Controls.TextBlock c159)
+		internal void Setup_TextBlock_c159(global::Microsoft.UI.Xaml.Controls.TextBlock c159)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c159, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c159).CreationComplete();
@@ -438,7 +438,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// The second column starts here at row 1, not row 0, and runs down to row 8. Row 0 of
 		/// column 1 gets no cell from this class.
 		/// </summary>
-		internal void acry(global::Microsoft.UI.Xaml.Controls.Border c158)
+		internal void Setup_Border_c158(global::Microsoft.UI.Xaml.Controls.Border c158)
 		{
 			// Rows in column 1 overlap the row range used by column-0 cells set up elsewhere. The
 			// two columns share rows, so the row numbers on both sides must stay aligned for a
@@ -451,7 +451,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c158).CreationComplete();
 		}
 
-		internal void acsb(global::Microsoft.UI.Xaml.Controls.TextBlock c161)
+		internal void Setup_TextBlock_c161(global::Microsoft.UI.Xaml.Controls.TextBlock c161)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c161, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c161).CreationComplete();
@@ -460,7 +460,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-2 cell of column 1.
 		/// </summary>
-		internal void acsa(global::Microsoft.UI.Xaml.Controls.Border c160)
+		internal void Setup_Border_c160(global::Microsoft.UI.Xaml.Controls.Border c160)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c160, 2);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c160, 1);
@@ -468,7 +468,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c160).CreationComplete();
 		}
 
-		internal void acsd(global::Microsoft.UI.Xaml.Controls.TextBlock c163)
+		internal void Setup_TextBlock_c163(global::Microsoft.UI.Xaml.Controls.TextBlock c163)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c163, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c163).CreationComplete();
@@ -477,7 +477,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-3 cell of column 1.
 		/// </summary>
-		internal void acsc(global::Microsoft.UI.Xaml.Controls.Border c162)
+		internal void Setup_Border_c162(global::Microsoft.UI.Xaml.Controls.Border c162)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c162, 3);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c162, 1);
@@ -485,7 +485,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c162).CreationComplete();
 		}
 
-		internal void acsf(global::Microsoft.UI.Xaml.Controls.TextBlock c165)
+		internal void Setup_TextBlock_c165(global::Microsoft.UI.Xaml.Controls.TextBlock c165)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c165, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c165).CreationComplete();
@@ -494,7 +494,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-4 cell of column 1.
 		/// </summary>
-		internal void acse(global::Microsoft.UI.Xaml.Controls.Border c164)
+		internal void Setup_Border_c164(global::Microsoft.UI.Xaml.Controls.Border c164)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c164, 4);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c164, 1);
@@ -502,7 +502,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c164).CreationComplete();
 		}
 
-		internal void acsh(global::Microsoft.UI.Xaml.Controls.TextBlock c167)
+		internal void Setup_TextBlock_c167(global::Microsoft.UI.Xaml.Controls.TextBlock c167)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c167, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c167).CreationComplete();
@@ -511,7 +511,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-5 cell of column 1.
 		/// </summary>
-		internal void acsg(global::Microsoft.UI.Xaml.Controls.Border c166)
+		internal void Setup_Border_c166(global::Microsoft.UI.Xaml.Controls.Border c166)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c166, 5);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c166, 1);
@@ -519,7 +519,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c166).CreationComplete();
 		}
 
-		internal void acsj(global::Microsoft.UI.Xaml.Controls.TextBlock c169)
+		internal void Setup_TextBlock_c169(global::Microsoft.UI.Xaml.Controls.TextBlock c169)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c169, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c169).CreationComplete();
@@ -528,7 +528,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-6 cell of column 1.
 		/// </summary>
-		internal void acsi(global::Microsoft.UI.Xaml.Controls.Border c168)
+		internal void Setup_Border_c168(global::Microsoft.UI.Xaml.Controls.Border c168)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c168, 6);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c168, 1);
@@ -536,7 +536,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c168).CreationComplete();
 		}
 
-		internal void acsl(global::Microsoft.UI.Xaml.Controls.TextBlock c171)
+		internal void Setup_TextBlock_c171(global::Microsoft.UI.Xaml.Controls.TextBlock c171)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c171, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c171).CreationComplete();
@@ -545,7 +545,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-7 cell of column 1.
 		/// </summary>
-		internal void acsk(global::Microsoft.UI.Xaml.Controls.Border c170)
+		internal void Setup_Border_c170(global::Microsoft.UI.Xaml.Controls.Border c170)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c170, 7);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c170, 1);
@@ -553,7 +553,7 @@ public sealed partial class DataSetEModbus : UserControl
 			((global::Microsoft.UI.Xaml.FrameworkElement)c170).CreationComplete();
 		}
 
-		internal void acsn(global::Microsoft.UI.Xaml.Controls.TextBlock c173)
+		internal void Setup_TextBlock_c173(global::Microsoft.UI.Xaml.Controls.TextBlock c173)
 		{
 			global::Uno.UI.FrameworkElementHelper.SetBaseUri((global::Microsoft.UI.Xaml.FrameworkElement)c173, __baseUri_DataSetEModbus_183e28b91c06bea846dd660020c3fee0);
 			((global::Microsoft.UI.Xaml.FrameworkElement)c173).CreationComplete();
@@ -562,7 +562,7 @@ public sealed partial class DataSetEModbus : UserControl
 		/// <summary>
 		/// This is the row-8 cell of column 1, the last cell placed by this class.
 		/// </summary>
-		internal void acsm(global::Microsoft.UI.Xaml.Controls.Border c172)
+		internal void Setup_Border_c172(global::Microsoft.UI.Xaml.Controls.Border c172)
 		{
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)c172, 8);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)c172, 1);
