@@ -75,7 +75,7 @@ namespace Jalvovio.Devices.LQT.Parameters
                     .Concat(defaultParams)
                     .ToList();
 
-                // Saving comes after the write and runs even when the write is not acknowledged.
+                // Saving comes after the write and runs only when the write is acknowledged.
                 await WriteParametersAsync(group, paramsForGroup).ConfigureAwait(false);
                 await SaveParametersAsync(group).ConfigureAwait(false);
             }
@@ -151,10 +151,14 @@ namespace Jalvovio.Devices.LQT.Parameters
             LQTMessage message = group.CreateWriteMessage(parameters);
 
             // The cache is updated only when the device acknowledged the write, so it never holds
-            // values the device rejected.
+            // values the device rejected. A rejected write fails the update.
             if (await _connection.SendMessageAsync(message).ConfigureAwait(false) is LQTMessageResponse.Success)
             {
                 await UpdateCacheAsync(parameters).ConfigureAwait(false);
+            }
+            else
+            {
+                throw new System.InvalidOperationException($"Parameters of group {group} could not be written to the device.");
             }
         }
 

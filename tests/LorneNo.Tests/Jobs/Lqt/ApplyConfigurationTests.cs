@@ -1,4 +1,7 @@
 using Devices.Stubs;
+using Jalvovio.Devices.LQT;
+using Jalvovio.Devices.LQT.Parameters;
+using Jalvovio.Devices.SerialCommunication.LQTLL;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
 using LorneNo.Tests.Harness;
@@ -33,5 +36,18 @@ public class ApplyConfigurationTests
         Assert.Equal(21L, device["ModbusUserSettings/Address"]);
         Assert.Contains((ushort)0x6666, device.ReceivedCommands);
         Assert.False(app.InfoPanel.ShowLoadingIndication);
+    }
+
+    [Fact]
+    public async Task A_group_write_the_device_answers_with_an_error_fails_the_update()
+    {
+        // An LT10 has no V2 input calibration and answers its write with INVALID_FUNCTION.
+        var device = new SimulatedLqtDevice("COM7", LqtModel.Lt10);
+        using var connection = await LQTConnection.OpenAsync(new LQTLLDevice(device));
+        var parameters = new AcInputCalibrationV2Settings().WriteDefinitions.Select(Parameter.DefaultFromDefinition).ToList();
+
+        await Assert.ThrowsAsync<InvalidOperationException>(() => new ParameterRepository(connection, new ParameterCache()).UpdateAsync(parameters));
+        Assert.Empty(device.ReceivedCommands);
+        device.Unplug();
     }
 }
