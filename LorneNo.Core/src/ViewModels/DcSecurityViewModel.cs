@@ -98,7 +98,18 @@ public sealed class DcSecurityViewModel : ObservableObject, IDcSecurity
     {
         // On success the configuration is read again so UserConfLockStatus reflects the device's
         // new state; the view model does not set the status itself.
-        if (await ForcePermanentUserConfigUnLockAsync())
+        bool unlocked;
+        try
+        {
+            unlocked = await ForcePermanentUserConfigUnLockAsync();
+        }
+        catch (NotSupportedException)
+        {
+            // No application device is connected: shown as a failure below.
+            unlocked = false;
+        }
+
+        if (unlocked)
         {
             // Refresh UserConfLockStatus
             await _infoPanelCommands.ReadConfigurationAsync();
@@ -114,7 +125,18 @@ public sealed class DcSecurityViewModel : ObservableObject, IDcSecurity
     
     public async Task PermanentlyLockSettingsAsync()
     {
-        if (await PermanentLockUserConfigAsync())
+        bool locked;
+        try
+        {
+            locked = await PermanentLockUserConfigAsync();
+        }
+        catch (NotSupportedException)
+        {
+            // No application device is connected: shown as a failure below.
+            locked = false;
+        }
+
+        if (locked)
         {
             // Refresh UserConfLockStatus
             await _infoPanelCommands.ReadConfigurationAsync();
@@ -130,7 +152,22 @@ public sealed class DcSecurityViewModel : ObservableObject, IDcSecurity
     
     public async Task LockUserSettingsAsync(string password)
     {
-        if (await LockUserConfigAsync(password))
+        bool locked;
+        try
+        {
+            locked = await LockUserConfigAsync(password);
+        }
+        catch (NotSupportedException)
+        {
+            // No application device is connected: shown as a failure, not as an invalid password.
+            await _dialogService.ShowInfoDialogAsync(
+                _localizationService.GetDisplayName("Failed"),
+                _localizationService.GetDisplayName("FailedToLock"),
+                "OK");
+            return;
+        }
+
+        if (locked)
         {
             // Refresh UserConfLockStatus
             await _infoPanelCommands.ReadConfigurationAsync();
@@ -148,7 +185,22 @@ public sealed class DcSecurityViewModel : ObservableObject, IDcSecurity
     
     public async Task UnlockUserSettingsAsync(string password)
     {
-        if (await UnlockUserConfigAsync(password))
+        bool unlocked;
+        try
+        {
+            unlocked = await UnlockUserConfigAsync(password);
+        }
+        catch (NotSupportedException)
+        {
+            // No application device is connected: shown as a failure, not as an invalid password.
+            await _dialogService.ShowInfoDialogAsync(
+                _localizationService.GetDisplayName("Failed"),
+                _localizationService.GetDisplayName("FailedToUnlock"),
+                "OK");
+            return;
+        }
+
+        if (unlocked)
         {
             // Refresh UserConfLockStatus
             await _infoPanelCommands.ReadConfigurationAsync();
@@ -165,8 +217,8 @@ public sealed class DcSecurityViewModel : ObservableObject, IDcSecurity
     public async Task<bool> PermanentLockUserConfigAsync()
     {
         // Only an application device can run the execute. A bootloader device, an unsupported
-        // device or no device at all throws NotSupportedException instead of returning false, so
-        // the failure dialog in the caller is never reached for those cases.
+        // device or no device at all throws NotSupportedException instead of returning false; the
+        // callers catch it and show the failure dialog.
         return await _communicator
             .ConnectedDevice
             .Match(

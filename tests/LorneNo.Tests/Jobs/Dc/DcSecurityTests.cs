@@ -48,4 +48,23 @@ public class DcSecurityTests
         Assert.Equal(["27161/0/103", "27161/0/102", "27161/0/104", "27161/0/202", "27161/0/105"], device.Executed.Where(p => p.StartsWith("27161")));
         Assert.DoesNotContain("Invalid_Password", app.Dialogs.Titles);
     }
+
+    [Fact]
+    public async Task The_lock_commands_of_an_offline_configuration_show_a_failure_dialog()
+    {
+        using var app = new TestApp();
+        var mode = app.Resolve<ModeViewModel>("ModeView");
+        mode.SelectedConfigurationMode = SelectedConfigurationModeEnum.Offline;
+        mode.InitializeOfflineConfigurations();
+        await mode.SelectedConfigurationChangedAsync("DCH-022");
+        var security = app.Resolve<DcSecurityViewModel>("DcSecurityView");
+        app.Dialogs.Password = "secret";
+
+        await security.LockUserSettingsCommand.ExecuteAsync(null);
+        await security.UnlockUserSettingsCommand.ExecuteAsync(null);
+        await security.PermanentLockCommand.ExecuteAsync(null);
+        await security.PermanentUnLockCommand.ExecuteAsync(null);
+
+        Assert.Equal(["FailedToLock", "FailedToUnlock", "FailedToLock", "FailedToUnlock"], app.Dialogs.Shown.Where(d => d.Title == "Failed").Select(d => d.Content));
+    }
 }
