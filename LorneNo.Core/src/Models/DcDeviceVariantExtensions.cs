@@ -14,5 +14,5 @@ public static class DcDeviceVariantExtensions
 
     /// <summary>Returns <c>true</c> if the variant is a rack-mount device.</summary>
     public static bool IsRack(this DcDeviceVariant variant)
-        => variant >= DcDeviceVariant.DCR_032 && variant <= DcDeviceVariant.DCHRI_010;
+        => variant >= DcDeviceVariant.DCRRU_010 && variant <= DcDeviceVariant.DCHRI_010;
 }

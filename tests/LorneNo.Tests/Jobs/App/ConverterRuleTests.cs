@@ -1,6 +1,7 @@
 using LorneNo.BindingConverters;
 using LorneNo.Core.Models;
 using LorneNo.Core.ViewModels;
+using LorneNo.Views.MeasurementViews.DcInputConnections;
 using Microsoft.UI.Xaml;
 using Xunit;
 
@@ -8,7 +9,7 @@ namespace LorneNo.Tests.Jobs.App;
 
 /// <summary>
 /// The rules of 002's converters that decide what the menu, the info panel and the security
-/// header offer.
+/// header offer, and the terminals that the DC wiring diagrams show.
 /// </summary>
 public class ConverterRuleTests
 {
@@ -60,5 +61,14 @@ public class ConverterRuleTests
     public void A_security_password_takes_one_to_31_utf8_bytes(string? password, bool valid)
     {
         Assert.Equal(valid, new ValidatePasswordConverter().Convert(password!, typeof(bool), null!, ""));
+    }
+
+    [Theory]
+    [InlineData("H: 2xAO", "1")]
+    [InlineData("U: 1xAO, 24V", "1")]
+    [InlineData("RACK-H: AO-U", "d16")]
+    public void Only_rack_variants_show_the_rack_terminals(string variant, string firstPin)
+    {
+        Assert.Equal(firstPin, DcInputConnectionHelper.GetPinLables(MeasurementTypeDCEnum.VOLT, DcUtils.VariantLUT[variant].IsRack()).Pin1);
     }
 }
